@@ -1,0 +1,3769 @@
+/*
+ * Validates the ticked options and writes the whole report into the shared
+ * FormPrincipal.Rtf_string. Findings go either into local blocks bloco1 to bloco7, whose place in
+ * the report is fixed, or into FormPrincipal.Array_rtf_string slots whose positions come from
+ * d.cfp and Ordem_dos_Paragrafos_Colonoscopia. While reading findings, ezx clears flags in the
+ * local segmentos, and these flags later decide which segments are listed as normal and which
+ * biopsy sites are accepted. The first invalid entry shows a warning and returns, so nothing is
+ * copied. After validation the text is joined, the conclusion is chosen with the help of the field
+ * edw, and the result is closed, adjusted and copied.
+ */
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace SharedResources
+{
+    public partial class FormColonoscopia : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Has the shape of a Windows Forms event handler but reads neither sender nor e, so its
+        /// result depends only on the state of the controls and on FormPrincipal's static settings.
+        /// Every validation failure follows one pattern: MessageBox.Show with a warning icon and
+        /// the caption from StringsCommon.dbz(), then return, which ends the run before the
+        /// clipboard copy.
+        /// </summary>
+        void ezx(object sender, System.EventArgs e)
+        {
+            // In capture mode, this form and its type are passed to TestClass before any text is
+            // built, so what is captured reflects the options used for this very report.
+            if (FormPrincipal.Aplicacao_em_modo_de_captura)
+            {
+                TestClass.Captura_Status_dos_Controles_Filhos_de_Um_Form(this, this.GetType());
+            }
+
+            // segmentos carries two families of flags. The chain flags fjj, fjh, fjf, fjd, fjb,
+            // fiz and segmentos.fix, headed by the local primeiroSegmento, are later cleared in
+            // that order by a cascade. The finding flags fji, fjg, fje, fjc, fja, fiy, fiw and fiv
+            // are cleared when a finding names the matching segment. Each finding flag pairs with
+            // one chain position, as the checks after the biopsy section show.
+            p segmentos;
+            string tags = string.Empty;
+            // edw is a field, not a local. Every run sets it to true here, and each conclusion
+            // branch that reports a finding sets it to false. At the end, a true edw selects
+            // ConclusaoExameNormal and a false one selects ConclusaoRestanteDoExameNormal.
+            edw = true;
+            // All fifteen flags start true, and the code in this method only ever sets them to
+            // false afterwards, so a flag cleared by one finding is not restored by a later one.
+            segmentos.fji = true;
+            // primeiroSegmento is the head of the chain, ahead of fjj. It lives outside segmentos
+            // and is cleared by egm, egp, enq, enr and ens.
+            bool primeiroSegmento = true;
+            segmentos.fjg = true;
+            segmentos.fjj = true;
+            segmentos.fje = true;
+            segmentos.fjh = true;
+            segmentos.fjc = true;
+            segmentos.fjf = true;
+            segmentos.fja = true;
+            segmentos.fjd = true;
+            segmentos.fiy = true;
+            segmentos.fjb = true;
+            segmentos.fiw = true;
+            segmentos.fiz = true;
+            segmentos.fiv = true;
+            segmentos.fix = true;
+            // bloco1 to bloco5 are appended before the normal-segment sentences and the paragraph
+            // slots, and bloco6 and bloco7 after them. Their position therefore does not follow
+            // Ordem_dos_Paragrafos_Colonoscopia.
+            string bloco1 = string.Empty;
+            string bloco3 = string.Empty;
+            string bloco2 = string.Empty;
+            string bloco4 = string.Empty;
+            string bloco5 = string.Empty;
+            string bloco6 = string.Empty;
+            string bloco7 = string.Empty;
+            // Runs before anything is appended for this report; all later concatenations onto
+            // Rtf_string build on the state it prepares.
+            FormPrincipal.InsereParametrosIniciaisDoTexto();
+
+            // The title is ai.lue(3290) followed by the Titulo property. Every yes/no
+            // FormPrincipal setting used in this method counts as on when it equals ai.lue(1387).
+            string titulo_a_inserir = ai.lue(3290) + Titulo;
+            if (FormPrincipal.TituloMaiusculas == ai.lue(1387))
+            {
+                // Upper-casing happens before any formatting wrap, so the markers added below are
+                // not upper-cased. ToUpper follows the current culture's casing rules.
+                titulo_a_inserir = titulo_a_inserir.ToUpper();
+            }
+
+            if (FormPrincipal.TituloSublinhado == ai.lue(1387))
+            {
+                // Wraps are applied in a fixed order: underline, then bold, then italic. Each wrap
+                // passes the current title through fb.mgg and adds its own opening and closing
+                // pieces, so with all three on, the italic pieces end up outermost and the
+                // underline pieces innermost.
+                titulo_a_inserir = ai.lue(1405) + fb.mgg(titulo_a_inserir) + ai.lue(1359);
+            }
+
+            if (FormPrincipal.TituloNegrito == ai.lue(1387))
+            {
+                titulo_a_inserir = ai.lue(14947) + fb.mgg(titulo_a_inserir) + ai.lue(14919);
+            }
+
+            if (FormPrincipal.TituloItalico == ai.lue(1387))
+            {
+                titulo_a_inserir = ai.lue(13384) + fb.mgg(titulo_a_inserir) + ai.lue(13629);
+            }
+
+            // The pair ai.lue(13577) and ai.lue(13598) encloses the title after all style wraps.
+            // ai.lue(13598) is appended again to the report body near the end, before the
+            // signature.
+            titulo_a_inserir = ai.lue(13577) + titulo_a_inserir + ai.lue(13598);
+
+            // The title, its own initial parameters and its alignment are written only when
+            // IncluirTitulo is on. ai.lue(20999) and ai.lue(21006) surround the wrapped title.
+            if (IncluirTitulo == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.ParametrosIniciaisDoTextoDoTitulo();
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.Alinhamento_padrao_do_Titulo + ai.lue(20999) + titulo_a_inserir + ai.lue(21006);
+            }
+
+            // The body parameters and default alignment are added whether or not a title was
+            // written, so the findings always start under the body formatting.
+            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.ParametrosIniciaisDoTextoDoLaudo();
+            FormPrincipal.Rtf_string += FormPrincipal.Alinhamento_padrao_do_Laudo;
+
+            // The italic opener here is matched by ai.lue(182917), which is appended under the
+            // same LaudoEmItalico test after the date lines and before the signature.
+            if (FormPrincipal.LaudoEmItalico == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string += ai.lue(21020);
+            }
+
+            // ai.lue(21018) follows the optional italic opener in every case, so it always sits
+            // between the body formatting and the first finding line.
+            FormPrincipal.Rtf_string += ai.lue(21018);
+
+            // A non-empty o.dft becomes the first line of the body. SLCln precedes nearly every
+            // new line appended in this method.
+            if (!string.IsNullOrEmpty(o.dft))
+            {
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + o.dft;
+            }
+
+            // Each paragraph gets an index into FormPrincipal.Array_rtf_string from d.cfp, given a
+            // name and the configured order Ordem_dos_Paragrafos_Colonoscopia. Text is accumulated
+            // per index and emitted later by a loop over entries 0 to 14 in index order, so
+            // changing the configured order moves whole paragraphs without touching the code that
+            // fills them. If two names give the same index, their texts share one entry in the
+            // order they are appended here.
+            int paragrafoBiopsias = d.cfp(ai.lue(21090), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafoCrohn = d.cfp(ai.lue(21106), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafoRetocolite = d.cfp(ai.lue(21115), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo4 = d.cfp(ai.lue(21058), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo5 = d.cfp(ai.lue(21169), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo6 = d.cfp(ai.lue(21233), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo7 = d.cfp(ai.lue(21287), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo8 = d.cfp(ai.lue(21250), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo9 = d.cfp(ai.lue(21361), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo10 = d.cfp(ai.lue(21340), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo11 = d.cfp(ai.lue(21439), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo12 = d.cfp(ai.lue(21482), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo13 = d.cfp(ai.lue(21690), Ordem_dos_Paragrafos_Colonoscopia);
+
+            // LimpaAArrayRTFString is called here, before any slot is filled, and again right
+            // after the slots are copied into Rtf_string. These two calls bracket the only span in
+            // which this method uses the array.
+            FormPrincipal.LimpaAArrayRTFString();
+
+            // efp adds the fixed o.ddx line to bloco1, the first block after the body opening.
+            if (efp.Checked)
+            {
+                bloco1 = bloco1 + SLCln + o.ddx;
+            }
+
+            // bloco2 collects the eqs text, the measured-item sentence and the eza text. It
+            // receives its heading only at the end, and only if one of these added something.
+            if (eqs.Checked)
+            {
+                bloco2 = bloco2 + SLCln + o.ddw;
+            }
+
+            // Each ticked item in this group needs a nonzero value in its paired numeric control;
+            // otherwise warning ai.lue(21717) aborts. The control's Text, not its Value, goes into
+            // the report, between a leading piece and an item-specific suffix, and qtdItens2
+            // counts the items for d.ceu. Only the efh item uses ai.lue(21838) as its lead; every
+            // other item uses ai.lue(21936). Example: efh showing "5" and efo showing "3" give
+            // qtdItens2 = 2 and itens2 =
+            // ai.lue(21838)+"5"+ai.lue(21832)+ai.lue(21936)+"3"+ai.lue(21898).
+            int qtdItens2 = 0;
+            string itens2 = string.Empty;
+            if (efh.Checked)
+            {
+                if (eff.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(21717), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                qtdItens2 += 1;
+                itens2 = itens2 + ai.lue(21838) + eff.Text + ai.lue(21832);
+            }
+
+            if (efo.Checked)
+            {
+                if (efg.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(21717), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                qtdItens2 += 1;
+                itens2 = itens2 + ai.lue(21936) + efg.Text + ai.lue(21898);
+            }
+
+            if (efl.Checked)
+            {
+                if (efk.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(21717), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                qtdItens2 += 1;
+                itens2 = itens2 + ai.lue(21936) + efk.Text + ai.lue(18995);
+            }
+
+            if (efn.Checked)
+            {
+                if (efi.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(21717), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                qtdItens2 += 1;
+                itens2 = itens2 + ai.lue(21936) + efi.Text + ai.lue(19067);
+            }
+
+            if (efm.Checked)
+            {
+                if (efj.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(21717), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                qtdItens2 += 1;
+                itens2 = itens2 + ai.lue(21936) + efj.Text + ai.lue(19184);
+            }
+
+            if (efc.Checked)
+            {
+                if (efb.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(21717), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                qtdItens2 += 1;
+                itens2 = itens2 + ai.lue(21936) + efb.Text + ai.lue(19208);
+            }
+
+            if (efd.Checked)
+            {
+                if (efa.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(21717), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                qtdItens2 += 1;
+                itens2 = itens2 + ai.lue(21936) + efa.Text + ai.lue(19305);
+            }
+
+            // The item sentence is built only when at least one item passed its check. With no
+            // item ticked, this group adds nothing and shows no warning.
+            if (qtdItens2 > 0)
+            {
+                bloco2 = bloco2 + SLCln + ai.lue(19265) + d.ceu(itens2, qtdItens2) + ai.lue(20215);
+            }
+
+            // eza adds o.ddv after the item sentence, whether or not any item was ticked.
+            if (eza.Checked)
+            {
+                bloco2 = bloco2 + SLCln + o.ddv;
+            }
+
+            // The heading ai.lue(16737) and two line breaks are put in front only when bloco2 has
+            // content, so an empty block leaves no trace in the report.
+            if (!string.IsNullOrEmpty(bloco2))
+            {
+                bloco2 = SLCln + SLCln + ai.lue(16737) + bloco2;
+            }
+
+            // The seventeen fixed items below need no input. Each ticked item adds its piece in
+            // control order and raises qtdItens3, and d.ceu receives both the joined pieces and
+            // the count.
+            int qtdItens3 = 0;
+            string itens3 = string.Empty;
+            if (egg.Checked) { qtdItens3 += 1; itens3 += ai.lue(16802); }
+            if (egh.Checked) { qtdItens3 += 1; itens3 += ai.lue(16775); }
+            if (egf.Checked) { qtdItens3 += 1; itens3 += ai.lue(16861); }
+            if (ege.Checked) { qtdItens3 += 1; itens3 += ai.lue(17930); }
+            if (efz.Checked) { qtdItens3 += 1; itens3 += ai.lue(17946); }
+            if (erd.Checked) { qtdItens3 += 1; itens3 += ai.lue(18043); }
+            if (ega.Checked) { qtdItens3 += 1; itens3 += ai.lue(18082); }
+            if (efr.Checked) { qtdItens3 += 1; itens3 += ai.lue(18100); }
+            if (efw.Checked) { qtdItens3 += 1; itens3 += ai.lue(18074); }
+            if (egd.Checked) { qtdItens3 += 1; itens3 += ai.lue(18137); }
+            if (egb.Checked) { qtdItens3 += 1; itens3 += ai.lue(18232); }
+            if (egc.Checked) { qtdItens3 += 1; itens3 += ai.lue(18248); }
+            if (efv.Checked) { qtdItens3 += 1; itens3 += ai.lue(18323); }
+            if (efx.Checked) { qtdItens3 += 1; itens3 += ai.lue(18414); }
+            if (efy.Checked) { qtdItens3 += 1; itens3 += ai.lue(18425); }
+            if (efq.Checked) { qtdItens3 += 1; itens3 += ai.lue(17448); }
+            if (egk.Checked) { qtdItens3 += 1; itens3 += ai.lue(17525); }
+            // The eft item also needs text in efu, which is appended after ai.lue(17651). The same
+            // efu.Text is written again in the conclusion whenever eft is ticked.
+            if (eft.Checked)
+            {
+                if (string.IsNullOrEmpty(efu.Text))
+                {
+                    MessageBox.Show(ai.lue(17572), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                qtdItens3 += 1;
+                itens3 = itens3 + ai.lue(17651) + efu.Text;
+            }
+
+            // The joined list, closed by ai.lue(20215), passes through d.cep before it joins
+            // bloco3. The efs text that follows is added outside this call.
+            if (qtdItens3 > 0)
+            {
+                bloco3 += d.cep(d.ceu(itens3, qtdItens3) + ai.lue(20215));
+            }
+
+            if (efs.Checked)
+            {
+                bloco3 += ai.lue(17705);
+            }
+
+            // As with bloco2, the heading ai.lue(17772), the leading breaks and a trailing SLCln
+            // appear only when bloco3 has content.
+            if (!string.IsNullOrEmpty(bloco3))
+            {
+                bloco3 = SLCln + SLCln + ai.lue(17772) + bloco3 + SLCln;
+            }
+
+            // d.cfv receives o.ddu and seven value arguments, of which only the first, ego.Text,
+            // is non-empty. ego.Text is then handed to fiu with segmentos by ref, so that call may
+            // update segment flags. The same ego.Text is checked against the chain flags again
+            // near the end.
+            if (egl.Checked)
+            {
+                bloco4 = bloco4 + SLCln + d.cfv(o.ddu, ego.Text, "", "", "", "", "", "");
+                fiu(ego.Text, false, true, ref segmentos);
+            }
+
+            // egv needs text in egu. When erg is also ticked, erf must be nonzero and the
+            // two-value o.ddt form is used; otherwise the one-value o.dds form is used.
+            if (egv.Checked)
+            {
+                if (string.IsNullOrEmpty(egu.Text))
+                {
+                    MessageBox.Show(ai.lue(17790), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // erf.Text becomes the second value passed to d.cfv, after egu.Text.
+                if (erg.Checked)
+                {
+                    if (erf.Value == decimal.Zero)
+                    {
+                        MessageBox.Show(ai.lue(17803), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    bloco4 = bloco4 + SLCln + d.cfv(o.ddt, egu.Text, erf.Text, "", "", "", "", "");
+                }
+                else
+                {
+                    bloco4 = bloco4 + SLCln + d.cfv(o.dds, egu.Text, "", "", "", "", "", "");
+                }
+                // fiu runs for egv whichever form was written, with the same false and true
+                // arguments as the egl call.
+                fiu(egu.Text, false, true, ref segmentos);
+            }
+
+            // The sum uses the three controls' Value, while the sentence shows their Text, and the
+            // total is formatted with CurrentCulture. Example: values 2, 3 and 3 print as the
+            // three parts followed by the total 8. No nonzero or range check applies here, so all
+            // zeros give a total of 0.
+            if (egs.Checked)
+            {
+                decimal soma = esu.Value + est.Value + ess.Value;
+                bloco4 = bloco4 + SLCln + ai.lue(31975) + esu.Text + ai.lue(32087) + est.Text + ai.lue(32169) + ess.Text + ai.lue(32139) + soma.ToString(CultureInfo.CurrentCulture);
+            }
+
+            // egr needs text in egq, which fills the single value of o.ddr.
+            if (egr.Checked)
+            {
+                if (string.IsNullOrEmpty(egq.Text))
+                {
+                    MessageBox.Show(ai.lue(32237), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                bloco4 = bloco4 + SLCln + d.cfv(o.ddr, egq.Text, "", "", "", "", "", "");
+            }
+
+            // egn adds a fixed sentence, has no inputs and changes no flag.
+            if (egn.Checked)
+            {
+                bloco4 = bloco4 + SLCln + ai.lue(29246);
+            }
+
+            // egm clears primeiroSegmento and every chain flag through segmentos.fix, but no
+            // finding flag, and writes o.ddq. In the conclusion egm replaces everything else: its
+            // branch writes o.ddq again, and the whole alternative block, including the closing
+            // normal or remaining-normal sentence, is skipped.
+            if (egm.Checked)
+            {
+                primeiroSegmento = false;
+                segmentos.fjj = false;
+                segmentos.fjh = false;
+                segmentos.fjf = false;
+                segmentos.fjd = false;
+                segmentos.fjb = false;
+                segmentos.fiz = false;
+                segmentos.fix = false;
+                bloco4 = bloco4 + SLCln + SLCln + o.ddq;
+            }
+
+            // egt clears fjj, fjh, fjf, fjd and fjb directly. It leaves fiz and segmentos.fix
+            // alone, but when env is unticked the cascade later clears them too, because fjj is
+            // already false.
+            if (egt.Checked)
+            {
+                segmentos.fjh = false;
+                segmentos.fjf = false;
+                segmentos.fjd = false;
+                segmentos.fjb = false;
+                segmentos.fjj = false;
+                bloco4 = bloco4 + SLCln + ai.lue(29307);
+            }
+
+            // egp clears only primeiroSegmento. With env unticked, the cascade then clears every
+            // chain flag after it, which leaves the chain in the same state egm produces.
+            if (egp.Checked)
+            {
+                primeiroSegmento = false;
+                bloco4 = bloco4 + SLCln + ai.lue(29643);
+            }
+
+            // The trailing break is added only when bloco4 has content, so an empty block adds no
+            // blank line.
+            if (!string.IsNullOrEmpty(bloco4))
+            {
+                bloco4 += SLCln;
+            }
+
+            // The ers group needs erq or at least one of its five items; with neither, warning
+            // ai.lue(27579) aborts. erp and erq each add a fixed piece right after the opening
+            // sentence, before any item list.
+            if (ers.Checked)
+            {
+                bloco5 = bloco5 + SLCln + ai.lue(28725);
+                if (erp.Checked)
+                {
+                    bloco5 += ai.lue(28729);
+                }
+                if (erq.Checked)
+                {
+                    bloco5 += ai.lue(28746);
+                }
+                // These five items are counted again, in the same way, in the conclusion, where
+                // they are reported only when erq is unticked. Both lists must stay in step when
+                // an item is added.
+                int qtdItens5 = 0;
+                string itens5 = string.Empty;
+                if (ero.Checked) { qtdItens5 += 1; itens5 += ai.lue(27311); }
+                if (ern.Checked) { qtdItens5 += 1; itens5 += ai.lue(27324); }
+                if (erk.Checked) { qtdItens5 += 1; itens5 += ai.lue(27368); }
+                if (erm.Checked) { qtdItens5 += 1; itens5 += ai.lue(27358); }
+                if (erl.Checked) { qtdItens5 += 1; itens5 += ai.lue(27410); }
+                if (qtdItens5 > 0)
+                {
+                    bloco5 = bloco5 + ai.lue(27515) + d.ceu(itens5, qtdItens5) + ai.lue(20215);
+                }
+                if (!erq.Checked && qtdItens5 == 0)
+                {
+                    MessageBox.Show(ai.lue(27579), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
+            // eoc needs text in enz and a nonzero esz. Its sentence goes to slot paragrafo12, and
+            // eob appends ai.lue(28330), a closing piece that several other findings also use.
+            if (eoc.Checked)
+            {
+                if (string.IsNullOrEmpty(enz.Text))
+                {
+                    MessageBox.Show(ai.lue(26779), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (esz.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(26920), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                FormPrincipal.Array_rtf_string[paragrafo12] += ai.lue(26955) + enz.Text + ai.lue(28196) + esz.Text + ai.lue(28228);
+                // fiu receives enz.Text with true, false. eod below passes its own text with true,
+                // true.
+                fiu(enz.Text, true, false, ref segmentos);
+                if (eob.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo12] += ai.lue(28330);
+                }
+            }
+
+            // eod shares slot paragrafo12 with eoc, so when both are ticked, its sentence follows
+            // the eoc sentence in the same paragraph.
+            if (eod.Checked)
+            {
+                if (string.IsNullOrEmpty(eoa.Text))
+                {
+                    MessageBox.Show(ai.lue(28308), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                FormPrincipal.Array_rtf_string[paragrafo12] += ai.lue(26955) + eoa.Text + ai.lue(26523);
+                fiu(eoa.Text, true, true, ref segmentos);
+                if (eny.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo12] += ai.lue(28330);
+                }
+            }
+
+            // Group A lists up to six segments. When at least one is ticked, a sentence with the
+            // optional ehr text and the joined list goes to paragrafo8. When none is ticked, ehk
+            // must be ticked instead, or warning ai.lue(40668) aborts.
+            int qtdSegmentosA = 0;
+            string segmentosA = string.Empty;
+            if (ehv.Checked)
+            {
+                // Each box pairs one segment piece with one finding flag: ai.lue(25643) with fji,
+                // 25615 with fjg, 25703 with fja, 25670 with fjc, 25734 with fje and 39052 with
+                // fiy. The same pairing is repeated in every segment list of this method and in
+                // the normal-segment lists near the end.
+                if (ehu.Checked) { segmentos.fji = false; qtdSegmentosA += 1; segmentosA += ai.lue(25643); }
+                if (eht.Checked) { segmentos.fjg = false; qtdSegmentosA += 1; segmentosA += ai.lue(25615); }
+                if (ehn.Checked) { segmentos.fja = false; qtdSegmentosA += 1; segmentosA += ai.lue(25703); }
+                if (ehl.Checked) { segmentos.fjc = false; qtdSegmentosA += 1; segmentosA += ai.lue(25670); }
+                if (ehm.Checked) { segmentos.fje = false; qtdSegmentosA += 1; segmentosA += ai.lue(25734); }
+                if (eri.Checked) { segmentos.fiy = false; qtdSegmentosA += 1; segmentosA += ai.lue(39052); }
+                if (qtdSegmentosA > 0)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo8] += SLCln + ai.lue(39211);
+                    // ehr.Text is written only when it does not contain ai.lue(39293). The same
+                    // test guards eif, ejg, eky, ekl and epz further on.
+                    if (!ehr.Text.Contains(ai.lue(39293)))
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo8] += ehr.Text;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo8] += ai.lue(39413) + d.ceu(segmentosA, qtdSegmentosA) + ai.lue(20215);
+                }
+                else if (!ehk.Checked)
+                {
+                    MessageBox.Show(ai.lue(40668), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // ehk clears the same six finding flags and sets qtdSegmentosA to 10, a count the
+                // list itself never reaches. In the conclusion, 10 passes the > 0 test that opens
+                // the branch and the >= 4 test that picks ai.lue(148853). If segments are ticked
+                // as well, both the list sentence and the ehk sentence are written.
+                if (ehk.Checked)
+                {
+                    qtdSegmentosA = 10;
+                    segmentos.fji = false;
+                    segmentos.fjg = false;
+                    segmentos.fje = false;
+                    segmentos.fjc = false;
+                    segmentos.fja = false;
+                    segmentos.fiy = false;
+                    FormPrincipal.Array_rtf_string[paragrafo8] += SLCln + ai.lue(38845);
+                    if (!ehr.Text.Contains(ai.lue(39293)))
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo8] += ehr.Text;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo8] += ai.lue(20215);
+                }
+                // This two-level option recurs throughout the method. When the outer box (here
+                // ehq) is ticked, the inner box (eho) chooses between ai.lue(37975) with the free
+                // text and ai.lue(38023), or the fixed ai.lue(38396). The conclusion repeats the
+                // same choice for the same finding.
+                if (ehq.Checked)
+                {
+                    if (eho.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo8] += ai.lue(37975) + ehp.Text + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo8] += ai.lue(38396);
+                    }
+                }
+            }
+
+            // Group B follows group A's rules with its own controls, the same segment pieces and
+            // the same finding flags. Its sentence also carries a grade derived from ezb.Text.
+            int qtdSegmentosB = 0;
+            string segmentosB = string.Empty;
+            if (ehi.Checked)
+            {
+                if (ehh.Checked) { segmentos.fji = false; qtdSegmentosB += 1; segmentosB += ai.lue(25643); }
+                if (ehg.Checked) { segmentos.fjg = false; qtdSegmentosB += 1; segmentosB += ai.lue(25615); }
+                if (ehb.Checked) { segmentos.fja = false; qtdSegmentosB += 1; segmentosB += ai.lue(25703); }
+                if (eha.Checked) { segmentos.fjc = false; qtdSegmentosB += 1; segmentosB += ai.lue(25670); }
+                if (egz.Checked) { segmentos.fje = false; qtdSegmentosB += 1; segmentosB += ai.lue(25734); }
+                if (erh.Checked) { segmentos.fiy = false; qtdSegmentosB += 1; segmentosB += ai.lue(39052); }
+                if (qtdSegmentosB > 0)
+                {
+                    string grau;
+                    // ezb.Text is matched exactly against ai.lue(36191) and ai.lue(36276). Any
+                    // other text, including an empty box, falls to ai.lue(34195). The egy sentence
+                    // below repeats the same mapping.
+                    if (ezb.Text == ai.lue(36191))
+                    {
+                        grau = ai.lue(33924);
+                    }
+                    else if (ezb.Text == ai.lue(36276))
+                    {
+                        grau = ai.lue(34049);
+                    }
+                    else
+                    {
+                        grau = ai.lue(34195);
+                    }
+                    // The sentence is built as lead, grade, ai.lue(47135) and the segment list.
+                    // The conclusion later appends ezb.Text itself rather than this mapped grade.
+                    FormPrincipal.Array_rtf_string[paragrafo8] += SLCln + ai.lue(47762) + grau + ai.lue(47135) + d.ceu(segmentosB, qtdSegmentosB) + ai.lue(20215);
+                }
+                else if (!egy.Checked)
+                {
+                    MessageBox.Show(ai.lue(47449), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // Like ehk in group A, egy clears the six finding flags and sets qtdSegmentosB to
+                // 10, which sends the conclusion to its first wording.
+                if (egy.Checked)
+                {
+                    qtdSegmentosB = 10;
+                    segmentos.fji = false;
+                    segmentos.fjg = false;
+                    segmentos.fje = false;
+                    segmentos.fjc = false;
+                    segmentos.fja = false;
+                    segmentos.fiy = false;
+                    string grau;
+                    if (ezb.Text == ai.lue(36191))
+                    {
+                        grau = ai.lue(33924);
+                    }
+                    else if (ezb.Text == ai.lue(36276))
+                    {
+                        grau = ai.lue(34049);
+                    }
+                    else
+                    {
+                        grau = ai.lue(34195);
+                    }
+                    // Unlike the listed form, the egy sentence ends with ai.lue(48920) and carries
+                    // no segment list.
+                    FormPrincipal.Array_rtf_string[paragrafo8] += SLCln + ai.lue(47762) + grau + ai.lue(48920);
+                }
+                // ehe, ehc and ehd use the same two-level pattern as ehq, eho and ehp in group A.
+                if (ehe.Checked)
+                {
+                    if (ehc.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo8] += ai.lue(37975) + ehd.Text + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo8] += ai.lue(38396);
+                    }
+                }
+            }
+
+            // Up to four lesion slots (exx, exw, exv, exu) follow identical rules with their own
+            // controls. In each slot texto holds the full lines, resumo a short form without the
+            // size, tipo the ticked subtypes and extra the remarks; tipo and extra are used only
+            // if the slot is later grouped.
+            int qtdLesoes = 0;
+            if (exx.Checked || exw.Checked || exv.Checked || exu.Checked)
+            {
+                // qtdIguais starts at 1 to count the anchor slot that the others are compared
+                // with. iguais collects one marker per grouped slot.
+                int qtdIguais = 1;
+                string iguais = string.Empty;
+                string texto1 = string.Empty;
+                string resumo1 = string.Empty;
+                string extra1 = string.Empty;
+                string tipo1 = string.Empty;
+                string texto2 = string.Empty;
+                string resumo2 = string.Empty;
+                string extra2 = string.Empty;
+                string tipo2 = string.Empty;
+                string texto3 = string.Empty;
+                string resumo3 = string.Empty;
+                string extra3 = string.Empty;
+                string tipo3 = string.Empty;
+                string texto4 = string.Empty;
+                string resumo4 = string.Empty;
+                string extra4 = string.Empty;
+                string tipo4 = string.Empty;
+
+                // qtdLesoes counts ticked slots, not lines. The conclusion uses it to choose the
+                // single or plural lead.
+                if (exx.Checked)
+                {
+                    qtdLesoes += 1;
+                    // A slot needs one of its four kinds; emq, emo and emp are fixed kinds, and
+                    // emn needs at least one form option below.
+                    if (!emq.Checked && !emo.Checked && !emp.Checked && !emn.Checked)
+                    {
+                        MessageBox.Show(ai.lue(49069), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    // The three texts and a nonzero size are all required before any text is
+                    // built, so a half-filled slot aborts with its own warning.
+                    if (string.IsNullOrEmpty(eml.Text))
+                    {
+                        MessageBox.Show(ai.lue(49105), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(emk.Text))
+                    {
+                        MessageBox.Show(ai.lue(48291), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(eme.Text))
+                    {
+                        MessageBox.Show(ai.lue(48330), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (emh.Value == decimal.Zero)
+                    {
+                        MessageBox.Show(ai.lue(48508), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    // Every ticked kind adds a complete line to texto and overwrites resumo, so
+                    // with several kinds ticked, texto gets several lines and resumo keeps the
+                    // last one in control order. resumo drops the size and uses ai.lue(45400)
+                    // where texto uses ai.lue(45616), so two slots that differ only in size have
+                    // equal resumo and can be grouped.
+                    if (emq.Checked)
+                    {
+                        texto1 += SLCln + ai.lue(48522) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45616) + eme.Text + ai.lue(46060) + emh.Text + ai.lue(45146);
+                        resumo1 = ai.lue(45291) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45400) + eme.Text;
+                    }
+                    if (emo.Checked)
+                    {
+                        texto1 += SLCln + ai.lue(46635) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45616) + eme.Text + ai.lue(46060) + emh.Text + ai.lue(45146);
+                        resumo1 = ai.lue(46697) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45400) + eme.Text;
+                    }
+                    if (emp.Checked)
+                    {
+                        texto1 += SLCln + ai.lue(46891) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45616) + eme.Text + ai.lue(46060) + emh.Text + ai.lue(45146);
+                        resumo1 = ai.lue(46458) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45400) + eme.Text;
+                    }
+                    // The emn kind lists its forms (etc, ete, etd, etf) through d.ceu and puts
+                    // them into both texto and resumo. With no form ticked, the shared warning
+                    // ai.lue(55668) aborts.
+                    if (emn.Checked)
+                    {
+                        int qtdFormas = 0;
+                        string formas = string.Empty;
+                        if (etc.Checked) { qtdFormas += 1; formas += ai.lue(43736); }
+                        if (ete.Checked) { qtdFormas += 1; formas += ai.lue(44008); }
+                        if (etd.Checked) { qtdFormas += 1; formas += ai.lue(44019); }
+                        if (etf.Checked) { qtdFormas += 1; formas += ai.lue(55979); }
+                        if (qtdFormas > 0)
+                        {
+                            texto1 += SLCln + ai.lue(55965) + d.ceu(formas, qtdFormas) + ai.lue(56011) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45616) + eme.Text + ai.lue(46060) + emh.Text + ai.lue(45146);
+                            resumo1 = ai.lue(56311) + d.ceu(formas, qtdFormas) + ai.lue(56011) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45400) + eme.Text;
+                        }
+                        else
+                        {
+                            MessageBox.Show(ai.lue(55668), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
+                    }
+                    // Subtypes under etb extend the current texto line and are collected in tipo1.
+                    // resumo ignores them, so slots that differ only in subtype still group, and
+                    // each grouped slot's tipo is listed separately.
+                    if (etb.Checked)
+                    {
+                        if (evf.Checked)
+                        {
+                            texto1 += ai.lue(54157);
+                            tipo1 += ai.lue(54170);
+                        }
+                        if (evg.Checked)
+                        {
+                            texto1 += ai.lue(54228);
+                            tipo1 += ai.lue(53292);
+                        }
+                        if (ezc.Checked)
+                        {
+                            texto1 += ai.lue(53250);
+                            tipo1 += ai.lue(55174);
+                        }
+                    }
+                    // ai.lue(20215) closes the lesion sentence before the remarks, so the remarks
+                    // follow it.
+                    texto1 += ai.lue(20215);
+                    // emd and eqe each add one wording to texto1 and another to extra1. emb
+                    // decides for both remarks whether emc.Text is included, so with emb ticked
+                    // the two remarks show the same emc text.
+                    if (emd.Checked)
+                    {
+                        if (emb.Checked)
+                        {
+                            texto1 += ai.lue(55268) + emc.Text + ai.lue(38023);
+                            extra1 += ai.lue(54319) + emc.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            texto1 += ai.lue(54446);
+                            extra1 += ai.lue(54609);
+                        }
+                    }
+                    if (eqe.Checked)
+                    {
+                        if (emb.Checked)
+                        {
+                            texto1 += ai.lue(37975) + emc.Text + ai.lue(38023);
+                            extra1 += ai.lue(51567) + emc.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            texto1 += ai.lue(38396);
+                            extra1 += ai.lue(51700);
+                        }
+                    }
+                    // eme.Text is the third required text of the slot. It is also the value the
+                    // conclusion collects into locais, and here it is handed to fiu with true,
+                    // false.
+                    fiu(eme.Text, true, false, ref segmentos);
+                }
+
+                // Slot 2 repeats slot 1's rules with the elz to elq controls. It uses the same
+                // text pieces and differs only in its warning ids and control names.
+                if (exw.Checked)
+                {
+                    qtdLesoes += 1;
+                    if (!elz.Checked && !elx.Checked && !ely.Checked && !elw.Checked)
+                    {
+                        MessageBox.Show(ai.lue(52281), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(elu.Text))
+                    {
+                        MessageBox.Show(ai.lue(52486), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(elt.Text))
+                    {
+                        MessageBox.Show(ai.lue(52622), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(eln.Text))
+                    {
+                        MessageBox.Show(ai.lue(49665), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (elq.Value == decimal.Zero)
+                    {
+                        MessageBox.Show(ai.lue(49850), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (elz.Checked)
+                    {
+                        texto2 += SLCln + ai.lue(48522) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45616) + eln.Text + ai.lue(46060) + elq.Text + ai.lue(45146);
+                        resumo2 = ai.lue(45291) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45400) + eln.Text;
+                    }
+                    if (elx.Checked)
+                    {
+                        texto2 += SLCln + ai.lue(46635) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45616) + eln.Text + ai.lue(46060) + elq.Text + ai.lue(45146);
+                        resumo2 = ai.lue(46697) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45400) + eln.Text;
+                    }
+                    if (ely.Checked)
+                    {
+                        texto2 += SLCln + ai.lue(46891) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45616) + eln.Text + ai.lue(46060) + elq.Text + ai.lue(45146);
+                        resumo2 = ai.lue(46458) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45400) + eln.Text;
+                    }
+                    if (elw.Checked)
+                    {
+                        int qtdFormas = 0;
+                        string formas = string.Empty;
+                        if (etg.Checked) { qtdFormas += 1; formas += ai.lue(43736); }
+                        if (eti.Checked) { qtdFormas += 1; formas += ai.lue(44008); }
+                        if (eth.Checked) { qtdFormas += 1; formas += ai.lue(44019); }
+                        if (etj.Checked) { qtdFormas += 1; formas += ai.lue(55979); }
+                        if (qtdFormas > 0)
+                        {
+                            texto2 += SLCln + ai.lue(55965) + d.ceu(formas, qtdFormas) + ai.lue(56011) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45616) + eln.Text + ai.lue(46060) + elq.Text + ai.lue(45146);
+                            resumo2 = ai.lue(56311) + d.ceu(formas, qtdFormas) + ai.lue(56011) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45400) + eln.Text;
+                        }
+                        else
+                        {
+                            MessageBox.Show(ai.lue(55668), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
+                    }
+                    if (eve.Checked)
+                    {
+                        if (eyc.Checked)
+                        {
+                            texto2 += ai.lue(54157);
+                            tipo2 += ai.lue(54170);
+                        }
+                        if (eyd.Checked)
+                        {
+                            texto2 += ai.lue(54228);
+                            tipo2 += ai.lue(53292);
+                        }
+                        if (ezf.Checked)
+                        {
+                            texto2 += ai.lue(53250);
+                            tipo2 += ai.lue(55174);
+                        }
+                    }
+                    texto2 += ai.lue(20215);
+                    if (elm.Checked)
+                    {
+                        if (elk.Checked)
+                        {
+                            texto2 += ai.lue(55268) + ell.Text + ai.lue(38023);
+                            extra2 += ai.lue(54319) + ell.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            texto2 += ai.lue(54446);
+                            extra2 += ai.lue(54609);
+                        }
+                    }
+                    if (eqf.Checked)
+                    {
+                        if (elk.Checked)
+                        {
+                            texto2 += ai.lue(37975) + ell.Text + ai.lue(38023);
+                            extra2 += ai.lue(51567) + ell.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            texto2 += ai.lue(38396);
+                            extra2 += ai.lue(51700);
+                        }
+                    }
+                    fiu(eln.Text, true, false, ref segmentos);
+                }
+
+                // Slot 3 repeats the same rules with the evd to euu controls, and its third text
+                // eur goes to fiu.
+                if (exv.Checked)
+                {
+                    qtdLesoes += 1;
+                    if (!evd.Checked && !evb.Checked && !evc.Checked && !eva.Checked)
+                    {
+                        MessageBox.Show(ai.lue(64853), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(euy.Text))
+                    {
+                        MessageBox.Show(ai.lue(62134), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(eux.Text))
+                    {
+                        MessageBox.Show(ai.lue(62212), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(eur.Text))
+                    {
+                        MessageBox.Show(ai.lue(62344), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (euu.Value == decimal.Zero)
+                    {
+                        MessageBox.Show(ai.lue(61613), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (evd.Checked)
+                    {
+                        texto3 += SLCln + ai.lue(48522) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45616) + eur.Text + ai.lue(46060) + euu.Text + ai.lue(45146);
+                        resumo3 = ai.lue(45291) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45400) + eur.Text;
+                    }
+                    if (evb.Checked)
+                    {
+                        texto3 += SLCln + ai.lue(46635) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45616) + eur.Text + ai.lue(46060) + euu.Text + ai.lue(45146);
+                        resumo3 = ai.lue(46697) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45400) + eur.Text;
+                    }
+                    if (evc.Checked)
+                    {
+                        texto3 += SLCln + ai.lue(46891) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45616) + eur.Text + ai.lue(46060) + euu.Text + ai.lue(45146);
+                        resumo3 = ai.lue(46458) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45400) + eur.Text;
+                    }
+                    if (eva.Checked)
+                    {
+                        int qtdFormas = 0;
+                        string formas = string.Empty;
+                        if (euj.Checked) { qtdFormas += 1; formas += ai.lue(43736); }
+                        if (eul.Checked) { qtdFormas += 1; formas += ai.lue(44008); }
+                        if (euk.Checked) { qtdFormas += 1; formas += ai.lue(44019); }
+                        if (eum.Checked) { qtdFormas += 1; formas += ai.lue(55979); }
+                        if (qtdFormas > 0)
+                        {
+                            texto3 += SLCln + ai.lue(55965) + d.ceu(formas, qtdFormas) + ai.lue(56011) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45616) + eur.Text + ai.lue(46060) + euu.Text + ai.lue(45146);
+                            resumo3 = ai.lue(56311) + d.ceu(formas, qtdFormas) + ai.lue(56011) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45400) + eur.Text;
+                        }
+                        else
+                        {
+                            MessageBox.Show(ai.lue(55668), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
+                    }
+                    if (eui.Checked)
+                    {
+                        if (eya.Checked)
+                        {
+                            texto3 += ai.lue(54157);
+                            tipo3 += ai.lue(54170);
+                        }
+                        if (eyb.Checked)
+                        {
+                            texto3 += ai.lue(54228);
+                            tipo3 += ai.lue(53292);
+                        }
+                        if (eze.Checked)
+                        {
+                            texto3 += ai.lue(53250);
+                            tipo3 += ai.lue(55174);
+                        }
+                    }
+                    texto3 += ai.lue(20215);
+                    if (euq.Checked)
+                    {
+                        if (euo.Checked)
+                        {
+                            texto3 += ai.lue(55268) + eup.Text + ai.lue(38023);
+                            extra3 += ai.lue(54319) + eup.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            texto3 += ai.lue(54446);
+                            extra3 += ai.lue(54609);
+                        }
+                    }
+                    if (eun.Checked)
+                    {
+                        if (euo.Checked)
+                        {
+                            texto3 += ai.lue(37975) + eup.Text + ai.lue(38023);
+                            extra3 += ai.lue(51567) + eup.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            texto3 += ai.lue(38396);
+                            extra3 += ai.lue(51700);
+                        }
+                    }
+                    fiu(eur.Text, true, false, ref segmentos);
+                }
+
+                // Slot 4 repeats the same rules with the eug to etx controls, and its third text
+                // etu goes to fiu.
+                if (exu.Checked)
+                {
+                    qtdLesoes += 1;
+                    if (!eug.Checked && !eue.Checked && !euf.Checked && !eud.Checked)
+                    {
+                        MessageBox.Show(ai.lue(57899), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(eub.Text))
+                    {
+                        MessageBox.Show(ai.lue(57804), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(eua.Text))
+                    {
+                        MessageBox.Show(ai.lue(59071), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(etu.Text))
+                    {
+                        MessageBox.Show(ai.lue(59165), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (etx.Value == decimal.Zero)
+                    {
+                        MessageBox.Show(ai.lue(58403), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (eug.Checked)
+                    {
+                        texto4 += SLCln + ai.lue(48522) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45616) + etu.Text + ai.lue(46060) + etx.Text + ai.lue(45146);
+                        resumo4 = ai.lue(45291) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45400) + etu.Text;
+                    }
+                    if (eue.Checked)
+                    {
+                        texto4 += SLCln + ai.lue(46635) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45616) + etu.Text + ai.lue(46060) + etx.Text + ai.lue(45146);
+                        resumo4 = ai.lue(46697) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45400) + etu.Text;
+                    }
+                    if (euf.Checked)
+                    {
+                        texto4 += SLCln + ai.lue(46891) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45616) + etu.Text + ai.lue(46060) + etx.Text + ai.lue(45146);
+                        resumo4 = ai.lue(46458) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45400) + etu.Text;
+                    }
+                    if (eud.Checked)
+                    {
+                        int qtdFormas = 0;
+                        string formas = string.Empty;
+                        if (etm.Checked) { qtdFormas += 1; formas += ai.lue(43736); }
+                        if (eto.Checked) { qtdFormas += 1; formas += ai.lue(44008); }
+                        if (etn.Checked) { qtdFormas += 1; formas += ai.lue(44019); }
+                        if (etp.Checked) { qtdFormas += 1; formas += ai.lue(55979); }
+                        if (qtdFormas > 0)
+                        {
+                            texto4 += SLCln + ai.lue(55965) + d.ceu(formas, qtdFormas) + ai.lue(56011) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45616) + etu.Text + ai.lue(46060) + etx.Text + ai.lue(45146);
+                            resumo4 = ai.lue(56311) + d.ceu(formas, qtdFormas) + ai.lue(56011) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45400) + etu.Text;
+                        }
+                        else
+                        {
+                            MessageBox.Show(ai.lue(55668), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
+                    }
+                    if (etl.Checked)
+                    {
+                        if (exy.Checked)
+                        {
+                            texto4 += ai.lue(54157);
+                            tipo4 += ai.lue(54170);
+                        }
+                        if (exz.Checked)
+                        {
+                            texto4 += ai.lue(54228);
+                            tipo4 += ai.lue(53292);
+                        }
+                        if (ezd.Checked)
+                        {
+                            texto4 += ai.lue(53250);
+                            tipo4 += ai.lue(55174);
+                        }
+                    }
+                    texto4 += ai.lue(20215);
+                    if (ett.Checked)
+                    {
+                        if (etr.Checked)
+                        {
+                            texto4 += ai.lue(55268) + ets.Text + ai.lue(38023);
+                            extra4 += ai.lue(54319) + ets.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            texto4 += ai.lue(54446);
+                            extra4 += ai.lue(54609);
+                        }
+                    }
+                    if (etq.Checked)
+                    {
+                        if (etr.Checked)
+                        {
+                            texto4 += ai.lue(37975) + ets.Text + ai.lue(38023);
+                            extra4 += ai.lue(51567) + ets.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            texto4 += ai.lue(38396);
+                            extra4 += ai.lue(51700);
+                        }
+                    }
+                    fiu(etu.Text, true, false, ref segmentos);
+                }
+
+                // Grouping runs only with two or more slots, and each slot is compared with a
+                // single anchor: resumo1 if present, else resumo2, else slot 3 is compared with
+                // slot 4. Only matches with the anchor count. With resumo1 present, for example,
+                // resumo2 equal to resumo3 but different from resumo1 leaves all three separate.
+                if (qtdLesoes > 1)
+                {
+                    if (!string.IsNullOrEmpty(resumo1))
+                    {
+                        if (!string.IsNullOrEmpty(resumo2) && resumo1 == resumo2)
+                        {
+                            qtdIguais += 1;
+                            iguais += ai.lue(70510);
+                            // The check keeps the anchor's marker from being added twice when
+                            // several slots match it. iguais is only probed with Contains, so no
+                            // marker may occur inside another.
+                            if (!iguais.Contains(ai.lue(70574)))
+                            {
+                                iguais += ai.lue(70574);
+                            }
+                        }
+                        if (!string.IsNullOrEmpty(resumo3) && resumo1 == resumo3)
+                        {
+                            qtdIguais += 1;
+                            iguais += ai.lue(70650);
+                            if (!iguais.Contains(ai.lue(70574)))
+                            {
+                                iguais += ai.lue(70574);
+                            }
+                        }
+                        if (!string.IsNullOrEmpty(resumo4) && resumo1 == resumo4)
+                        {
+                            qtdIguais += 1;
+                            iguais += ai.lue(69741);
+                            if (!iguais.Contains(ai.lue(70574)))
+                            {
+                                iguais += ai.lue(70574);
+                            }
+                        }
+                    }
+                    else if (!string.IsNullOrEmpty(resumo2))
+                    {
+                        // With slot 1 unticked, slot 2 becomes the anchor, and its marker
+                        // ai.lue(70510) is the one added once.
+                        if (!string.IsNullOrEmpty(resumo3) && resumo2 == resumo3)
+                        {
+                            qtdIguais += 1;
+                            iguais += ai.lue(70650);
+                            if (!iguais.Contains(ai.lue(70510)))
+                            {
+                                iguais += ai.lue(70510);
+                            }
+                        }
+                        if (!string.IsNullOrEmpty(resumo4) && resumo2 == resumo4)
+                        {
+                            qtdIguais += 1;
+                            iguais += ai.lue(69741);
+                            if (!iguais.Contains(ai.lue(70510)))
+                            {
+                                iguais += ai.lue(70510);
+                            }
+                        }
+                    }
+                    else if (!string.IsNullOrEmpty(resumo3) && !string.IsNullOrEmpty(resumo4) && resumo3 == resumo4)
+                    {
+                        // Slot 4 is compared with slot 3 only when both slot 1 and slot 2 have no
+                        // resumo.
+                        qtdIguais += 1;
+                        iguais += ai.lue(69741);
+                        if (!iguais.Contains(ai.lue(70650)))
+                        {
+                            iguais += ai.lue(70650);
+                        }
+                    }
+
+                    // qtdIguais above 1 means at least one match. Each grouped slot's texto is
+                    // cleared, and resumoComum ends up as the resumo of the last grouped slot,
+                    // which equals the anchor's by construction.
+                    if (qtdIguais > 1)
+                    {
+                        string resumoComum = string.Empty;
+                        if (iguais.Contains(ai.lue(70574)))
+                        {
+                            texto1 = string.Empty;
+                            resumoComum = resumo1;
+                        }
+                        if (iguais.Contains(ai.lue(70510)))
+                        {
+                            texto2 = string.Empty;
+                            resumoComum = resumo2;
+                        }
+                        if (iguais.Contains(ai.lue(70650)))
+                        {
+                            texto3 = string.Empty;
+                            resumoComum = resumo3;
+                        }
+                        if (iguais.Contains(ai.lue(69741)))
+                        {
+                            texto4 = string.Empty;
+                            resumoComum = resumo4;
+                        }
+                        // The grouped sentence states the count as text (qtdIguais.ToString())
+                        // followed by the shared resumo.
+                        string textoAgrupado = SLCln + ai.lue(27515) + qtdIguais.ToString() + ai.lue(71430) + resumoComum + ai.lue(71510);
+                        // The sizes of the grouped slots are joined in slot order and passed with
+                        // qtdIguais to d.ceu. Example: slots 1 and 3 grouped with sizes "8" and
+                        // "12" pass
+                        // ai.lue(21936)+"8"+ai.lue(45146)+ai.lue(21936)+"12"+ai.lue(45146) with a
+                        // count of 2.
+                        string medidasAgrupadas = string.Empty;
+                        if (iguais.Contains(ai.lue(70574)))
+                        {
+                            medidasAgrupadas = medidasAgrupadas + ai.lue(21936) + emh.Text + ai.lue(45146);
+                        }
+                        if (iguais.Contains(ai.lue(70510)))
+                        {
+                            medidasAgrupadas = medidasAgrupadas + ai.lue(21936) + elq.Text + ai.lue(45146);
+                        }
+                        if (iguais.Contains(ai.lue(70650)))
+                        {
+                            medidasAgrupadas = medidasAgrupadas + ai.lue(21936) + euu.Text + ai.lue(45146);
+                        }
+                        if (iguais.Contains(ai.lue(69741)))
+                        {
+                            medidasAgrupadas = medidasAgrupadas + ai.lue(21936) + etx.Text + ai.lue(45146);
+                        }
+                        medidasAgrupadas = d.ceu(medidasAgrupadas, qtdIguais);
+                        textoAgrupado = textoAgrupado + medidasAgrupadas + ai.lue(20215);
+                        // Each grouped slot's subtypes and remarks are appended under their own
+                        // slot-specific leads, so per-slot details survive grouping even though
+                        // the slots' own lines were cleared.
+                        if (!string.IsNullOrEmpty(tipo1) && iguais.Contains(ai.lue(70574)))
+                        {
+                            textoAgrupado = textoAgrupado + SLCln + ai.lue(69525) + tipo1;
+                        }
+                        if (!string.IsNullOrEmpty(tipo2) && iguais.Contains(ai.lue(70510)))
+                        {
+                            textoAgrupado = textoAgrupado + SLCln + ai.lue(68641) + tipo2;
+                        }
+                        if (!string.IsNullOrEmpty(tipo3) && iguais.Contains(ai.lue(70650)))
+                        {
+                            textoAgrupado = textoAgrupado + SLCln + ai.lue(68749) + tipo3;
+                        }
+                        if (!string.IsNullOrEmpty(tipo4) && iguais.Contains(ai.lue(69741)))
+                        {
+                            textoAgrupado = textoAgrupado + SLCln + ai.lue(68816) + tipo4;
+                        }
+                        if (!string.IsNullOrEmpty(extra1) && iguais.Contains(ai.lue(70574)))
+                        {
+                            textoAgrupado = textoAgrupado + SLCln + ai.lue(68943) + extra1;
+                        }
+                        if (!string.IsNullOrEmpty(extra2) && iguais.Contains(ai.lue(70510)))
+                        {
+                            textoAgrupado = textoAgrupado + SLCln + ai.lue(66142) + extra2;
+                        }
+                        if (!string.IsNullOrEmpty(extra3) && iguais.Contains(ai.lue(70650)))
+                        {
+                            textoAgrupado = textoAgrupado + SLCln + ai.lue(66299) + extra3;
+                        }
+                        if (!string.IsNullOrEmpty(extra4) && iguais.Contains(ai.lue(69741)))
+                        {
+                            textoAgrupado = textoAgrupado + SLCln + ai.lue(66322) + extra4;
+                        }
+                        // The grouped text goes into the first empty texto. The anchor's texto was
+                        // just cleared, and any texto before it belongs to an unticked slot and is
+                        // empty, so the group lands at or before the anchor's position. Example:
+                        // slot 1 unticked, slots 2 and 4 equal, slot 3 different: texto1 takes the
+                        // group, texto2 and texto4 are empty, and the output reads group, then
+                        // slot 3.
+                        if (string.IsNullOrEmpty(texto1))
+                        {
+                            texto1 = textoAgrupado;
+                        }
+                        else if (string.IsNullOrEmpty(texto2))
+                        {
+                            texto2 = textoAgrupado;
+                        }
+                        else if (string.IsNullOrEmpty(texto3))
+                        {
+                            texto3 = textoAgrupado;
+                        }
+                        else if (string.IsNullOrEmpty(texto4))
+                        {
+                            texto4 = textoAgrupado;
+                        }
+                    }
+                }
+                // All four slot texts go into paragrafo5 in slot order; empty ones contribute
+                // nothing.
+                FormPrincipal.Array_rtf_string[paragrafo5] += texto1 + texto2 + texto3 + texto4;
+            }
+
+            // eix needs eiw, eiu and a nonzero eis. eiw.Text and eiz.Text are examined again in
+            // the conclusion with substring tests.
+            if (eix.Checked)
+            {
+                if (string.IsNullOrEmpty(eiw.Text))
+                {
+                    MessageBox.Show(ai.lue(66396), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (string.IsNullOrEmpty(eiu.Text))
+                {
+                    MessageBox.Show(ai.lue(65578), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (eis.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(65722), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // eik needs a nonzero eij as well and selects the two-value sentence ending in
+                // ai.lue(78709) instead of ai.lue(77840).
+                if (eik.Checked)
+                {
+                    if (eij.Value == decimal.Zero)
+                    {
+                        MessageBox.Show(ai.lue(65869), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += SLCln + ai.lue(80114) + eiw.Text + ai.lue(80225) + eiu.Text + ai.lue(80260) + eis.Text + ai.lue(80331) + eij.Text + ai.lue(78709);
+                }
+                else
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo9] += SLCln + ai.lue(80114) + eiw.Text + ai.lue(80225) + eiu.Text + ai.lue(80260) + eis.Text + ai.lue(77840);
+                }
+                // With eih and eic both ticked, one combined sentence led by ai.lue(78060) is
+                // written. Otherwise eih alone uses the ai.lue(79512) lead and eic alone adds
+                // ai.lue(78939). eig text is required whenever eih is ticked.
+                if (eih.Checked && eic.Checked)
+                {
+                    if (string.IsNullOrEmpty(eig.Text))
+                    {
+                        MessageBox.Show(ai.lue(77949), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(78060) + eig.Text + ai.lue(78146);
+                    if (!eif.Text.Contains(ai.lue(39293)))
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += eif.Text;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(20215);
+                }
+                else
+                {
+                    if (eih.Checked)
+                    {
+                        if (string.IsNullOrEmpty(eig.Text))
+                        {
+                            MessageBox.Show(ai.lue(77949), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(79512) + eig.Text + ai.lue(78146);
+                        if (!eif.Text.Contains(ai.lue(39293)))
+                        {
+                            FormPrincipal.Array_rtf_string[paragrafo9] += eif.Text;
+                        }
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(20215);
+                    }
+                    if (eic.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(78939);
+                    }
+                }
+                // eiy needs eiz text, which is placed between ai.lue(79226) and ai.lue(75843).
+                if (eiy.Checked)
+                {
+                    if (string.IsNullOrEmpty(eiz.Text))
+                    {
+                        MessageBox.Show(ai.lue(79157), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(79226) + eiz.Text + ai.lue(75843);
+                }
+                // ein, eim and eil use the two-level pattern described for group A.
+                if (ein.Checked)
+                {
+                    if (eim.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(37975) + eil.Text + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(38396);
+                    }
+                }
+                // eip matters only together with eiq. Both ticked give ai.lue(76207) with
+                // eio.Text, eiq alone gives the fixed ai.lue(77332), and eip alone adds nothing.
+                if (eip.Checked && eiq.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(76207) + eio.Text + ai.lue(38023);
+                }
+                else if (eiq.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(77332);
+                }
+                // fiu receives eiu.Text, the same text the conclusion names for this finding.
+                fiu(eiu.Text, true, false, ref segmentos);
+            }
+
+            // ejy repeats the eix rules with its own controls and the same pieces, writing into
+            // paragrafo9 after any eix text.
+            if (ejy.Checked)
+            {
+                if (string.IsNullOrEmpty(ejx.Text))
+                {
+                    MessageBox.Show(ai.lue(77547), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (string.IsNullOrEmpty(ejv.Text))
+                {
+                    MessageBox.Show(ai.lue(77662), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (ejt.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(77790), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // ejl needs a nonzero ejk and selects the two-value sentence, as eik does for eix.
+                if (ejl.Checked)
+                {
+                    if (ejk.Value == decimal.Zero)
+                    {
+                        MessageBox.Show(ai.lue(74301), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += SLCln + ai.lue(80114) + ejx.Text + ai.lue(80225) + ejv.Text + ai.lue(80260) + ejt.Text + ai.lue(80331) + ejk.Text + ai.lue(78709);
+                }
+                else
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo9] += SLCln + ai.lue(80114) + ejx.Text + ai.lue(80225) + ejv.Text + ai.lue(80260) + ejt.Text + ai.lue(77840);
+                }
+                // The eji and ejd combination follows the same three cases as eih and eic, and ejh
+                // text is required whenever eji is ticked.
+                if (eji.Checked && ejd.Checked)
+                {
+                    if (string.IsNullOrEmpty(ejh.Text))
+                    {
+                        MessageBox.Show(ai.lue(77949), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(78060) + ejh.Text + ai.lue(78146);
+                    if (!ejg.Text.Contains(ai.lue(39293)))
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ejg.Text;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(20215);
+                }
+                else
+                {
+                    if (eji.Checked)
+                    {
+                        if (string.IsNullOrEmpty(ejh.Text))
+                        {
+                            MessageBox.Show(ai.lue(77949), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(79512) + ejh.Text + ai.lue(78146);
+                        if (!ejg.Text.Contains(ai.lue(39293)))
+                        {
+                            FormPrincipal.Array_rtf_string[paragrafo9] += ejg.Text;
+                        }
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(20215);
+                    }
+                    if (ejd.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(78939);
+                    }
+                }
+                // ejz needs eka text, which is placed the same way as eiz.
+                if (ejz.Checked)
+                {
+                    if (string.IsNullOrEmpty(eka.Text))
+                    {
+                        MessageBox.Show(ai.lue(79157), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(79226) + eka.Text + ai.lue(75843);
+                }
+                if (ejo.Checked)
+                {
+                    if (ejn.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(37975) + ejm.Text + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(38396);
+                    }
+                }
+                // ejq matters only together with ejr, as eip does with eiq.
+                if (ejq.Checked && ejr.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(76207) + ejp.Text + ai.lue(38023);
+                }
+                else if (ejr.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(77332);
+                }
+                fiu(ejv.Text, true, false, ref segmentos);
+            }
+
+            // Four variants share one location evv and one value evy. evy is checked once for the
+            // whole group, while evv is checked again for each ticked variant, so several ticked
+            // variants each write a line with the same location and value.
+            if (ewd.Checked || ewa.Checked || ewb.Checked || ewc.Checked)
+            {
+                if (evy.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(86738), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // The variants are written in the order ewd, ewb, ewc, ewa, whatever order they
+                // appear on the form. The conclusion keeps the same order.
+                if (ewd.Checked)
+                {
+                    if (string.IsNullOrEmpty(evv.Text))
+                    {
+                        MessageBox.Show(ai.lue(86979), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += SLCln + ai.lue(86261) + evv.Text + ai.lue(86500) + evy.Text + ai.lue(87585);
+                }
+                if (ewb.Checked)
+                {
+                    if (string.IsNullOrEmpty(evv.Text))
+                    {
+                        MessageBox.Show(ai.lue(86979), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += SLCln + ai.lue(87623) + evv.Text + ai.lue(86500) + evy.Text + ai.lue(87585);
+                }
+                if (ewc.Checked)
+                {
+                    if (string.IsNullOrEmpty(evv.Text))
+                    {
+                        MessageBox.Show(ai.lue(86979), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += SLCln + ai.lue(87859) + evv.Text + ai.lue(86500) + evy.Text + ai.lue(87585);
+                }
+                if (ewa.Checked)
+                {
+                    if (string.IsNullOrEmpty(evv.Text))
+                    {
+                        MessageBox.Show(ai.lue(86979), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo9] += SLCln + ai.lue(87485) + evv.Text + ai.lue(86500) + evy.Text + ai.lue(87585);
+                }
+                // fiu runs once for evv, however many variants are ticked.
+                fiu(evv.Text, true, false, ref segmentos);
+                // evs, evt and evu use the two-level pattern.
+                if (evs.Checked)
+                {
+                    if (evt.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(37975) + evu.Text + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo9] += ai.lue(38396);
+                    }
+                }
+            }
+
+            // eli needs elh and elf text. elh.Text itself opens the sentence in paragrafo10, and
+            // ele must be nonzero before the size part is added.
+            if (eli.Checked)
+            {
+                if (string.IsNullOrEmpty(elh.Text))
+                {
+                    MessageBox.Show(ai.lue(84874), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (string.IsNullOrEmpty(elf.Text))
+                {
+                    MessageBox.Show(ai.lue(84072), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                FormPrincipal.Array_rtf_string[paragrafo10] += SLCln + elh.Text + ai.lue(84182);
+                if (!eky.Text.Contains(ai.lue(39293)))
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo10] += eky.Text;
+                }
+                if (ele.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(84390), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // The sentence continues with ele.Text, ai.lue(85666) and elf.Text, so elf is
+                // named as the place of this finding.
+                FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(80260) + ele.Text + ai.lue(85666) + elf.Text + ai.lue(20215);
+                // ekx decides the third argument fiu receives for elf.Text: true when ticked,
+                // false otherwise. ekx also appends ai.lue(92837) here and again in the
+                // conclusion.
+                if (ekx.Checked)
+                {
+                    fiu(elf.Text, true, true, ref segmentos);
+                }
+                else
+                {
+                    fiu(elf.Text, true, false, ref segmentos);
+                }
+                // ekg needs a nonzero ekf, which uses the same closing piece ai.lue(78709) as the
+                // two-value eix sentence.
+                if (ekg.Checked)
+                {
+                    if (ekf.Value == decimal.Zero)
+                    {
+                        MessageBox.Show(ai.lue(85784), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(85952) + ekf.Text + ai.lue(78709);
+                }
+                // Up to three aspects are joined through d.ceu and written only when at least one
+                // is ticked; none ticked is not an error.
+                int qtdAspectos = 0;
+                string aspectos = string.Empty;
+                if (elb.Checked) { qtdAspectos += 1; aspectos += ai.lue(85017); }
+                if (elc.Checked) { qtdAspectos += 1; aspectos += ai.lue(85083); }
+                if (ela.Checked) { qtdAspectos += 1; aspectos += ai.lue(97033); }
+                if (qtdAspectos > 0)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(79512) + d.ceu(aspectos, qtdAspectos) + ai.lue(96294);
+                }
+                // evh, ekx and ekw each append a fixed piece and need no input.
+                if (evh.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(96424);
+                }
+                if (ekx.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(92837);
+                }
+                if (ekw.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(92873);
+                }
+                // ekn needs ekm text and shares warning ai.lue(77949) with the eig and ejh checks.
+                // The optional ekl text sits between ai.lue(93125) and ai.lue(92301).
+                if (ekn.Checked)
+                {
+                    if (string.IsNullOrEmpty(ekm.Text))
+                    {
+                        MessageBox.Show(ai.lue(77949), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(93125);
+                    if (!ekl.Text.Contains(ai.lue(39293)))
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo10] += ekl.Text;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(92301) + ekm.Text + ai.lue(20215);
+                }
+                if (eki.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(78939);
+                }
+                // eku needs both eks and ekq, which share warning ai.lue(92613). Their texts are
+                // concatenated with no separator of their own.
+                if (eku.Checked)
+                {
+                    if (string.IsNullOrEmpty(eks.Text))
+                    {
+                        MessageBox.Show(ai.lue(92613), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(ekq.Text))
+                    {
+                        MessageBox.Show(ai.lue(92613), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(93392) + eks.Text + ekq.Text + ai.lue(20215);
+                }
+                // ekv, ekp and eko use the two-level pattern.
+                if (ekv.Checked)
+                {
+                    if (ekp.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(37975) + eko.Text + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(38396);
+                    }
+                }
+            }
+
+            // ewv, ewz and exd each need at least one of their six segment boxes and clear the
+            // matching finding flags. exh and exj sit inside this block, so they are read only
+            // when at least one of the three is ticked.
+            if (ewv.Checked || ewz.Checked || exd.Checked)
+            {
+                if (ewv.Checked)
+                {
+                    int qtd = 0;
+                    string lista = string.Empty;
+                    if (exr.Checked) { segmentos.fji = false; qtd += 1; lista += ai.lue(25643); }
+                    if (exq.Checked) { segmentos.fjg = false; qtd += 1; lista += ai.lue(25615); }
+                    if (exo.Checked) { segmentos.fje = false; qtd += 1; lista += ai.lue(25734); }
+                    if (exm.Checked) { segmentos.fjc = false; qtd += 1; lista += ai.lue(25670); }
+                    if (exk.Checked) { segmentos.fja = false; qtd += 1; lista += ai.lue(25703); }
+                    if (ezj.Checked) { segmentos.fiy = false; qtd += 1; lista += ai.lue(39052); }
+                    // Each list sentence goes to slot paragrafoRetocolite. An empty list aborts
+                    // with a warning specific to that variant.
+                    if (qtd > 0)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += SLCln + ai.lue(91135) + d.ceu(lista, qtd) + ai.lue(20215);
+                    }
+                    else
+                    {
+                        MessageBox.Show(ai.lue(104896), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+                if (ewz.Checked)
+                {
+                    int qtd = 0;
+                    string lista = string.Empty;
+                    if (exi.Checked) { segmentos.fji = false; qtd += 1; lista += ai.lue(25643); }
+                    if (exg.Checked) { segmentos.fjg = false; qtd += 1; lista += ai.lue(25615); }
+                    if (exe.Checked) { segmentos.fje = false; qtd += 1; lista += ai.lue(25734); }
+                    if (exc.Checked) { segmentos.fjc = false; qtd += 1; lista += ai.lue(25670); }
+                    if (exa.Checked) { segmentos.fja = false; qtd += 1; lista += ai.lue(25703); }
+                    if (ezi.Checked) { segmentos.fiy = false; qtd += 1; lista += ai.lue(39052); }
+                    if (qtd > 0)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += SLCln + ai.lue(102955) + d.ceu(lista, qtd) + ai.lue(20215);
+                    }
+                    else
+                    {
+                        MessageBox.Show(ai.lue(103290), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+                if (exd.Checked)
+                {
+                    int qtd = 0;
+                    string lista = string.Empty;
+                    if (ewy.Checked) { segmentos.fji = false; qtd += 1; lista += ai.lue(25643); }
+                    if (eww.Checked) { segmentos.fjg = false; qtd += 1; lista += ai.lue(25615); }
+                    if (ewu.Checked) { segmentos.fje = false; qtd += 1; lista += ai.lue(25734); }
+                    if (ewt.Checked) { segmentos.fjc = false; qtd += 1; lista += ai.lue(25670); }
+                    if (ews.Checked) { segmentos.fja = false; qtd += 1; lista += ai.lue(25703); }
+                    if (ezh.Checked) { segmentos.fiy = false; qtd += 1; lista += ai.lue(39052); }
+                    if (qtd > 0)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += SLCln + ai.lue(101190) + d.ceu(lista, qtd) + ai.lue(20215);
+                    }
+                    else
+                    {
+                        MessageBox.Show(ai.lue(100451), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+                // exh and exj both read the same six boxes eyi to ezg, so ticking both lists the
+                // same segments twice under different leads.
+                if (exh.Checked)
+                {
+                    int qtd = 0;
+                    string lista = string.Empty;
+                    if (eyi.Checked) { segmentos.fja = false; qtd += 1; lista += ai.lue(25703); }
+                    if (eyj.Checked) { segmentos.fjc = false; qtd += 1; lista += ai.lue(25670); }
+                    if (eyk.Checked) { segmentos.fje = false; qtd += 1; lista += ai.lue(25734); }
+                    if (eyl.Checked) { segmentos.fjg = false; qtd += 1; lista += ai.lue(25615); }
+                    if (eym.Checked) { segmentos.fji = false; qtd += 1; lista += ai.lue(25643); }
+                    if (ezg.Checked) { segmentos.fiy = false; qtd += 1; lista += ai.lue(39052); }
+                    if (qtd > 0)
+                    {
+                        // A single segment gets lead ai.lue(102031), and two or more get
+                        // ai.lue(98883). The singular and plural wording is chosen by qtd alone.
+                        if (qtd == 1)
+                        {
+                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(102031) + d.ceu(lista, qtd) + ai.lue(20215);
+                        }
+                        else
+                        {
+                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(98883) + d.ceu(lista, qtd) + ai.lue(20215);
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show(ai.lue(99106), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+                if (exj.Checked)
+                {
+                    int qtd = 0;
+                    string lista = string.Empty;
+                    if (eyi.Checked) { segmentos.fja = false; qtd += 1; lista += ai.lue(25703); }
+                    if (eyj.Checked) { segmentos.fjc = false; qtd += 1; lista += ai.lue(25670); }
+                    if (eyk.Checked) { segmentos.fje = false; qtd += 1; lista += ai.lue(25734); }
+                    if (eyl.Checked) { segmentos.fjg = false; qtd += 1; lista += ai.lue(25615); }
+                    if (eym.Checked) { segmentos.fji = false; qtd += 1; lista += ai.lue(25643); }
+                    if (ezg.Checked) { segmentos.fiy = false; qtd += 1; lista += ai.lue(39052); }
+                    if (qtd > 0)
+                    {
+                        if (qtd == 1)
+                        {
+                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(113267) + d.ceu(lista, qtd) + ai.lue(20215);
+                        }
+                        else
+                        {
+                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(113509) + d.ceu(lista, qtd) + ai.lue(20215);
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show(ai.lue(113561), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+                // exl and exp are optional extras appended to the same paragraph, and the
+                // conclusion repeats them.
+                if (exl.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(28330);
+                }
+                if (exp.Checked)
+                {
+                    if (ewr.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(37975) + exs.Text + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(38396);
+                    }
+                }
+            }
+
+            // epj needs eph text and a nonzero ewk, and writes the first of the paragrafo6
+            // sentences.
+            if (epj.Checked)
+            {
+                if (string.IsNullOrEmpty(eph.Text))
+                {
+                    MessageBox.Show(ai.lue(113790), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (ewk.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(113877), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                FormPrincipal.Array_rtf_string[paragrafo6] += SLCln + ai.lue(114134) + eph.Text + ai.lue(80260) + ewk.Text + ai.lue(77840);
+                fiu(eph.Text, true, false, ref segmentos);
+            }
+
+            int qtdSegmentosC = 0;
+            string segmentosC = string.Empty;
+            // epi lists segments for paragrafo6. epd adds ai.lue(111374) and clears fiv, while evk
+            // counts as one item but clears the five finding flags fje, fjc, fja, fiy and fjg.
+            if (epi.Checked)
+            {
+                if (epd.Checked) { segmentos.fiv = false; qtdSegmentosC += 1; segmentosC += ai.lue(111374); }
+                if (evk.Checked)
+                {
+                    segmentos.fje = false;
+                    segmentos.fjc = false;
+                    segmentos.fja = false;
+                    segmentos.fiy = false;
+                    segmentos.fjg = false;
+                    qtdSegmentosC += 1;
+                    segmentosC += ai.lue(111510);
+                }
+                if (eoz.Checked) { segmentos.fiy = false; qtdSegmentosC += 1; segmentosC += ai.lue(39052); }
+                if (epa.Checked) { segmentos.fja = false; qtdSegmentosC += 1; segmentosC += ai.lue(25703); }
+                if (epb.Checked) { segmentos.fjc = false; qtdSegmentosC += 1; segmentosC += ai.lue(25670); }
+                if (epc.Checked) { segmentos.fje = false; qtdSegmentosC += 1; segmentosC += ai.lue(25734); }
+                if (epe.Checked) { segmentos.fjg = false; qtdSegmentosC += 1; segmentosC += ai.lue(25615); }
+                if (epf.Checked) { segmentos.fji = false; qtdSegmentosC += 1; segmentosC += ai.lue(25643); }
+                // A non-empty list also needs a nonzero ewh, and an empty list aborts with
+                // ai.lue(108504). The conclusion reuses segmentosC and qtdSegmentosC as built
+                // here.
+                if (qtdSegmentosC > 0)
+                {
+                    if (ewh.Value == decimal.Zero)
+                    {
+                        MessageBox.Show(ai.lue(111100), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafo6] += SLCln + ai.lue(112413) + d.ceu(segmentosC, qtdSegmentosC) + ai.lue(112522) + ewh.Text + ai.lue(108474);
+                }
+                else
+                {
+                    MessageBox.Show(ai.lue(108504), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
+            // epg clears the six colon finding flags, fji to fiy, with no input and adds a fixed
+            // sentence.
+            if (epg.Checked)
+            {
+                segmentos.fji = false;
+                segmentos.fjg = false;
+                segmentos.fje = false;
+                segmentos.fjc = false;
+                segmentos.fja = false;
+                segmentos.fiy = false;
+                FormPrincipal.Array_rtf_string[paragrafo6] += SLCln + ai.lue(107809);
+            }
+
+            // ewq needs ewo text and a nonzero ewn, like epj.
+            if (ewq.Checked)
+            {
+                if (string.IsNullOrEmpty(ewo.Text))
+                {
+                    MessageBox.Show(ai.lue(107952), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (ewn.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(121394), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                FormPrincipal.Array_rtf_string[paragrafo6] += SLCln + ai.lue(121535) + ewo.Text + ai.lue(80260) + ewn.Text + ai.lue(77840);
+                fiu(ewo.Text, true, false, ref segmentos);
+            }
+
+            // ewp clears only fji.
+            if (ewp.Checked)
+            {
+                segmentos.fji = false;
+                FormPrincipal.Array_rtf_string[paragrafo6] += SLCln + ai.lue(120938);
+            }
+
+            // evj only extends a sentence already in paragrafo6, so it requires that slot to be
+            // non-empty. It must stay after epj, epi, epg, ewq and ewp, the only writers of
+            // paragrafo6 in this method.
+            if (evj.Checked)
+            {
+                if (string.IsNullOrEmpty(FormPrincipal.Array_rtf_string[paragrafo6]))
+                {
+                    MessageBox.Show(ai.lue(121071), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (string.IsNullOrEmpty(evi.Text))
+                {
+                    MessageBox.Show(ai.lue(121205), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                FormPrincipal.Array_rtf_string[paragrafo6] += ai.lue(121233) + evi.Text + ai.lue(20215);
+            }
+
+            // The eqt items clear their finding flags like the other segment lists. eop adds a
+            // piece without clearing any flag, and ewe, unlike evk, also clears fji.
+            if (eqt.Checked)
+            {
+                int qtdSegmentosCrohn = 0;
+                string segmentosCrohn = string.Empty;
+                if (eot.Checked) { segmentos.fiv = false; qtdSegmentosCrohn += 1; segmentosCrohn += ai.lue(111374); }
+                if (eoj.Checked) { segmentos.fiy = false; qtdSegmentosCrohn += 1; segmentosCrohn += ai.lue(39052); }
+                if (eoq.Checked) { segmentos.fja = false; qtdSegmentosCrohn += 1; segmentosCrohn += ai.lue(25703); }
+                if (eor.Checked) { segmentos.fjc = false; qtdSegmentosCrohn += 1; segmentosCrohn += ai.lue(25670); }
+                if (eos.Checked) { segmentos.fje = false; qtdSegmentosCrohn += 1; segmentosCrohn += ai.lue(25734); }
+                if (eox.Checked) { segmentos.fjg = false; qtdSegmentosCrohn += 1; segmentosCrohn += ai.lue(25615); }
+                if (eoy.Checked) { segmentos.fji = false; qtdSegmentosCrohn += 1; segmentosCrohn += ai.lue(25643); }
+                if (eop.Checked) { qtdSegmentosCrohn += 1; segmentosCrohn += ai.lue(118952); }
+                if (ewe.Checked)
+                {
+                    segmentos.fje = false;
+                    segmentos.fjc = false;
+                    segmentos.fja = false;
+                    segmentos.fiy = false;
+                    segmentos.fjg = false;
+                    segmentos.fji = false;
+                    qtdSegmentosCrohn += 1;
+                    segmentosCrohn += ai.lue(111510);
+                }
+                // A non-empty list needs eyx and eov text, which come before the list in the
+                // sentence. An empty list aborts with ai.lue(116895).
+                if (qtdSegmentosCrohn > 0)
+                {
+                    if (string.IsNullOrEmpty(eyx.Text))
+                    {
+                        MessageBox.Show(ai.lue(119213), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(eov.Text))
+                    {
+                        MessageBox.Show(ai.lue(120468), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    FormPrincipal.Array_rtf_string[paragrafoCrohn] += SLCln + ai.lue(27515) + eyx.Text + ai.lue(117286) + eov.Text + ai.lue(117329) + d.ceu(segmentosCrohn, qtdSegmentosCrohn) + ai.lue(20215);
+                }
+                else
+                {
+                    MessageBox.Show(ai.lue(116895), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // eoo to eqv append optional sentences. eol and eok text are used without an
+                // emptiness check.
+                if (eoo.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafoCrohn] += ai.lue(117078);
+                }
+                if (eon.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafoCrohn] += ai.lue(117197) + eol.Text + ai.lue(20215);
+                }
+                if (eom.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafoCrohn] += ai.lue(118440) + eok.Text + ai.lue(20215);
+                }
+                if (equ.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafoCrohn] += ai.lue(28330);
+                }
+                if (eou.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafoCrohn] += ai.lue(118602);
+                }
+                if (eqv.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafoCrohn] += ai.lue(118744);
+                }
+                if (eqp.Checked)
+                {
+                    if (eqq.Checked)
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafoCrohn] += ai.lue(37975) + eqr.Text + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Array_rtf_string[paragrafoCrohn] += ai.lue(38396);
+                    }
+                }
+            }
+
+            // Any of enj, eni and enh clears fji. pontuacao is shared between eni and enh: eni's
+            // points are added first and enh adds its own on top. Weights are 1 for enf, enb and
+            // emz (emy, emv, emt), 2 for ene, end and enc (emx, emw, emu), and 0 for ena and ems.
+            if (enj.Checked || eni.Checked || enh.Checked)
+            {
+                segmentos.fji = false;
+                if (enj.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + o.dda;
+                }
+                int pontuacao = 0;
+                if (eni.Checked)
+                {
+                    int qtdItensA = 0;
+                    string itensA = string.Empty;
+                    if (enf.Checked) { pontuacao += 1; qtdItensA += 1; itensA += ai.lue(118094); }
+                    if (ene.Checked) { pontuacao += 2; qtdItensA += 1; itensA += ai.lue(130904); }
+                    // end, and emw in the second list, also clear fjg; these boxes also decide the
+                    // conclusion wording.
+                    if (end.Checked) { pontuacao += 2; segmentos.fjg = false; qtdItensA += 1; itensA += ai.lue(131056); }
+                    if (enb.Checked) { pontuacao += 1; qtdItensA += 1; itensA += ai.lue(130223); }
+                    if (enc.Checked) { pontuacao += 2; qtdItensA += 1; itensA += ai.lue(130438); }
+                    if (ena.Checked) { qtdItensA += 1; itensA += ai.lue(127517); }
+                    if (emz.Checked) { pontuacao += 1; qtdItensA += 1; itensA += ai.lue(127648); }
+                    if (qtdItensA > 0)
+                    {
+                        // With eni, a total other than exactly 3 asks a Yes/No question. Yes
+                        // cancels the whole report, and No continues. Example: enf with ene gives
+                        // 3 and no question, while enf alone gives 1 and asks.
+                        if (pontuacao != 3 && MessageBox.Show(ai.lue(128060) + pontuacao.ToString() + ai.lue(128339), b.roy, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        {
+                            return;
+                        }
+                        // d.cfv receives o.dcz with the joined item list as its only non-empty
+                        // value.
+                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + d.cfv(o.dcz, d.ceu(itensA, qtdItensA), "", "", "", "", "", "");
+                    }
+                    else
+                    {
+                        MessageBox.Show(ai.lue(125506), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+                if (enh.Checked)
+                {
+                    int qtdItensB = 0;
+                    string itensB = string.Empty;
+                    if (emy.Checked) { pontuacao += 1; qtdItensB += 1; itensB += ai.lue(118094); }
+                    if (emx.Checked) { pontuacao += 2; qtdItensB += 1; itensB += ai.lue(130904); }
+                    if (emw.Checked) { pontuacao += 2; segmentos.fjg = false; qtdItensB += 1; itensB += ai.lue(131056); }
+                    if (emv.Checked) { pontuacao += 1; qtdItensB += 1; itensB += ai.lue(130223); }
+                    if (emu.Checked) { pontuacao += 2; qtdItensB += 1; itensB += ai.lue(130438); }
+                    if (ems.Checked) { qtdItensB += 1; itensB += ai.lue(127517); }
+                    if (emt.Checked) { pontuacao += 1; qtdItensB += 1; itensB += ai.lue(127648); }
+                    if (qtdItensB > 0)
+                    {
+                        // For enh the question appears when the running total is below 4, and that
+                        // total already includes eni's points. Example: eni with enf and ene (3)
+                        // plus enh with emy (1) makes 4, so no question; enh alone with emy and
+                        // emv makes 2 and asks.
+                        if (pontuacao < 4 && MessageBox.Show(ai.lue(128060) + pontuacao.ToString() + ai.lue(126600), b.roy, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        {
+                            return;
+                        }
+                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + d.cfv(o.dcy, d.ceu(itensB, qtdItensB), "", "", "", "", "", "");
+                    }
+                    else
+                    {
+                        MessageBox.Show(ai.lue(126228), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+            }
+
+            // evq needs a nonzero evm. evo and evp may both be ticked, and each writes its own
+            // sentence with the same evm text.
+            if (evq.Checked)
+            {
+                if (evm.Value == decimal.Zero)
+                {
+                    MessageBox.Show(ai.lue(126456), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (evo.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + d.cfv(o.ddn, evm.Text, "", "", "", "", "", "");
+                }
+                if (evp.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + d.cfv(o.ddm, evm.Text, "", "", "", "", "", "");
+                }
+                // enm appends o.ddl after ai.lue(3290) with no line break, so it continues the
+                // previous sentence.
+                if (enm.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo11] += ai.lue(3290) + o.ddl;
+                }
+            }
+
+            int qtdSegmentosD = 0;
+            string segmentosD = string.Empty;
+            // complementoD starts at ai.lue(123526) and is switched to ai.lue(137273) by ery or
+            // esc. It is used only in the ese conclusion.
+            string complementoD = ai.lue(123526);
+            if (ese.Checked)
+            {
+                if (eru.Checked) { segmentos.fja = false; qtdSegmentosD += 1; segmentosD += ai.lue(25703); }
+                if (erv.Checked) { segmentos.fjc = false; qtdSegmentosD += 1; segmentosD += ai.lue(25670); }
+                if (erw.Checked) { segmentos.fje = false; qtdSegmentosD += 1; segmentosD += ai.lue(25734); }
+                if (erx.Checked) { segmentos.fjg = false; qtdSegmentosD += 1; segmentosD += ai.lue(25615); }
+                // esg clears five finding flags, adds ai.lue(111510) and sets the count to exactly
+                // 1.
+                if (esg.Checked)
+                {
+                    segmentos.fje = false;
+                    segmentos.fjc = false;
+                    segmentos.fja = false;
+                    segmentos.fiy = false;
+                    segmentos.fjg = false;
+                    qtdSegmentosD = 1;
+                    segmentosD += ai.lue(111510);
+                }
+                if (qtdSegmentosD > 0)
+                {
+                    string intensidade = string.Empty;
+                    // erz is tested after esd, so when both are ticked erz's wording is used. If
+                    // neither is ticked, warning ai.lue(138885) aborts.
+                    if (esd.Checked)
+                    {
+                        intensidade = ai.lue(123042);
+                    }
+                    if (erz.Checked)
+                    {
+                        intensidade = ai.lue(123074);
+                    }
+                    string caracteristicas = string.Empty;
+                    // Characteristics are simply concatenated, with no count passed to d.ceu.
+                    if (esa.Checked)
+                    {
+                        caracteristicas += ai.lue(137832);
+                    }
+                    if (ery.Checked)
+                    {
+                        caracteristicas += ai.lue(137967);
+                        complementoD = ai.lue(137273);
+                    }
+                    if (esb.Checked)
+                    {
+                        caracteristicas += ai.lue(137440);
+                    }
+                    if (esc.Checked)
+                    {
+                        caracteristicas += ai.lue(137619);
+                        complementoD = ai.lue(137273);
+                    }
+                    if (string.IsNullOrEmpty(intensidade))
+                    {
+                        MessageBox.Show(ai.lue(138885), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    // The sentence in paragrafo13 runs: lead, intensity, characteristics,
+                    // ai.lue(139136), then the segment list.
+                    FormPrincipal.Array_rtf_string[paragrafo13] += SLCln + ai.lue(27515) + intensidade + caracteristicas + ai.lue(139136) + d.ceu(segmentosD, qtdSegmentosD) + ai.lue(20215);
+                }
+                else
+                {
+                    MessageBox.Show(ai.lue(138252), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
+            // enq, enr and ens each clear primeiroSegmento and the chain through fiz and add a
+            // fixed sentence to paragrafo4. Only ens also clears segmentos.fix directly.
+            if (enq.Checked)
+            {
+                primeiroSegmento = false;
+                segmentos.fjj = false;
+                segmentos.fjh = false;
+                segmentos.fjf = false;
+                segmentos.fjd = false;
+                segmentos.fjb = false;
+                segmentos.fiz = false;
+                FormPrincipal.Array_rtf_string[paragrafo4] += SLCln + ai.lue(138438);
+            }
+
+            if (enr.Checked)
+            {
+                primeiroSegmento = false;
+                segmentos.fjj = false;
+                segmentos.fjh = false;
+                segmentos.fjf = false;
+                segmentos.fjd = false;
+                segmentos.fjb = false;
+                segmentos.fiz = false;
+                FormPrincipal.Array_rtf_string[paragrafo4] += SLCln + ai.lue(138635);
+            }
+
+            if (ens.Checked)
+            {
+                primeiroSegmento = false;
+                segmentos.fjj = false;
+                segmentos.fjh = false;
+                segmentos.fjf = false;
+                segmentos.fjd = false;
+                segmentos.fjb = false;
+                segmentos.fiz = false;
+                segmentos.fix = false;
+                FormPrincipal.Array_rtf_string[paragrafo4] += SLCln + ai.lue(135790);
+            }
+
+            // env needs ent text. If ent contains ai.lue(136461), eight finding flags are cleared
+            // and the chain is left intact; otherwise eyv text is also required, and two exact ent
+            // values clear parts of the chain directly. The cascade later runs only when env is
+            // unticked, so these chain changes are not propagated further.
+            if (env.Checked)
+            {
+                if (string.IsNullOrEmpty(ent.Text))
+                {
+                    MessageBox.Show(ai.lue(135877), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (!ent.Text.Contains(ai.lue(136461)) && string.IsNullOrEmpty(eyv.Text))
+                {
+                    MessageBox.Show(ai.lue(136672), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (ent.Text.Contains(ai.lue(136461)))
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo4] += SLCln + ai.lue(133898) + ent.Text + ai.lue(20215);
+                    segmentos.fji = false;
+                    segmentos.fjg = false;
+                    segmentos.fje = false;
+                    segmentos.fjc = false;
+                    segmentos.fja = false;
+                    segmentos.fiy = false;
+                    segmentos.fiw = false;
+                    segmentos.fiv = false;
+                }
+                else
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo4] += SLCln + ai.lue(133898) + ent.Text + ai.lue(3290) + eyv.Text + ai.lue(20215);
+                    // ai.lue(133526) clears fjd, fjb, fiz and fiv, and ai.lue(134675) clears fjj
+                    // and fjh. Any other ent value changes no flag.
+                    if (ent.Text == ai.lue(133526))
+                    {
+                        segmentos.fjd = false;
+                        segmentos.fjb = false;
+                        segmentos.fiz = false;
+                        segmentos.fiv = false;
+                    }
+                    else if (ent.Text == ai.lue(134675))
+                    {
+                        segmentos.fjj = false;
+                        segmentos.fjh = false;
+                    }
+                }
+                // Each extra is appended only when its box is both Visible and Checked, so a box
+                // left ticked while hidden is ignored. The conclusion applies the same test.
+                if (eqn.Visible && eqn.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo4] += ai.lue(134784);
+                }
+                if (eqm.Visible && eqm.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo4] += ai.lue(134992);
+                }
+                if (eqo.Visible && eqo.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo4] += ai.lue(135114);
+                }
+                if (eql.Visible && eql.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo4] += ai.lue(134379);
+                }
+                if (eqk.Visible && eqk.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo4] += ai.lue(131975);
+                }
+                if (eqj.Visible && eqj.Checked)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafo4] += ai.lue(131186);
+                }
+            }
+
+            // eoh adds to bloco6 and also suppresses the o.ddp default sentence written further
+            // down.
+            if (eoh.Checked)
+            {
+                bloco6 = bloco6 + SLCln + ai.lue(131486);
+            }
+
+            // eqc clears segmentos.fix, so the whole block that follows is skipped and its
+            // findings are not written.
+            if (eqc.Checked)
+            {
+                segmentos.fix = false;
+                bloco7 = bloco7 + SLCln + ai.lue(132667);
+            }
+
+            // This test runs before the cascade, so segmentos.fix reflects only direct clears:
+            // egm, ens, eqc, and whatever fiu changed. Each finding written inside clears fiv.
+            if (segmentos.fix)
+            {
+                if (eqb.Checked)
+                {
+                    segmentos.fiv = false;
+                    bloco7 = bloco7 + SLCln + ai.lue(132750);
+                    if (!epz.Text.Contains(ai.lue(39293)))
+                    {
+                        bloco7 += epz.Text;
+                    }
+                    bloco7 += ai.lue(20215);
+                    if (epy.Checked)
+                    {
+                        if (epw.Checked)
+                        {
+                            bloco7 = bloco7 + ai.lue(37975) + epx.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            bloco7 += ai.lue(38396);
+                        }
+                    }
+                }
+                if (epu.Checked)
+                {
+                    segmentos.fiv = false;
+                    // epu and eyt both start with ai.lue(47762), the lead group B uses, followed
+                    // by their own Text and ending.
+                    bloco7 = bloco7 + SLCln + ai.lue(47762) + ept.Text + ai.lue(132516);
+                    if (eps.Checked)
+                    {
+                        if (epq.Checked)
+                        {
+                            bloco7 = bloco7 + ai.lue(37975) + epr.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            bloco7 += ai.lue(38396);
+                        }
+                    }
+                }
+                if (eyt.Checked)
+                {
+                    segmentos.fiv = false;
+                    bloco7 = bloco7 + SLCln + ai.lue(47762) + eys.Text + ai.lue(146108);
+                    if (eyr.Checked)
+                    {
+                        if (eyp.Checked)
+                        {
+                            bloco7 = bloco7 + ai.lue(37975) + eyq.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            bloco7 += ai.lue(38396);
+                        }
+                    }
+                }
+                // epn and epo share epm, so ticking epm adds ai.lue(28330) after each of them.
+                if (epn.Checked)
+                {
+                    segmentos.fiv = false;
+                    bloco7 = bloco7 + SLCln + ai.lue(146422);
+                    if (epm.Checked)
+                    {
+                        bloco7 += ai.lue(28330);
+                    }
+                }
+                if (epo.Checked)
+                {
+                    segmentos.fiv = false;
+                    bloco7 = bloco7 + SLCln + ai.lue(145660);
+                    if (epm.Checked)
+                    {
+                        bloco7 += ai.lue(28330);
+                    }
+                }
+                // o.ddo closes this block only when none of its findings cleared fiv and no
+                // earlier fiu call did.
+                if (segmentos.fiv)
+                {
+                    bloco7 = bloco7 + SLCln + o.ddo;
+                }
+            }
+
+            // The cascade makes the chain monotone: once a position is false, every later one
+            // becomes false, in the order primeiroSegmento, fjj, fjh, fjf, fjd, fjb, fiz,
+            // segmentos.fix. Example: egt leaves fjj false, so fjh through segmentos.fix all end
+            // false, while fiz false alone clears only segmentos.fix. The cascade is skipped when
+            // env is ticked.
+            if (!env.Checked)
+            {
+                if (!primeiroSegmento)
+                {
+                    segmentos.fjj = false;
+                    segmentos.fjh = false;
+                    segmentos.fjf = false;
+                    segmentos.fjd = false;
+                    segmentos.fjb = false;
+                    segmentos.fiz = false;
+                    segmentos.fix = false;
+                }
+                if (!segmentos.fjj)
+                {
+                    segmentos.fjh = false;
+                    segmentos.fjf = false;
+                    segmentos.fjd = false;
+                    segmentos.fjb = false;
+                    segmentos.fiz = false;
+                    segmentos.fix = false;
+                }
+                if (!segmentos.fjh)
+                {
+                    segmentos.fjf = false;
+                    segmentos.fjd = false;
+                    segmentos.fjb = false;
+                    segmentos.fiz = false;
+                    segmentos.fix = false;
+                }
+                if (!segmentos.fjf)
+                {
+                    segmentos.fjd = false;
+                    segmentos.fjb = false;
+                    segmentos.fiz = false;
+                    segmentos.fix = false;
+                }
+                if (!segmentos.fjd)
+                {
+                    segmentos.fjb = false;
+                    segmentos.fiz = false;
+                    segmentos.fix = false;
+                }
+                if (!segmentos.fjb)
+                {
+                    segmentos.fiz = false;
+                    segmentos.fix = false;
+                }
+                if (!segmentos.fiz)
+                {
+                    segmentos.fix = false;
+                }
+            }
+
+            // Each biopsy site requires the chain flag for its position, from segmentos.fix (esm)
+            // up to primeiroSegmento (eso). A cleared flag aborts with a warning that includes
+            // ego.Text. Sites use the same pieces as the segment lists, except esm's
+            // ai.lue(147344), and at least one site is required.
+            if (esp.Checked)
+            {
+                int qtdBiopsias = 0;
+                string biopsias = string.Empty;
+                if (esm.Checked)
+                {
+                    if (!segmentos.fix)
+                    {
+                        MessageBox.Show(ai.lue(146995) + ego.Text + ai.lue(147196), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    qtdBiopsias += 1;
+                    biopsias += ai.lue(147344);
+                }
+                if (esi.Checked)
+                {
+                    if (!segmentos.fjb)
+                    {
+                        MessageBox.Show(ai.lue(146995) + ego.Text + ai.lue(147196), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    qtdBiopsias += 1;
+                    biopsias += ai.lue(39052);
+                }
+                if (esj.Checked)
+                {
+                    if (!segmentos.fjd)
+                    {
+                        MessageBox.Show(ai.lue(146995) + ego.Text + ai.lue(147196), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    qtdBiopsias += 1;
+                    biopsias += ai.lue(25703);
+                }
+                if (esk.Checked)
+                {
+                    if (!segmentos.fjf)
+                    {
+                        MessageBox.Show(ai.lue(146995) + ego.Text + ai.lue(147196), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    qtdBiopsias += 1;
+                    biopsias += ai.lue(25670);
+                }
+                if (esl.Checked)
+                {
+                    if (!segmentos.fjh)
+                    {
+                        MessageBox.Show(ai.lue(146995) + ego.Text + ai.lue(147196), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    qtdBiopsias += 1;
+                    biopsias += ai.lue(25734);
+                }
+                if (esn.Checked)
+                {
+                    if (!segmentos.fjj)
+                    {
+                        MessageBox.Show(ai.lue(146995) + ego.Text + ai.lue(147196), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    qtdBiopsias += 1;
+                    biopsias += ai.lue(25615);
+                }
+                if (eso.Checked)
+                {
+                    if (!primeiroSegmento)
+                    {
+                        MessageBox.Show(ai.lue(146995) + ego.Text + ai.lue(147196), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    qtdBiopsias += 1;
+                    biopsias += ai.lue(25643);
+                }
+                // The joined sites go to paragrafoBiopsias. The conclusion adds
+                // ConclusaoBipsiasSeriadas whenever esp is ticked.
+                if (qtdBiopsias > 0)
+                {
+                    FormPrincipal.Array_rtf_string[paragrafoBiopsias] += SLCln + ai.lue(145034) + d.ceu(biopsias, qtdBiopsias) + ai.lue(20215);
+                }
+                else
+                {
+                    MessageBox.Show(ai.lue(145380), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
+            // Only when ego is visible, its text is tested against eight values, each paired with
+            // one chain flag from segmentos.fix down to primeiroSegmento. If the text contains a
+            // value whose flag is cleared, the run aborts. Contains is used, so any matching value
+            // triggers the warning.
+            if (ego.Visible)
+            {
+                if ((ego.Text.Contains(ai.lue(144595)) && !segmentos.fix)
+                    || (ego.Text.Contains(ai.lue(140513)) && !segmentos.fiz)
+                    || (ego.Text.Contains(ai.lue(140674)) && !segmentos.fjb)
+                    || (ego.Text.Contains(ai.lue(154131)) && !segmentos.fjd)
+                    || (ego.Text.Contains(ai.lue(154333)) && !segmentos.fjf)
+                    || (ego.Text.Contains(ai.lue(154601)) && !segmentos.fjh)
+                    || (ego.Text.Contains(ai.lue(153847)) && !segmentos.fjj)
+                    || (ego.Text.Contains(ai.lue(154002)) && !primeiroSegmento))
+                {
+                    MessageBox.Show(ai.lue(146995) + ego.Text + ai.lue(141189), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
+            // egu gets the same eight-way test as ego, with the same values and flags.
+            if (egu.Visible)
+            {
+                if ((egu.Text.Contains(ai.lue(144595)) && !segmentos.fix)
+                    || (egu.Text.Contains(ai.lue(140513)) && !segmentos.fiz)
+                    || (egu.Text.Contains(ai.lue(140674)) && !segmentos.fjb)
+                    || (egu.Text.Contains(ai.lue(154131)) && !segmentos.fjd)
+                    || (egu.Text.Contains(ai.lue(154333)) && !segmentos.fjf)
+                    || (egu.Text.Contains(ai.lue(154601)) && !segmentos.fjh)
+                    || (egu.Text.Contains(ai.lue(153847)) && !segmentos.fjj)
+                    || (egu.Text.Contains(ai.lue(154002)) && !primeiroSegmento))
+                {
+                    MessageBox.Show(ai.lue(146995) + egu.Text + ai.lue(141189), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
+            // The final checks pair each chain position with its finding flag and abort when both
+            // are false. For example, egp ticked (primeiroSegmento false) together with a finding
+            // that cleared fji stops the report with that pair's warning. These checks run after
+            // the cascade, so cascaded clears count too.
+            if (!primeiroSegmento && !segmentos.fji)
+            {
+                MessageBox.Show(ai.lue(151718), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (!segmentos.fjj && !segmentos.fjg)
+            {
+                MessageBox.Show(ai.lue(151930), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (!segmentos.fjh && !segmentos.fje)
+            {
+                MessageBox.Show(ai.lue(153109), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (!segmentos.fjf && !segmentos.fjc)
+            {
+                MessageBox.Show(ai.lue(153384), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (!segmentos.fjd && !segmentos.fja)
+            {
+                MessageBox.Show(ai.lue(152598), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (!segmentos.fjb && !segmentos.fiy)
+            {
+                MessageBox.Show(ai.lue(152777), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (!segmentos.fiz && !segmentos.fiw)
+            {
+                MessageBox.Show(ai.lue(153052), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (!segmentos.fix && !segmentos.fiv)
+            {
+                MessageBox.Show(ai.lue(150332), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            // Blocks 1 to 5 reach Rtf_string only now, after every check has passed.
+            FormPrincipal.Rtf_string += bloco1;
+            FormPrincipal.Rtf_string += bloco2;
+            FormPrincipal.Rtf_string += bloco3;
+            FormPrincipal.Rtf_string += bloco4;
+            FormPrincipal.Rtf_string += bloco5;
+
+            // The first normal list takes the leading run of segments whose finding flag and chain
+            // position are both still true: it starts at the first segment and stops at the first
+            // one that fails. The listado flags remember which segments were used. Example with
+            // all chain flags true and only fjg cleared: the list holds ai.lue(25643) alone and
+            // qtdSegmentosNormais is 1.
+            string segmentosNormais = string.Empty;
+            int qtdSegmentosNormais = 0;
+            bool listado1 = false;
+            bool listado2 = false;
+            bool listado3 = false;
+            bool listado4 = false;
+            bool listado5 = false;
+            bool listado6 = false;
+            // & on bool evaluates both operands but gives the same result as && here, since
+            // neither side has side effects.
+            if (segmentos.fji & primeiroSegmento)
+            {
+                segmentosNormais += ai.lue(25643);
+                qtdSegmentosNormais += 1;
+                listado1 = true;
+                if (segmentos.fjg & segmentos.fjj)
+                {
+                    segmentosNormais += ai.lue(25615);
+                    qtdSegmentosNormais += 1;
+                    listado2 = true;
+                    if (segmentos.fje & segmentos.fjh)
+                    {
+                        segmentosNormais += ai.lue(25734);
+                        qtdSegmentosNormais += 1;
+                        listado3 = true;
+                        if (segmentos.fjc & segmentos.fjf)
+                        {
+                            segmentosNormais += ai.lue(25670);
+                            qtdSegmentosNormais += 1;
+                            listado4 = true;
+                            if (segmentos.fja & segmentos.fjd)
+                            {
+                                segmentosNormais += ai.lue(25703);
+                                qtdSegmentosNormais += 1;
+                                listado5 = true;
+                                if (segmentos.fiy & segmentos.fjb)
+                                {
+                                    segmentosNormais += ai.lue(39052);
+                                    qtdSegmentosNormais += 1;
+                                    listado6 = true;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+            // The list passes through d.ceu, fb.mgg and d.cep and is followed by o.ddk. The same
+            // treatment is given to the second list below.
+            if (qtdSegmentosNormais > 0)
+            {
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cep(fb.mgg(d.ceu(segmentosNormais, qtdSegmentosNormais))) + o.ddk;
+            }
+
+            // Entries 0 to 14 are appended in index order, which is where the order from d.cfp
+            // takes effect. Empty entries add nothing.
+            for (int i = 0; i <= 14; i++)
+            {
+                FormPrincipal.Rtf_string += FormPrincipal.Array_rtf_string[i];
+            }
+
+            // After the paragraphs, the remaining normal segments are listed: those that pass the
+            // same test but were not in the leading run. Continuing the example, fje, fjc, fja and
+            // fiy give four entries. When the leading run already covered every normal segment,
+            // this list is empty and nothing is written.
+            string outrosSegmentosNormais = string.Empty;
+            int qtdOutrosSegmentosNormais = 0;
+            if (segmentos.fji & primeiroSegmento && !listado1)
+            {
+                outrosSegmentosNormais += ai.lue(25643);
+                qtdOutrosSegmentosNormais += 1;
+            }
+            if (segmentos.fjg & segmentos.fjj && !listado2)
+            {
+                outrosSegmentosNormais += ai.lue(25615);
+                qtdOutrosSegmentosNormais += 1;
+            }
+            if (segmentos.fje & segmentos.fjh && !listado3)
+            {
+                outrosSegmentosNormais += ai.lue(25734);
+                qtdOutrosSegmentosNormais += 1;
+            }
+            if (segmentos.fjc & segmentos.fjf && !listado4)
+            {
+                outrosSegmentosNormais += ai.lue(25670);
+                qtdOutrosSegmentosNormais += 1;
+            }
+            if (segmentos.fja & segmentos.fjd && !listado5)
+            {
+                outrosSegmentosNormais += ai.lue(25703);
+                qtdOutrosSegmentosNormais += 1;
+            }
+            if (segmentos.fiy & segmentos.fjb && !listado6)
+            {
+                outrosSegmentosNormais += ai.lue(39052);
+                qtdOutrosSegmentosNormais += 1;
+            }
+            if (qtdOutrosSegmentosNormais > 0)
+            {
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cep(fb.mgg(d.ceu(outrosSegmentosNormais, qtdOutrosSegmentosNormais))) + o.ddk;
+            }
+
+            // o.ddp is written only when both fiw and fiz hold and neither eog nor eoh is ticked.
+            if (segmentos.fiw & segmentos.fiz && !eog.Checked && !eoh.Checked)
+            {
+                bloco6 = bloco6 + SLCln + o.ddp;
+            }
+
+            FormPrincipal.Rtf_string += bloco6;
+            FormPrincipal.Rtf_string += bloco7;
+            // The array is cleared as soon as its text is in Rtf_string, so the slots carry
+            // nothing forward.
+            FormPrincipal.LimpaAArrayRTFString();
+
+            // The conclusion opens with the table piece when Conclusao_dentro_de_Tabela is on,
+            // then GeraCustomConclusao, then the bold and upper-case openers. Each is closed after
+            // the conclusion lines under the same setting: ai.lue(185019), ai.lue(184371) and
+            // ai.lue(185559).
+            if (FormPrincipal.Conclusao_dentro_de_Tabela == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string += ai.lue(150908);
+            }
+            FormPrincipal.GeraCustomConclusao();
+            if (FormPrincipal.TextoDaConclusaoEmNegrito == ai.lue(1387))
+            {
+                // The bold opener is the same piece, ai.lue(14947), that opens the bold title.
+                FormPrincipal.Rtf_string += ai.lue(14947);
+            }
+            if (FormPrincipal.TextoDaConclusaoEmMaiusculas == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string += ai.lue(149485);
+            }
+            if (FormPrincipal.Conclusao_dentro_de_Tabela == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string += ai.lue(148515);
+            }
+
+            // With egm the conclusion is o.ddq alone. edw is set false but not read, because the
+            // closing normal sentence belongs to the skipped branch.
+            if (egm.Checked)
+            {
+                edw = false;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + o.ddq;
+            }
+            else
+            {
+                // eft adds its efu text to the conclusion but leaves edw unchanged, so it does not
+                // by itself make the exam non-normal.
+                if (eft.Checked)
+                {
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(148551) + efu.Text + ai.lue(20215);
+                }
+                // egp, egv and egt each write a conclusion line and set edw false.
+                if (egp.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(29643);
+                }
+                if (egv.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(148734);
+                }
+                if (egt.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(29307);
+                }
+
+                // By this point ehv ticked implies qtdSegmentosA > 0, because the findings code
+                // listed segments, set 10 for ehk, or returned. The wording is chosen by the first
+                // matching test: ehk or four or more segments; one segment that is ehu or eht; two
+                // for ehu+eht; ehm+eht or ehu+ehm+eht; eri+ehn or ehl+ehn+eri; anything else, such
+                // as ehn alone, falls to ai.lue(160095).
+                if (ehv.Checked && qtdSegmentosA > 0)
+                {
+                    edw = false;
+                    string textoConclusao;
+                    if (ehk.Checked || qtdSegmentosA >= 4)
+                    {
+                        textoConclusao = ai.lue(148853);
+                    }
+                    else if (qtdSegmentosA == 1 && ehu.Checked)
+                    {
+                        textoConclusao = ai.lue(148936);
+                    }
+                    else if (qtdSegmentosA == 1 && eht.Checked)
+                    {
+                        textoConclusao = ai.lue(162497);
+                    }
+                    else if (qtdSegmentosA == 2 && ehu.Checked && eht.Checked)
+                    {
+                        textoConclusao = ai.lue(160596);
+                    }
+                    else if (qtdSegmentosA == 2 && ehm.Checked && eht.Checked || qtdSegmentosA == 3 && ehu.Checked && ehm.Checked && eht.Checked)
+                    {
+                        textoConclusao = ai.lue(159915);
+                    }
+                    else if (qtdSegmentosA == 2 && eri.Checked && ehn.Checked || qtdSegmentosA == 3 && ehl.Checked && ehn.Checked && eri.Checked)
+                    {
+                        textoConclusao = ai.lue(159948);
+                    }
+                    else
+                    {
+                        textoConclusao = ai.lue(160095);
+                    }
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + textoConclusao;
+                    // Here ehr.Text is skipped only when empty or exactly ai.lue(39293), whereas
+                    // the paragraph above uses a Contains test, so the two places can differ for
+                    // the same ehr text.
+                    if (!string.IsNullOrEmpty(ehr.Text) && ehr.Text != ai.lue(39293))
+                    {
+                        FormPrincipal.Rtf_string += ehr.Text;
+                    }
+                    FormPrincipal.Rtf_string += ai.lue(20215);
+                    if (ehq.Checked)
+                    {
+                        if (eho.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + ehp.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                }
+
+                // Group B's conclusion uses the same test order as group A with its own boxes: egy
+                // or four or more, single ehh or ehg, ehh+ehg, egz+ehg or ehh+egz+ehg, erh+ehb or
+                // eha+ehb+erh, then the fallback.
+                if (ehi.Checked && qtdSegmentosB > 0)
+                {
+                    edw = false;
+                    string textoConclusao;
+                    if (egy.Checked || qtdSegmentosB >= 4)
+                    {
+                        textoConclusao = ai.lue(161577);
+                    }
+                    else if (qtdSegmentosB == 1 && ehh.Checked)
+                    {
+                        textoConclusao = ai.lue(161667);
+                    }
+                    else if (qtdSegmentosB == 1 && ehg.Checked)
+                    {
+                        textoConclusao = ai.lue(160846);
+                    }
+                    else if (qtdSegmentosB == 2 && ehh.Checked && ehg.Checked)
+                    {
+                        textoConclusao = ai.lue(161201);
+                    }
+                    else if (qtdSegmentosB == 2 && egz.Checked && ehg.Checked || qtdSegmentosB == 3 && ehh.Checked && egz.Checked && ehg.Checked)
+                    {
+                        textoConclusao = ai.lue(158237);
+                    }
+                    else if (qtdSegmentosB == 2 && erh.Checked && ehb.Checked || qtdSegmentosB == 3 && eha.Checked && ehb.Checked && erh.Checked)
+                    {
+                        textoConclusao = ai.lue(158447);
+                    }
+                    else
+                    {
+                        textoConclusao = ai.lue(158552);
+                    }
+                    // The raw ezb.Text follows the wording directly, unlike the findings
+                    // paragraph, which used the mapped grade.
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + textoConclusao + ezb.Text + ai.lue(20215);
+                    if (ehe.Checked)
+                    {
+                        if (ehc.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + ehd.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                }
+
+                // The lead is ai.lue(158058) for two or more lesion slots and ai.lue(158207) for
+                // one, whether or not the slots were grouped.
+                if (qtdLesoes > 0)
+                {
+                    edw = false;
+                    if (qtdLesoes > 1)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(158058);
+                    }
+                    else
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(158207);
+                    }
+                    // Each ticked slot's location text is added unless locais already contains it
+                    // as a substring, so a repeated location is listed once and qtdLocais counts
+                    // only what was added. Example: locations "A", "B", "A" give two entries. A
+                    // location that is a substring of an earlier entry is skipped as well.
+                    string locais = string.Empty;
+                    int qtdLocais = 0;
+                    if (exx.Checked && !locais.Contains(eme.Text))
+                    {
+                        qtdLocais += 1;
+                        locais = locais + ai.lue(21936) + eme.Text;
+                    }
+                    if (exw.Checked && !locais.Contains(eln.Text))
+                    {
+                        qtdLocais += 1;
+                        locais = locais + ai.lue(21936) + eln.Text;
+                    }
+                    if (exv.Checked && !locais.Contains(eur.Text))
+                    {
+                        qtdLocais += 1;
+                        locais = locais + ai.lue(21936) + eur.Text;
+                    }
+                    if (exu.Checked && !locais.Contains(etu.Text))
+                    {
+                        qtdLocais += 1;
+                        locais = locais + ai.lue(21936) + etu.Text;
+                    }
+                    locais = d.ceu(locais, qtdLocais);
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + locais + ai.lue(20215);
+                    // qtdRessecadas counts slots whose first remark box is ticked. One gives
+                    // ai.lue(54446), the same piece the findings use, and two or more give
+                    // ai.lue(159684).
+                    int qtdRessecadas = 0;
+                    if (exx.Checked && emd.Checked)
+                    {
+                        qtdRessecadas += 1;
+                    }
+                    if (exw.Checked && elm.Checked)
+                    {
+                        qtdRessecadas += 1;
+                    }
+                    if (exv.Checked && euq.Checked)
+                    {
+                        qtdRessecadas += 1;
+                    }
+                    if (exu.Checked && ett.Checked)
+                    {
+                        qtdRessecadas += 1;
+                    }
+                    if (qtdRessecadas > 0)
+                    {
+                        if (qtdRessecadas == 1)
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(54446);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(159684);
+                        }
+                    }
+                }
+
+                // The variants repeat in the same order as in the findings, ewd, ewb, ewc, ewa,
+                // each naming evv again.
+                if (ewd.Checked || ewa.Checked || ewb.Checked || ewc.Checked)
+                {
+                    edw = false;
+                    if (ewd.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(158973) + evv.Text + ai.lue(159138);
+                    }
+                    if (ewb.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(159170) + evv.Text + ai.lue(156229);
+                    }
+                    if (ewc.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(156413) + evv.Text + ai.lue(159138);
+                    }
+                    if (ewa.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(156496) + evv.Text + ai.lue(155705);
+                    }
+                    if (evs.Checked)
+                    {
+                        if (evt.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + evu.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                }
+
+                if (eix.Checked)
+                {
+                    edw = false;
+                    // tamanho comes from a series of substring tests on eiw.Text. Each match
+                    // overwrites the previous one, so when several match, the last matching test
+                    // decides, and with no match tamanho stays empty.
+                    string tamanho = string.Empty;
+                    if (eiw.Text.Contains(ai.lue(157223))) { tamanho = ai.lue(53292); }
+                    if (eiw.Text.Contains(ai.lue(157407))) { tamanho = ai.lue(54170); }
+                    if (eiw.Text.Contains(ai.lue(157664))) { tamanho = ai.lue(55174); }
+                    if (eiw.Text.Contains(ai.lue(156755))) { tamanho = ai.lue(157001); }
+                    if (eiw.Text.Contains(ai.lue(157076))) { tamanho = ai.lue(157142); }
+                    if (eiw.Text.Contains(ai.lue(170514))) { tamanho = ai.lue(170521); }
+                    if (eiw.Text.Contains(ai.lue(170605))) { tamanho = ai.lue(170658); }
+                    if (eiw.Text.Contains(ai.lue(157076))) { tamanho = ai.lue(157142); }
+                    if (eiw.Text.Contains(ai.lue(170776))) { tamanho = ai.lue(170935); }
+                    // aspecto comes from eiz.Text by the same last-match rule, and it is used only
+                    // when eiy is ticked.
+                    if (eiy.Checked)
+                    {
+                        string aspecto = string.Empty;
+                        if (eiz.Text.Contains(ai.lue(170347))) { aspecto = ai.lue(170355); }
+                        if (eiz.Text.Contains(ai.lue(170389))) { aspecto = ai.lue(171477); }
+                        if (eiz.Text.Contains(ai.lue(171483))) { aspecto = ai.lue(168564); }
+                        if (eiz.Text.Contains(ai.lue(168616))) { aspecto = ai.lue(168639); }
+                        if (eiz.Text.Contains(ai.lue(168600))) { aspecto = ai.lue(168753); }
+                        if (eiz.Text.Contains(ai.lue(168761))) { aspecto = ai.lue(168713); }
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(169165) + eiu.Text + ai.lue(169285) + tamanho + ai.lue(169406) + aspecto + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(169165) + eiu.Text + ai.lue(169285) + tamanho + ai.lue(38023);
+                    }
+                    if (ein.Checked)
+                    {
+                        if (eim.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + eil.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                    if (eip.Checked && eiq.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(76207) + eio.Text + ai.lue(38023);
+                    }
+                    else if (eiq.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(77332);
+                    }
+                }
+
+                // ejy repeats the eix conclusion logic with ejx, eka and ejv in place of eiw, eiz
+                // and eiu.
+                if (ejy.Checked)
+                {
+                    edw = false;
+                    string tamanho = string.Empty;
+                    if (ejx.Text.Contains(ai.lue(157223))) { tamanho = ai.lue(53292); }
+                    if (ejx.Text.Contains(ai.lue(157407))) { tamanho = ai.lue(54170); }
+                    if (ejx.Text.Contains(ai.lue(157664))) { tamanho = ai.lue(55174); }
+                    if (ejx.Text.Contains(ai.lue(156755))) { tamanho = ai.lue(157001); }
+                    if (ejx.Text.Contains(ai.lue(157076))) { tamanho = ai.lue(157142); }
+                    if (ejx.Text.Contains(ai.lue(170514))) { tamanho = ai.lue(170521); }
+                    if (ejx.Text.Contains(ai.lue(170605))) { tamanho = ai.lue(170658); }
+                    if (ejx.Text.Contains(ai.lue(157076))) { tamanho = ai.lue(157142); }
+                    if (ejx.Text.Contains(ai.lue(170776))) { tamanho = ai.lue(170935); }
+                    if (ejz.Checked)
+                    {
+                        string aspecto = string.Empty;
+                        if (eka.Text.Contains(ai.lue(170347))) { aspecto = ai.lue(170355); }
+                        if (eka.Text.Contains(ai.lue(170389))) { aspecto = ai.lue(171477); }
+                        if (eka.Text.Contains(ai.lue(171483))) { aspecto = ai.lue(168564); }
+                        if (eka.Text.Contains(ai.lue(168616))) { aspecto = ai.lue(168639); }
+                        if (eka.Text.Contains(ai.lue(168600))) { aspecto = ai.lue(168753); }
+                        if (eka.Text.Contains(ai.lue(168761))) { aspecto = ai.lue(168713); }
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(169165) + ejv.Text + ai.lue(169285) + tamanho + ai.lue(169406) + aspecto + ai.lue(38023);
+                    }
+                    else
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(169165) + ejv.Text + ai.lue(169285) + tamanho + ai.lue(38023);
+                    }
+                    if (ejo.Checked)
+                    {
+                        if (ejn.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + ejm.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                    if (ejq.Checked && ejr.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(76207) + ejp.Text + ai.lue(38023);
+                    }
+                    else if (ejr.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(77332);
+                    }
+                }
+
+                // The eli conclusion reuses elh.Text and elf.Text, and ekx's piece ai.lue(92837)
+                // appears here as well as in the findings.
+                if (eli.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + elh.Text + ai.lue(165665) + elf.Text + ai.lue(20215);
+                    if (ekx.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(92837);
+                    }
+                    if (ekw.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(165842);
+                    }
+                    if (eku.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(164890) + eks.Text + ekq.Text + ai.lue(20215);
+                    }
+                    if (ekv.Checked)
+                    {
+                        if (ekp.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + eko.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                }
+
+                // For ewv, ConclusaoRCU_PancoliteEnantematica is used when exk, exm, exo, exq and
+                // exr are all ticked, whatever ezj holds. The next three cases need a run starting
+                // at exr (exr only; exq+exr; exo+exq+exr) with the rest unticked, and any other
+                // mix, such as exr with exm or ezj alone, takes ai.lue(179101).
+                if (ewv.Checked || ewz.Checked || exd.Checked)
+                {
+                    edw = false;
+                    if (ewv.Checked)
+                    {
+                        if (exk.Checked && exm.Checked && exo.Checked && exq.Checked && exr.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoRCU_PancoliteEnantematica;
+                        }
+                        else if (!exk.Checked && !exm.Checked && !exo.Checked && !exq.Checked && exr.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(165364);
+                        }
+                        else if (!exk.Checked && !exm.Checked && !exo.Checked && exq.Checked && exr.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(178708);
+                        }
+                        else if (!exk.Checked && !exm.Checked && exo.Checked && exq.Checked && exr.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(178867);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(179101);
+                        }
+                    }
+                    // ewz follows the same five-box rule with exa, exc, exe, exg and exi, and ezi
+                    // is not consulted.
+                    if (ewz.Checked)
+                    {
+                        if (exa.Checked && exc.Checked && exe.Checked && exg.Checked && exi.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoRCU_PancoliteErosiva;
+                        }
+                        else if (!exa.Checked && !exc.Checked && !exe.Checked && !exg.Checked && exi.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(178227);
+                        }
+                        else if (!exa.Checked && !exc.Checked && !exe.Checked && exg.Checked && exi.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(178261);
+                        }
+                        else if (!exa.Checked && !exc.Checked && exe.Checked && exg.Checked && exi.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(178606);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(178639);
+                        }
+                    }
+                    // exd follows the same rule with ews, ewt, ewu, eww and ewy, and ezh is not
+                    // consulted.
+                    if (exd.Checked)
+                    {
+                        if (ews.Checked && ewt.Checked && ewu.Checked && eww.Checked && ewy.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoRCU_PancoliteUlcerativa;
+                        }
+                        else if (!ews.Checked && !ewt.Checked && !ewu.Checked && !eww.Checked && ewy.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(179807);
+                        }
+                        else if (!ews.Checked && !ewt.Checked && !ewu.Checked && eww.Checked && ewy.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(179957);
+                        }
+                        else if (!ews.Checked && !ewt.Checked && ewu.Checked && eww.Checked && ewy.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(179987);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(180056);
+                        }
+                    }
+                    // exh and exj pieces extend the last line, and a single ai.lue(20215) closes
+                    // it for all variants.
+                    if (exh.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(180172);
+                    }
+                    if (exj.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(179296);
+                    }
+                    FormPrincipal.Rtf_string += ai.lue(20215);
+                    if (exl.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(28330);
+                    }
+                    if (exp.Checked)
+                    {
+                        if (ewr.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + exs.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                }
+
+                if (enj.Checked || eni.Checked || enh.Checked)
+                {
+                    edw = false;
+                    if (enj.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(176827);
+                    }
+                    // end, and emw for enh, select the alternative wording for their item group.
+                    if (eni.Checked && end.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(176951);
+                    }
+                    else if (eni.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(177068);
+                    }
+                    if (enh.Checked && emw.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(177129);
+                    }
+                    else if (enh.Checked)
+                    {
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(176153);
+                    }
+                }
+
+                if (eqt.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoCrohn;
+                    if (eqp.Checked)
+                    {
+                        if (eqq.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + eqr.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                }
+
+                // epj, epi, epg, ewq and ewp each add their own conclusion line in this fixed
+                // order. epi reuses the list and count built in the findings.
+                if (epj.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(176496) + eph.Text + ai.lue(20215);
+                }
+                if (epi.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(177669) + d.ceu(segmentosC, qtdSegmentosC) + ai.lue(20215);
+                }
+                if (epg.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(177818);
+                }
+                if (ewq.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(177970) + ewo.Text + ai.lue(178011);
+                }
+                if (ewp.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoVarizesRetais;
+                }
+                // evj's piece is appended without SLCln, so it continues the preceding conclusion
+                // line.
+                if (evj.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string += ai.lue(178136);
+                }
+                // enm adds ai.lue(177390) to the evq line only when evq is ticked.
+                if (evq.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(177222);
+                    if (enm.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(177390);
+                    }
+                }
+                if (eoc.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(177416) + enz.Text + ai.lue(177576);
+                    if (eob.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(28330);
+                    }
+                }
+                if (eod.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(174693) + eoa.Text + ai.lue(26523);
+                    if (eny.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(28330);
+                    }
+                }
+                if (eqc.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(132667);
+                }
+                // epz.Text passes through three Replace calls before it enters the conclusion,
+                // whereas the findings paragraph used it unchanged.
+                if (eqb.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(174923);
+                    if (!epz.Text.Contains(ai.lue(39293)))
+                    {
+                        FormPrincipal.Rtf_string += epz.Text.Replace(ai.lue(174094), string.Empty).Replace(ai.lue(174155), ai.lue(36276)).Replace(ai.lue(174312), ai.lue(36191));
+                    }
+                    FormPrincipal.Rtf_string += ai.lue(20215);
+                    if (epy.Checked)
+                    {
+                        if (epw.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + epx.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                }
+                // ept.Text is matched exactly against three values, and any other text leaves the
+                // grade empty while still closing the line with ai.lue(20215).
+                if (epu.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(175676);
+                    string grau = string.Empty;
+                    if (ept.Text == ai.lue(175683))
+                    {
+                        grau = ai.lue(175934);
+                    }
+                    else if (ept.Text == ai.lue(33924))
+                    {
+                        grau = ai.lue(175412);
+                    }
+                    else if (ept.Text == ai.lue(34049))
+                    {
+                        grau = ai.lue(175454);
+                    }
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + grau + ai.lue(20215);
+                    if (eps.Checked)
+                    {
+                        if (epq.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + epr.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                }
+                // eyt maps eys.Text with the same three-way match as epu.
+                if (eyt.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(172840);
+                    string grau = string.Empty;
+                    if (eys.Text == ai.lue(175683))
+                    {
+                        grau = ai.lue(175934);
+                    }
+                    else if (eys.Text == ai.lue(33924))
+                    {
+                        grau = ai.lue(175412);
+                    }
+                    else if (eys.Text == ai.lue(34049))
+                    {
+                        grau = ai.lue(175454);
+                    }
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + grau + ai.lue(20215);
+                    if (eyr.Checked)
+                    {
+                        if (eyp.Checked)
+                        {
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + ai.lue(37975) + eyq.Text + ai.lue(38023);
+                        }
+                        else
+                        {
+                            FormPrincipal.Rtf_string += ai.lue(38396);
+                        }
+                    }
+                }
+                if (epn.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(173584);
+                    if (epm.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(28330);
+                    }
+                }
+                if (epo.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(173828);
+                    if (epm.Checked)
+                    {
+                        FormPrincipal.Rtf_string += ai.lue(28330);
+                    }
+                }
+                // The ese line ends with complementoD, which holds its default unless ery or esc
+                // was ticked.
+                if (ese.Checked && qtdSegmentosD > 0)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(174051) + d.ceu(segmentosD, qtdSegmentosD) + ai.lue(84182) + complementoD + ai.lue(20215);
+                }
+                // enq, enr, ens and env each write their own line; env also repeats ent.Text.
+                if (enq.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(173145);
+                }
+                if (enr.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(173284);
+                }
+                if (ens.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(173435);
+                }
+                if (env.Checked)
+                {
+                    edw = false;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(173524) + ent.Text + ai.lue(20215);
+                }
+                // These extras continue the current line, need Visible and Checked as in the
+                // findings, and leave edw unchanged.
+                if (eqn.Visible && eqn.Checked)
+                {
+                    FormPrincipal.Rtf_string += ai.lue(187000);
+                }
+                if (eqm.Visible && eqm.Checked)
+                {
+                    FormPrincipal.Rtf_string += ai.lue(187173);
+                }
+                if (eqo.Visible && eqo.Checked)
+                {
+                    FormPrincipal.Rtf_string += ai.lue(187325);
+                }
+                if (eql.Visible && eql.Checked)
+                {
+                    FormPrincipal.Rtf_string += ai.lue(186391);
+                }
+                if (eqk.Visible && eqk.Checked)
+                {
+                    FormPrincipal.Rtf_string += ai.lue(186605);
+                }
+                if (eqj.Visible && eqj.Checked)
+                {
+                    FormPrincipal.Rtf_string += ai.lue(186731);
+                }
+                // Serial biopsies add ConclusaoBipsiasSeriadas but leave edw unchanged, so
+                // biopsies alone still end with ConclusaoExameNormal.
+                if (esp.Checked)
+                {
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoBipsiasSeriadas;
+                }
+                // The ers items reach the conclusion only when erq is unticked, and edw is cleared
+                // only if at least one item is ticked.
+                if (ers.Checked && !erq.Checked)
+                {
+                    int qtdItens = 0;
+                    string itens = string.Empty;
+                    if (ero.Checked) { qtdItens += 1; itens += ai.lue(27311); }
+                    if (ern.Checked) { qtdItens += 1; itens += ai.lue(27324); }
+                    if (erk.Checked) { qtdItens += 1; itens += ai.lue(27368); }
+                    if (erm.Checked) { qtdItens += 1; itens += ai.lue(27358); }
+                    if (erl.Checked) { qtdItens += 1; itens += ai.lue(27410); }
+                    if (qtdItens > 0)
+                    {
+                        edw = false;
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(188279) + d.ceu(itens, qtdItens) + ai.lue(20215);
+                    }
+                }
+                // edw still true means no branch above reported a finding, so the whole-exam
+                // normal sentence is used. Otherwise ConclusaoRestanteDoExameNormal follows the
+                // reported findings.
+                if (edw)
+                {
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoExameNormal;
+                }
+                else
+                {
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoRestanteDoExameNormal;
+                }
+            }
+
+            if (FormPrincipal.TextoDaConclusaoEmNegrito == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string += ai.lue(185019);
+            }
+            if (FormPrincipal.TextoDaConclusaoEmMaiusculas == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string += ai.lue(184371);
+            }
+            // eep adds the o.dfp line after the conclusion closers, outside the bold and
+            // upper-case span.
+            if (eep.Checked)
+            {
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + o.dfp;
+            }
+            // With eel ticked, ees.Value is formatted with ToShortDateString, which follows the
+            // current culture, and prefixed with ai.lue(184644); otherwise the first value is
+            // empty. The unused values here get ai.lue(16829) instead of the empty strings passed
+            // to d.cfv elsewhere.
+            if (een.Checked)
+            {
+                if (eel.Checked)
+                {
+                    System.DateTime data = ees.Value;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cfv(o.dfq, ai.lue(184644) + data.ToShortDateString(), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
+                }
+                else
+                {
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cfv(o.dfq, string.Empty, ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
+                }
+            }
+            // eeo also passes eeq.Text as the second value, and the date rule is the same as for
+            // een.
+            if (eeo.Checked)
+            {
+                if (eel.Checked)
+                {
+                    System.DateTime data = ees.Value;
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cfv(o.dfr, ai.lue(184644) + data.ToShortDateString(), eeq.Text, ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
+                }
+                else
+                {
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cfv(o.dfr, string.Empty, eeq.Text, ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
+                }
+            }
+            // The table closer comes after the date lines, so those lines fall inside the table
+            // when the setting is on.
+            if (FormPrincipal.Conclusao_dentro_de_Tabela == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string += ai.lue(185559);
+            }
+            // Closes the italic body opened near the start under the same LaudoEmItalico test.
+            if (FormPrincipal.LaudoEmItalico == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string += ai.lue(182917);
+            }
+
+            // ai.lue(13598) closes the body before GeraAssinatura's text is added, so the
+            // signature follows it.
+            FormPrincipal.Rtf_string += ai.lue(13598);
+            FormPrincipal.Rtf_string += FormPrincipal.GeraAssinatura();
+
+            // Tags are inserted only when Inserir_Tags_no_Laudo is on.
+            if (FormPrincipal.Inserir_Tags_no_Laudo == ai.lue(1387))
+            {
+                FormPrincipal.InsereTagsNoTexto(tags);
+            }
+            // After ai.lue(183174), the three adjustment calls run in a fixed order over the full
+            // text.
+            FormPrincipal.Rtf_string += ai.lue(183174);
+            FormPrincipal.AjustaUnidadeAUsarParaVolumes();
+            FormPrincipal.Ajusta_Tabulacao();
+            FormPrincipal.EfetuaOutrosAjustesNoTexto();
+            // d.cgw receives the whole Rtf_string, not only the conclusion, whenever
+            // TextoDaConclusaoEmMaiusculas is on.
+            if (FormPrincipal.TextoDaConclusaoEmMaiusculas == ai.lue(1387))
+            {
+                FormPrincipal.Rtf_string = d.cgw(FormPrincipal.Rtf_string);
+            }
+
+            (Application.OpenForms[ai.lue(182623)] as FormPrincipal).CopiaRtfStringParaOClipboard(ai.lue(182746));
+            // The clipboard copy on the line above runs first, so a reset cannot affect what was
+            // copied. ezu(null, null) runs when ConfigReiniciarFormulario equals ai.lue(184097),
+            // or when it equals ai.lue(184092) and d.cct() returns true; any other value leaves
+            // the ticked options in place.
+            if (FormPrincipal.ConfigReiniciarFormulario == ai.lue(184097))
+            {
+                ezu(null, null);
+            }
+            if (FormPrincipal.ConfigReiniciarFormulario == ai.lue(184092) && d.cct())
+            {
+                ezu(null, null);
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using DevExpress.XtraEditors;
+using System.Windows.Forms;
+
+namespace SharedResources
+{
+    public class FormIdentificacaoDoPaciente : System.Windows.Forms.Form
+    {        
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Label lbEscolha;
+        private System.Windows.Forms.Label lbID;
+        private DevExpress.XtraEditors.TextEdit teIdentificador;
+
+        /// <summary>
+        /// Reads and writes go straight to the editor control, so callers get the typed text as is,
+        /// untrimmed and unvalidated.
+        /// </summary>
+        public string teIdentificadorText { get => teIdentificador.Text; set => teIdentificador.Text = value; }
+
+        private System.Windows.Forms.Button btOkay;
+        private System.Windows.Forms.Button btCancelar;
+    }
+}
