@@ -15,4 +15,8 @@ internal sealed partial class Resources2 {
 
     internal Resources2() {
     }
+
+    internal static global::System.Drawing.Icon GetAppIcon() {
+        return new global::System.Drawing.Icon(typeof(Resources2).Assembly.GetManifestResourceStream("AppIcon.ico"));
+    }
 }

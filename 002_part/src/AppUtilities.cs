@@ -158,7 +158,7 @@ public static class AppUtilities
         if (string.IsNullOrEmpty(cnpj)) return NumericConstants.gi(0) != 0;
 
         int[] digits = new int[NumericConstants.gi(12)];
-        if (cnpj.Length != NumericConstants.gi(13))
+        if (cnpj.Length != NumericConstants.gi(14))
             return NumericConstants.gi(0) != 0;
 
         cnpj = KeepDigitsOnly(cnpj);
@@ -206,7 +206,7 @@ public static class AppUtilities
             check2 = NumericConstants.gi(11) - rest2;
 
         if (check1 != int.Parse(cnpj.Substring(NumericConstants.gi(12), NumericConstants.gi(1))) ||
-            check2 != int.Parse(cnpj.Substring(NumericConstants.gi(14), NumericConstants.gi(1))))
+            check2 != int.Parse(cnpj.Substring(NumericConstants.gi(13), NumericConstants.gi(1))))
             isValid = NumericConstants.gi(0) != 0;
 
         return isValid;
@@ -1371,8 +1371,8 @@ public static class AppUtilities
 
         try
         {
-            valueList.AddRange(values.Split((char)NumericConstants.gi(43), StringSplitOptions.RemoveEmptyEntries));
-            keyList.AddRange(keys.Split((char)NumericConstants.gi(43), StringSplitOptions.RemoveEmptyEntries));
+            valueList.AddRange(values.Split(new[] { (char)NumericConstants.gi(43) }, StringSplitOptions.RemoveEmptyEntries));
+            keyList.AddRange(keys.Split(new[] { (char)NumericConstants.gi(43) }, StringSplitOptions.RemoveEmptyEntries));
 
             for (int i = NumericConstants.gi(0); i < keyList.Count; i = i + NumericConstants.gi(1))
                 if (distinctKeys.IndexOf(keyList[i]) == -1)
@@ -1935,6 +1935,12 @@ public static class AppUtilities
                 MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
         return should;
+    }
+
+    public static bool ConfirmFormRestart()
+    {
+        // PERGUNTA SE O FORMULARIO DEVE SER REINICIADO PARA UM NOVO LAUDO
+        return ShowQuestion(Cursor.Position, "Reiniciar o formulário para um novo laudo?", "Pergunta") == DialogResult.Yes;
     }
 
     public static void ShowMessage(Point location, string message, string caption, MessageBoxIcon icon)

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SharedResources
@@ -11,7 +12,7 @@ namespace SharedResources
         /// field, set the date, refresh the dependent views, then scroll.
         /// </summary>
         private void ezu(object sender, EventArgs e) {
-            (qx.ndm(qw.ndk(), ai.lue(3949)) as FormPrincipal).ResetaIdentificadoresDoLaudo();
+            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).ResetaIdentificadoresDoLaudo();
             ezt();
             // edw and the other calls below that pass al.lui(2) instead of al.lui(0) take a
             // separate default from the rest. A bulk edit that gives every control al.lui(0)
@@ -382,7 +383,7 @@ namespace SharedResources
             ezv();
             // d.cdy receives the whole form, not a single control. It therefore runs once, after
             // all the changes above.
-            d.cdy(this);
+            AppUtilities.AttachNumericEvents(this);
             // The vertical scroll position of eeb is set last, so the new report opens at its
             // first field even if the refreshes above changed the layout.
             System.Windows.Forms.VScrollProperties scrollProperties = alp.osw(eeb);

@@ -9,6 +9,7 @@
  * edw, and the result is closed, adjusted and copied.
  */
 using System;
+using System.Linq;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -148,19 +149,19 @@ namespace SharedResources
             // changing the configured order moves whole paragraphs without touching the code that
             // fills them. If two names give the same index, their texts share one entry in the
             // order they are appended here.
-            int paragrafoBiopsias = d.cfp(ai.lue(21090), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafoCrohn = d.cfp(ai.lue(21106), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafoRetocolite = d.cfp(ai.lue(21115), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo4 = d.cfp(ai.lue(21058), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo5 = d.cfp(ai.lue(21169), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo6 = d.cfp(ai.lue(21233), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo7 = d.cfp(ai.lue(21287), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo8 = d.cfp(ai.lue(21250), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo9 = d.cfp(ai.lue(21361), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo10 = d.cfp(ai.lue(21340), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo11 = d.cfp(ai.lue(21439), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo12 = d.cfp(ai.lue(21482), Ordem_dos_Paragrafos_Colonoscopia);
-            int paragrafo13 = d.cfp(ai.lue(21690), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafoBiopsias = AppUtilities.FindIndexInList(ai.lue(21090), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafoCrohn = AppUtilities.FindIndexInList(ai.lue(21106), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafoRetocolite = AppUtilities.FindIndexInList(ai.lue(21115), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo4 = AppUtilities.FindIndexInList(ai.lue(21058), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo5 = AppUtilities.FindIndexInList(ai.lue(21169), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo6 = AppUtilities.FindIndexInList(ai.lue(21233), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo7 = AppUtilities.FindIndexInList(ai.lue(21287), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo8 = AppUtilities.FindIndexInList(ai.lue(21250), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo9 = AppUtilities.FindIndexInList(ai.lue(21361), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo10 = AppUtilities.FindIndexInList(ai.lue(21340), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo11 = AppUtilities.FindIndexInList(ai.lue(21439), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo12 = AppUtilities.FindIndexInList(ai.lue(21482), Ordem_dos_Paragrafos_Colonoscopia);
+            int paragrafo13 = AppUtilities.FindIndexInList(ai.lue(21690), Ordem_dos_Paragrafos_Colonoscopia);
 
             // LimpaAArrayRTFString is called here, before any slot is filled, and again right
             // after the slots are copied into Rtf_string. These two calls bracket the only span in
@@ -270,7 +271,7 @@ namespace SharedResources
             // item ticked, this group adds nothing and shows no warning.
             if (qtdItens2 > 0)
             {
-                bloco2 = bloco2 + SLCln + ai.lue(19265) + d.ceu(itens2, qtdItens2) + ai.lue(20215);
+                bloco2 = bloco2 + SLCln + ai.lue(19265) + AppUtilities.JoinWithConjunction(itens2, qtdItens2) + ai.lue(20215);
             }
 
             // eza adds o.ddv after the item sentence, whether or not any item was ticked.
@@ -325,7 +326,7 @@ namespace SharedResources
             // bloco3. The efs text that follows is added outside this call.
             if (qtdItens3 > 0)
             {
-                bloco3 += d.cep(d.ceu(itens3, qtdItens3) + ai.lue(20215));
+                bloco3 += AppUtilities.TrimTrailingSeparator(AppUtilities.JoinWithConjunction(itens3, qtdItens3) + ai.lue(20215));
             }
 
             if (efs.Checked)
@@ -346,7 +347,7 @@ namespace SharedResources
             // near the end.
             if (egl.Checked)
             {
-                bloco4 = bloco4 + SLCln + d.cfv(o.ddu, ego.Text, "", "", "", "", "", "");
+                bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.ddu, ego.Text, "", "", "", "", "", "");
                 fiu(ego.Text, false, true, ref segmentos);
             }
 
@@ -367,11 +368,11 @@ namespace SharedResources
                         MessageBox.Show(ai.lue(17803), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    bloco4 = bloco4 + SLCln + d.cfv(o.ddt, egu.Text, erf.Text, "", "", "", "", "");
+                    bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.ddt, egu.Text, erf.Text, "", "", "", "", "");
                 }
                 else
                 {
-                    bloco4 = bloco4 + SLCln + d.cfv(o.dds, egu.Text, "", "", "", "", "", "");
+                    bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.dds, egu.Text, "", "", "", "", "", "");
                 }
                 // fiu runs for egv whichever form was written, with the same false and true
                 // arguments as the egl call.
@@ -396,7 +397,7 @@ namespace SharedResources
                     MessageBox.Show(ai.lue(32237), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                bloco4 = bloco4 + SLCln + d.cfv(o.ddr, egq.Text, "", "", "", "", "", "");
+                bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.ddr, egq.Text, "", "", "", "", "", "");
             }
 
             // egn adds a fixed sentence, has no inputs and changes no flag.
@@ -476,7 +477,7 @@ namespace SharedResources
                 if (erl.Checked) { qtdItens5 += 1; itens5 += ai.lue(27410); }
                 if (qtdItens5 > 0)
                 {
-                    bloco5 = bloco5 + ai.lue(27515) + d.ceu(itens5, qtdItens5) + ai.lue(20215);
+                    bloco5 = bloco5 + ai.lue(27515) + AppUtilities.JoinWithConjunction(itens5, qtdItens5) + ai.lue(20215);
                 }
                 if (!erq.Checked && qtdItens5 == 0)
                 {
@@ -552,7 +553,7 @@ namespace SharedResources
                     {
                         FormPrincipal.Array_rtf_string[paragrafo8] += ehr.Text;
                     }
-                    FormPrincipal.Array_rtf_string[paragrafo8] += ai.lue(39413) + d.ceu(segmentosA, qtdSegmentosA) + ai.lue(20215);
+                    FormPrincipal.Array_rtf_string[paragrafo8] += ai.lue(39413) + AppUtilities.JoinWithConjunction(segmentosA, qtdSegmentosA) + ai.lue(20215);
                 }
                 else if (!ehk.Checked)
                 {
@@ -628,7 +629,7 @@ namespace SharedResources
                     }
                     // The sentence is built as lead, grade, ai.lue(47135) and the segment list.
                     // The conclusion later appends ezb.Text itself rather than this mapped grade.
-                    FormPrincipal.Array_rtf_string[paragrafo8] += SLCln + ai.lue(47762) + grau + ai.lue(47135) + d.ceu(segmentosB, qtdSegmentosB) + ai.lue(20215);
+                    FormPrincipal.Array_rtf_string[paragrafo8] += SLCln + ai.lue(47762) + grau + ai.lue(47135) + AppUtilities.JoinWithConjunction(segmentosB, qtdSegmentosB) + ai.lue(20215);
                 }
                 else if (!egy.Checked)
                 {
@@ -772,8 +773,8 @@ namespace SharedResources
                         if (etf.Checked) { qtdFormas += 1; formas += ai.lue(55979); }
                         if (qtdFormas > 0)
                         {
-                            texto1 += SLCln + ai.lue(55965) + d.ceu(formas, qtdFormas) + ai.lue(56011) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45616) + eme.Text + ai.lue(46060) + emh.Text + ai.lue(45146);
-                            resumo1 = ai.lue(56311) + d.ceu(formas, qtdFormas) + ai.lue(56011) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45400) + eme.Text;
+                            texto1 += SLCln + ai.lue(55965) + AppUtilities.JoinWithConjunction(formas, qtdFormas) + ai.lue(56011) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45616) + eme.Text + ai.lue(46060) + emh.Text + ai.lue(45146);
+                            resumo1 = ai.lue(56311) + AppUtilities.JoinWithConjunction(formas, qtdFormas) + ai.lue(56011) + eml.Text + ai.lue(48584) + emk.Text + ai.lue(45400) + eme.Text;
                         }
                         else
                         {
@@ -895,8 +896,8 @@ namespace SharedResources
                         if (etj.Checked) { qtdFormas += 1; formas += ai.lue(55979); }
                         if (qtdFormas > 0)
                         {
-                            texto2 += SLCln + ai.lue(55965) + d.ceu(formas, qtdFormas) + ai.lue(56011) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45616) + eln.Text + ai.lue(46060) + elq.Text + ai.lue(45146);
-                            resumo2 = ai.lue(56311) + d.ceu(formas, qtdFormas) + ai.lue(56011) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45400) + eln.Text;
+                            texto2 += SLCln + ai.lue(55965) + AppUtilities.JoinWithConjunction(formas, qtdFormas) + ai.lue(56011) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45616) + eln.Text + ai.lue(46060) + elq.Text + ai.lue(45146);
+                            resumo2 = ai.lue(56311) + AppUtilities.JoinWithConjunction(formas, qtdFormas) + ai.lue(56011) + elu.Text + ai.lue(48584) + elt.Text + ai.lue(45400) + eln.Text;
                         }
                         else
                         {
@@ -1007,8 +1008,8 @@ namespace SharedResources
                         if (eum.Checked) { qtdFormas += 1; formas += ai.lue(55979); }
                         if (qtdFormas > 0)
                         {
-                            texto3 += SLCln + ai.lue(55965) + d.ceu(formas, qtdFormas) + ai.lue(56011) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45616) + eur.Text + ai.lue(46060) + euu.Text + ai.lue(45146);
-                            resumo3 = ai.lue(56311) + d.ceu(formas, qtdFormas) + ai.lue(56011) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45400) + eur.Text;
+                            texto3 += SLCln + ai.lue(55965) + AppUtilities.JoinWithConjunction(formas, qtdFormas) + ai.lue(56011) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45616) + eur.Text + ai.lue(46060) + euu.Text + ai.lue(45146);
+                            resumo3 = ai.lue(56311) + AppUtilities.JoinWithConjunction(formas, qtdFormas) + ai.lue(56011) + euy.Text + ai.lue(48584) + eux.Text + ai.lue(45400) + eur.Text;
                         }
                         else
                         {
@@ -1119,8 +1120,8 @@ namespace SharedResources
                         if (etp.Checked) { qtdFormas += 1; formas += ai.lue(55979); }
                         if (qtdFormas > 0)
                         {
-                            texto4 += SLCln + ai.lue(55965) + d.ceu(formas, qtdFormas) + ai.lue(56011) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45616) + etu.Text + ai.lue(46060) + etx.Text + ai.lue(45146);
-                            resumo4 = ai.lue(56311) + d.ceu(formas, qtdFormas) + ai.lue(56011) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45400) + etu.Text;
+                            texto4 += SLCln + ai.lue(55965) + AppUtilities.JoinWithConjunction(formas, qtdFormas) + ai.lue(56011) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45616) + etu.Text + ai.lue(46060) + etx.Text + ai.lue(45146);
+                            resumo4 = ai.lue(56311) + AppUtilities.JoinWithConjunction(formas, qtdFormas) + ai.lue(56011) + eub.Text + ai.lue(48584) + eua.Text + ai.lue(45400) + etu.Text;
                         }
                         else
                         {
@@ -1301,7 +1302,7 @@ namespace SharedResources
                         {
                             medidasAgrupadas = medidasAgrupadas + ai.lue(21936) + etx.Text + ai.lue(45146);
                         }
-                        medidasAgrupadas = d.ceu(medidasAgrupadas, qtdIguais);
+                        medidasAgrupadas = AppUtilities.JoinWithConjunction(medidasAgrupadas, qtdIguais);
                         textoAgrupado = textoAgrupado + medidasAgrupadas + ai.lue(20215);
                         // Each grouped slot's subtypes and remarks are appended under their own
                         // slot-specific leads, so per-slot details survive grouping even though
@@ -1700,7 +1701,7 @@ namespace SharedResources
                 if (ela.Checked) { qtdAspectos += 1; aspectos += ai.lue(97033); }
                 if (qtdAspectos > 0)
                 {
-                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(79512) + d.ceu(aspectos, qtdAspectos) + ai.lue(96294);
+                    FormPrincipal.Array_rtf_string[paragrafo10] += ai.lue(79512) + AppUtilities.JoinWithConjunction(aspectos, qtdAspectos) + ai.lue(96294);
                 }
                 // evh, ekx and ekw each append a fixed piece and need no input.
                 if (evh.Checked)
@@ -1784,7 +1785,7 @@ namespace SharedResources
                     // with a warning specific to that variant.
                     if (qtd > 0)
                     {
-                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += SLCln + ai.lue(91135) + d.ceu(lista, qtd) + ai.lue(20215);
+                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += SLCln + ai.lue(91135) + AppUtilities.JoinWithConjunction(lista, qtd) + ai.lue(20215);
                     }
                     else
                     {
@@ -1804,7 +1805,7 @@ namespace SharedResources
                     if (ezi.Checked) { segmentos.fiy = false; qtd += 1; lista += ai.lue(39052); }
                     if (qtd > 0)
                     {
-                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += SLCln + ai.lue(102955) + d.ceu(lista, qtd) + ai.lue(20215);
+                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += SLCln + ai.lue(102955) + AppUtilities.JoinWithConjunction(lista, qtd) + ai.lue(20215);
                     }
                     else
                     {
@@ -1824,7 +1825,7 @@ namespace SharedResources
                     if (ezh.Checked) { segmentos.fiy = false; qtd += 1; lista += ai.lue(39052); }
                     if (qtd > 0)
                     {
-                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += SLCln + ai.lue(101190) + d.ceu(lista, qtd) + ai.lue(20215);
+                        FormPrincipal.Array_rtf_string[paragrafoRetocolite] += SLCln + ai.lue(101190) + AppUtilities.JoinWithConjunction(lista, qtd) + ai.lue(20215);
                     }
                     else
                     {
@@ -1850,11 +1851,11 @@ namespace SharedResources
                         // ai.lue(98883). The singular and plural wording is chosen by qtd alone.
                         if (qtd == 1)
                         {
-                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(102031) + d.ceu(lista, qtd) + ai.lue(20215);
+                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(102031) + AppUtilities.JoinWithConjunction(lista, qtd) + ai.lue(20215);
                         }
                         else
                         {
-                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(98883) + d.ceu(lista, qtd) + ai.lue(20215);
+                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(98883) + AppUtilities.JoinWithConjunction(lista, qtd) + ai.lue(20215);
                         }
                     }
                     else
@@ -1877,11 +1878,11 @@ namespace SharedResources
                     {
                         if (qtd == 1)
                         {
-                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(113267) + d.ceu(lista, qtd) + ai.lue(20215);
+                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(113267) + AppUtilities.JoinWithConjunction(lista, qtd) + ai.lue(20215);
                         }
                         else
                         {
-                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(113509) + d.ceu(lista, qtd) + ai.lue(20215);
+                            FormPrincipal.Array_rtf_string[paragrafoRetocolite] += ai.lue(113509) + AppUtilities.JoinWithConjunction(lista, qtd) + ai.lue(20215);
                         }
                     }
                     else
@@ -1960,7 +1961,7 @@ namespace SharedResources
                         MessageBox.Show(ai.lue(111100), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    FormPrincipal.Array_rtf_string[paragrafo6] += SLCln + ai.lue(112413) + d.ceu(segmentosC, qtdSegmentosC) + ai.lue(112522) + ewh.Text + ai.lue(108474);
+                    FormPrincipal.Array_rtf_string[paragrafo6] += SLCln + ai.lue(112413) + AppUtilities.JoinWithConjunction(segmentosC, qtdSegmentosC) + ai.lue(112522) + ewh.Text + ai.lue(108474);
                 }
                 else
                 {
@@ -2063,7 +2064,7 @@ namespace SharedResources
                         MessageBox.Show(ai.lue(120468), Obbetia.csSharedResources.StringsCommon.dbz(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    FormPrincipal.Array_rtf_string[paragrafoCrohn] += SLCln + ai.lue(27515) + eyx.Text + ai.lue(117286) + eov.Text + ai.lue(117329) + d.ceu(segmentosCrohn, qtdSegmentosCrohn) + ai.lue(20215);
+                    FormPrincipal.Array_rtf_string[paragrafoCrohn] += SLCln + ai.lue(27515) + eyx.Text + ai.lue(117286) + eov.Text + ai.lue(117329) + AppUtilities.JoinWithConjunction(segmentosCrohn, qtdSegmentosCrohn) + ai.lue(20215);
                 }
                 else
                 {
@@ -2144,7 +2145,7 @@ namespace SharedResources
                         }
                         // d.cfv receives o.dcz with the joined item list as its only non-empty
                         // value.
-                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + d.cfv(o.dcz, d.ceu(itensA, qtdItensA), "", "", "", "", "", "");
+                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + AppUtilities.FillTemplate(o.dcz, AppUtilities.JoinWithConjunction(itensA, qtdItensA), "", "", "", "", "", "");
                     }
                     else
                     {
@@ -2173,7 +2174,7 @@ namespace SharedResources
                         {
                             return;
                         }
-                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + d.cfv(o.dcy, d.ceu(itensB, qtdItensB), "", "", "", "", "", "");
+                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + AppUtilities.FillTemplate(o.dcy, AppUtilities.JoinWithConjunction(itensB, qtdItensB), "", "", "", "", "", "");
                     }
                     else
                     {
@@ -2194,11 +2195,11 @@ namespace SharedResources
                 }
                 if (evo.Checked)
                 {
-                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + d.cfv(o.ddn, evm.Text, "", "", "", "", "", "");
+                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + AppUtilities.FillTemplate(o.ddn, evm.Text, "", "", "", "", "", "");
                 }
                 if (evp.Checked)
                 {
-                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + d.cfv(o.ddm, evm.Text, "", "", "", "", "", "");
+                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + AppUtilities.FillTemplate(o.ddm, evm.Text, "", "", "", "", "", "");
                 }
                 // enm appends o.ddl after ai.lue(3290) with no line break, so it continues the
                 // previous sentence.
@@ -2271,7 +2272,7 @@ namespace SharedResources
                     }
                     // The sentence in paragrafo13 runs: lead, intensity, characteristics,
                     // ai.lue(139136), then the segment list.
-                    FormPrincipal.Array_rtf_string[paragrafo13] += SLCln + ai.lue(27515) + intensidade + caracteristicas + ai.lue(139136) + d.ceu(segmentosD, qtdSegmentosD) + ai.lue(20215);
+                    FormPrincipal.Array_rtf_string[paragrafo13] += SLCln + ai.lue(27515) + intensidade + caracteristicas + ai.lue(139136) + AppUtilities.JoinWithConjunction(segmentosD, qtdSegmentosD) + ai.lue(20215);
                 }
                 else
                 {
@@ -2634,7 +2635,7 @@ namespace SharedResources
                 // ConclusaoBipsiasSeriadas whenever esp is ticked.
                 if (qtdBiopsias > 0)
                 {
-                    FormPrincipal.Array_rtf_string[paragrafoBiopsias] += SLCln + ai.lue(145034) + d.ceu(biopsias, qtdBiopsias) + ai.lue(20215);
+                    FormPrincipal.Array_rtf_string[paragrafoBiopsias] += SLCln + ai.lue(145034) + AppUtilities.JoinWithConjunction(biopsias, qtdBiopsias) + ai.lue(20215);
                 }
                 else
                 {
@@ -2788,7 +2789,7 @@ namespace SharedResources
             // treatment is given to the second list below.
             if (qtdSegmentosNormais > 0)
             {
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cep(fb.mgg(d.ceu(segmentosNormais, qtdSegmentosNormais))) + o.ddk;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(fb.mgg(AppUtilities.JoinWithConjunction(segmentosNormais, qtdSegmentosNormais))) + o.ddk;
             }
 
             // Entries 0 to 14 are appended in index order, which is where the order from d.cfp
@@ -2836,7 +2837,7 @@ namespace SharedResources
             }
             if (qtdOutrosSegmentosNormais > 0)
             {
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cep(fb.mgg(d.ceu(outrosSegmentosNormais, qtdOutrosSegmentosNormais))) + o.ddk;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(fb.mgg(AppUtilities.JoinWithConjunction(outrosSegmentosNormais, qtdOutrosSegmentosNormais))) + o.ddk;
             }
 
             // o.ddp is written only when both fiw and fiz hold and neither eog nor eoh is ticked.
@@ -3055,7 +3056,7 @@ namespace SharedResources
                         qtdLocais += 1;
                         locais = locais + ai.lue(21936) + etu.Text;
                     }
-                    locais = d.ceu(locais, qtdLocais);
+                    locais = AppUtilities.JoinWithConjunction(locais, qtdLocais);
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + locais + ai.lue(20215);
                     // qtdRessecadas counts slots whose first remark box is ticked. One gives
                     // ai.lue(54446), the same piece the findings use, and two or more give
@@ -3421,7 +3422,7 @@ namespace SharedResources
                 if (epi.Checked)
                 {
                     edw = false;
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(177669) + d.ceu(segmentosC, qtdSegmentosC) + ai.lue(20215);
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(177669) + AppUtilities.JoinWithConjunction(segmentosC, qtdSegmentosC) + ai.lue(20215);
                 }
                 if (epg.Checked)
                 {
@@ -3587,7 +3588,7 @@ namespace SharedResources
                 if (ese.Checked && qtdSegmentosD > 0)
                 {
                     edw = false;
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(174051) + d.ceu(segmentosD, qtdSegmentosD) + ai.lue(84182) + complementoD + ai.lue(20215);
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(174051) + AppUtilities.JoinWithConjunction(segmentosD, qtdSegmentosD) + ai.lue(84182) + complementoD + ai.lue(20215);
                 }
                 // enq, enr, ens and env each write their own line; env also repeats ent.Text.
                 if (enq.Checked)
@@ -3656,7 +3657,7 @@ namespace SharedResources
                     if (qtdItens > 0)
                     {
                         edw = false;
-                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(188279) + d.ceu(itens, qtdItens) + ai.lue(20215);
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ai.lue(188279) + AppUtilities.JoinWithConjunction(itens, qtdItens) + ai.lue(20215);
                     }
                 }
                 // edw still true means no branch above reported a finding, so the whole-exam
@@ -3695,11 +3696,11 @@ namespace SharedResources
                 if (eel.Checked)
                 {
                     System.DateTime data = ees.Value;
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cfv(o.dfq, ai.lue(184644) + data.ToShortDateString(), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(o.dfq, ai.lue(184644) + data.ToShortDateString(), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
                 }
                 else
                 {
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cfv(o.dfq, string.Empty, ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(o.dfq, string.Empty, ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
                 }
             }
             // eeo also passes eeq.Text as the second value, and the date rule is the same as for
@@ -3709,11 +3710,11 @@ namespace SharedResources
                 if (eel.Checked)
                 {
                     System.DateTime data = ees.Value;
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cfv(o.dfr, ai.lue(184644) + data.ToShortDateString(), eeq.Text, ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(o.dfr, ai.lue(184644) + data.ToShortDateString(), eeq.Text, ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
                 }
                 else
                 {
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + d.cfv(o.dfr, string.Empty, eeq.Text, ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(o.dfr, string.Empty, eeq.Text, ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829), ai.lue(16829));
                 }
             }
             // The table closer comes after the date lines, so those lines fall inside the table
@@ -3748,19 +3749,19 @@ namespace SharedResources
             // TextoDaConclusaoEmMaiusculas is on.
             if (FormPrincipal.TextoDaConclusaoEmMaiusculas == ai.lue(1387))
             {
-                FormPrincipal.Rtf_string = d.cgw(FormPrincipal.Rtf_string);
+                FormPrincipal.Rtf_string = AppUtilities.ReplaceBetweenMarkers(FormPrincipal.Rtf_string);
             }
 
-            (Application.OpenForms[ai.lue(182623)] as FormPrincipal).CopiaRtfStringParaOClipboard(ai.lue(182746));
+            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).CopiaRtfStringParaOClipboard(ai.lue(182746));
             // The clipboard copy on the line above runs first, so a reset cannot affect what was
             // copied. ezu(null, null) runs when ConfigReiniciarFormulario equals ai.lue(184097),
-            // or when it equals ai.lue(184092) and d.cct() returns true; any other value leaves
+            // or when it equals ai.lue(184092) and AppUtilities.ConfirmFormRestart() returns true; any other value leaves
             // the ticked options in place.
             if (FormPrincipal.ConfigReiniciarFormulario == ai.lue(184097))
             {
                 ezu(null, null);
             }
-            if (FormPrincipal.ConfigReiniciarFormulario == ai.lue(184092) && d.cct())
+            if (FormPrincipal.ConfigReiniciarFormulario == ai.lue(184092) && AppUtilities.ConfirmFormRestart())
             {
                 ezu(null, null);
             }

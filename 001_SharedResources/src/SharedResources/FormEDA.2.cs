@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Obbetia.csSharedResources;
 
@@ -78,17 +79,17 @@ namespace SharedResources
             // slots are joined later in index order. Paragraph order in the report therefore comes
             // from that setting, not from the order of the code below. Within one slot, text keeps
             // the order in which it is appended.
-            int idxPreparo = Funcoes.IndiceDoParagrafo(Textos.Obter(56978), Ordem_dos_Paragrafos_EDA);
-            int idxIndicacao = Funcoes.IndiceDoParagrafo(Textos.Obter(57120), Ordem_dos_Paragrafos_EDA);
-            int idxCabecalhoEsofago = Funcoes.IndiceDoParagrafo(Textos.Obter(57130), Ordem_dos_Paragrafos_EDA);
-            int idxEsofagoNormal = Funcoes.IndiceDoParagrafo(Textos.Obter(57092), Ordem_dos_Paragrafos_EDA);
-            int idxEsofago = Funcoes.IndiceDoParagrafo(Textos.Obter(57099), Ordem_dos_Paragrafos_EDA);
-            int idxCabecalhoEstomago = Funcoes.IndiceDoParagrafo(Textos.Obter(57192), Ordem_dos_Paragrafos_EDA);
-            int idxEstomagoNormal = Funcoes.IndiceDoParagrafo(Textos.Obter(57211), Ordem_dos_Paragrafos_EDA);
-            int idxEstomago = Funcoes.IndiceDoParagrafo(Textos.Obter(57181), Ordem_dos_Paragrafos_EDA);
-            int idxCabecalhoDuodeno = Funcoes.IndiceDoParagrafo(Textos.Obter(57257), Ordem_dos_Paragrafos_EDA);
-            int idxDuodenoNormal = Funcoes.IndiceDoParagrafo(Textos.Obter(57224), Ordem_dos_Paragrafos_EDA);
-            int idxDuodeno = Funcoes.IndiceDoParagrafo(Textos.Obter(57247), Ordem_dos_Paragrafos_EDA);
+            int idxPreparo = AppUtilities.FindIndexInList(Textos.Obter(56978), Ordem_dos_Paragrafos_EDA);
+            int idxIndicacao = AppUtilities.FindIndexInList(Textos.Obter(57120), Ordem_dos_Paragrafos_EDA);
+            int idxCabecalhoEsofago = AppUtilities.FindIndexInList(Textos.Obter(57130), Ordem_dos_Paragrafos_EDA);
+            int idxEsofagoNormal = AppUtilities.FindIndexInList(Textos.Obter(57092), Ordem_dos_Paragrafos_EDA);
+            int idxEsofago = AppUtilities.FindIndexInList(Textos.Obter(57099), Ordem_dos_Paragrafos_EDA);
+            int idxCabecalhoEstomago = AppUtilities.FindIndexInList(Textos.Obter(57192), Ordem_dos_Paragrafos_EDA);
+            int idxEstomagoNormal = AppUtilities.FindIndexInList(Textos.Obter(57211), Ordem_dos_Paragrafos_EDA);
+            int idxEstomago = AppUtilities.FindIndexInList(Textos.Obter(57181), Ordem_dos_Paragrafos_EDA);
+            int idxCabecalhoDuodeno = AppUtilities.FindIndexInList(Textos.Obter(57257), Ordem_dos_Paragrafos_EDA);
+            int idxDuodenoNormal = AppUtilities.FindIndexInList(Textos.Obter(57224), Ordem_dos_Paragrafos_EDA);
+            int idxDuodeno = AppUtilities.FindIndexInList(Textos.Obter(57247), Ordem_dos_Paragrafos_EDA);
             // This is called before the first append to any slot and again right after the slots
             // are merged.
             FormPrincipal.LimpaAArrayRTFString();
@@ -205,7 +206,7 @@ namespace SharedResources
             if (qtdMedicamentos > 0)
             {
                 // The list sentence is written only when at least one medication is ticked.
-                FormPrincipal.Array_rtf_string[idxPreparo] += SLEda + Textos.Obter(51259) + Funcoes.FormataLista(listaMedicamentos, qtdMedicamentos) + Textos.Obter(51326);
+                FormPrincipal.Array_rtf_string[idxPreparo] += SLEda + Textos.Obter(51259) + AppUtilities.JoinWithConjunction(listaMedicamentos, qtdMedicamentos) + Textos.Obter(51326);
             }
             if (chkPreparoD.Checked) FormPrincipal.Array_rtf_string[idxPreparo] += SLEda + TextosEDA.TextoPreparoD;
             #endregion
@@ -252,7 +253,7 @@ namespace SharedResources
             }
             if (qtdIndicacoes > 0)
             {
-                FormPrincipal.Array_rtf_string[idxIndicacao] += Textos.Obter(42713) + Funcoes.FormataLista(listaIndicacoes, qtdIndicacoes) + Textos.Obter(51326);
+                FormPrincipal.Array_rtf_string[idxIndicacao] += Textos.Obter(42713) + AppUtilities.JoinWithConjunction(listaIndicacoes, qtdIndicacoes) + Textos.Obter(51326);
             }
             // This is appended even when no indication is ticked.
             if (chkIndicacaoComplemento.Checked) FormPrincipal.Array_rtf_string[idxIndicacao] += Textos.Obter(53193);
@@ -291,7 +292,7 @@ namespace SharedResources
             // do not clear esofagoSemAchados.
             if (qtdCorpoEstranho > 0)
             {
-                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(49756) + Funcoes.FormataLista(listaCorpoEstranho, qtdCorpoEstranho) + Textos.Obter(51326);
+                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(49756) + AppUtilities.JoinWithConjunction(listaCorpoEstranho, qtdCorpoEstranho) + Textos.Obter(51326);
                 if (chkCorpoEstranhoComplemento.Checked) FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(49942);
             }
             // Ticking the main box without any of its five findings stops the report with a
@@ -308,7 +309,7 @@ namespace SharedResources
                 if (chkAcalasiaAchado5.Checked) { qtdAcalasia += 1; listaAcalasia += Textos.Obter(49283); }
                 if (qtdAcalasia > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(49623) + Funcoes.FormataLista(listaAcalasia, qtdAcalasia) + Textos.Obter(50785);
+                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(49623) + AppUtilities.JoinWithConjunction(listaAcalasia, qtdAcalasia) + Textos.Obter(50785);
                     if (chkAcalasiaBiopsia.Checked) FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(51008);
                 }
                 else
@@ -351,7 +352,7 @@ namespace SharedResources
                 }
                 // SubstituiCampos takes the template followed by seven field values by position;
                 // unused positions get "".
-                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloBarrett, txtBarrett.Text, numBarrett.Text, "", "", "", "", "");
+                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloBarrett, txtBarrett.Text, numBarrett.Text, "", "", "", "", "");
                 if (chkBarrettBiopsia.Checked)
                 {
                     if (chkBarrettFrasco.Checked)
@@ -368,7 +369,7 @@ namespace SharedResources
                     MessageBox.Show(Textos.Obter(63725), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                FormPrincipal.Array_rtf_string[idxEsofago] += Funcoes.SubstituiCampos(TextosEDA.ModeloEsofagoAchadoD, txtEsofagoAchadoD.Text, "", "", "", "", "", "");
+                FormPrincipal.Array_rtf_string[idxEsofago] += AppUtilities.FillTemplate(TextosEDA.ModeloEsofagoAchadoD, txtEsofagoAchadoD.Text, "", "", "", "", "", "");
             }
             if (chkEsofagite1.Checked)
             {
@@ -388,7 +389,7 @@ namespace SharedResources
                     if (chkEsofagite1Item7.Checked) { qtdItens += 1; listaItens += Textos.Obter(65134); }
                     if (qtdItens > 0)
                     {
-                        FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(65112) + Funcoes.FormataLista(listaItens, qtdItens) + Textos.Obter(65158) + cmbEsofagite1.Text + Textos.Obter(51326);
+                        FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(65112) + AppUtilities.JoinWithConjunction(listaItens, qtdItens) + Textos.Obter(65158) + cmbEsofagite1.Text + Textos.Obter(51326);
                     }
                     else
                     {
@@ -409,7 +410,7 @@ namespace SharedResources
                     if (chkEsofagite1Item7.Checked) { qtdItens += 1; listaItens += Textos.Obter(62032); }
                     if (qtdItens > 0)
                     {
-                        FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(62253) + Funcoes.FormataLista(listaItens, qtdItens) + Textos.Obter(62293) + cmbEsofagite1.Text + Textos.Obter(51326);
+                        FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(62253) + AppUtilities.JoinWithConjunction(listaItens, qtdItens) + Textos.Obter(62293) + cmbEsofagite1.Text + Textos.Obter(51326);
                     }
                     else
                     {
@@ -434,7 +435,7 @@ namespace SharedResources
                     if (chkEsofagite2Item7.Checked) { qtdItens += 1; listaItens += Textos.Obter(65134); }
                     if (qtdItens > 0)
                     {
-                        FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(65112) + Funcoes.FormataLista(listaItens, qtdItens) + Textos.Obter(61896) + cmbEsofagite2.Text + Textos.Obter(51326);
+                        FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(65112) + AppUtilities.JoinWithConjunction(listaItens, qtdItens) + Textos.Obter(61896) + cmbEsofagite2.Text + Textos.Obter(51326);
                     }
                     else
                     {
@@ -455,7 +456,7 @@ namespace SharedResources
                     if (chkEsofagite2Item7.Checked) { qtdItens += 1; listaItens += Textos.Obter(62032); }
                     if (qtdItens > 0)
                     {
-                        FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(62253) + Funcoes.FormataLista(listaItens, qtdItens) + Textos.Obter(63444) + cmbEsofagite2.Text + Textos.Obter(51326);
+                        FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(62253) + AppUtilities.JoinWithConjunction(listaItens, qtdItens) + Textos.Obter(63444) + cmbEsofagite2.Text + Textos.Obter(51326);
                     }
                     else
                     {
@@ -472,7 +473,7 @@ namespace SharedResources
                     MessageBox.Show(Textos.Obter(63725), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloEsofagite3, cmbEsofagite3.Text, "", "", "", "", "", "");
+                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloEsofagite3, cmbEsofagite3.Text, "", "", "", "", "", "");
             }
             if (chkEsofagite4.Checked)
             {
@@ -482,7 +483,7 @@ namespace SharedResources
                     MessageBox.Show(Textos.Obter(63725), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloEsofagite4, cmbEsofagite4.Text, "", "", "", "", "", "");
+                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloEsofagite4, cmbEsofagite4.Text, "", "", "", "", "", "");
                 // Biopsy A also clears estomagoNormal and duodenoNormal, which drops those organs'
                 // normal texts and adds their complement texts. Biopsy B leaves both flags alone.
                 // Both options can be ticked, and each writes its own sentence.
@@ -547,7 +548,7 @@ namespace SharedResources
                     MessageBox.Show(Textos.Obter(73110), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloEsofagoTipo3, txtEsofagoTipo3.Text, "", "", "", "", "", "");
+                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloEsofagoTipo3, txtEsofagoTipo3.Text, "", "", "", "", "", "");
             }
             if (rbEsofagoTipo4.Checked)
             {
@@ -557,7 +558,7 @@ namespace SharedResources
                     MessageBox.Show(Textos.Obter(73110), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloEsofagoTipo4, txtEsofagoTipo4.Text, "", "", "", "", "", "");
+                FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloEsofagoTipo4, txtEsofagoTipo4.Text, "", "", "", "", "", "");
             }
             if (rbEsofagoTipo5.Checked)
             {
@@ -579,7 +580,7 @@ namespace SharedResources
                 if (rbEsofagoTipoDetalhe3.Checked) { qtdDetalhes += 1; listaDetalhes += Textos.Obter(70872); }
                 if (qtdDetalhes > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(71162) + Funcoes.FormataLista(listaDetalhes, qtdDetalhes) + Textos.Obter(68212);
+                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(71162) + AppUtilities.JoinWithConjunction(listaDetalhes, qtdDetalhes) + Textos.Obter(68212);
                 }
                 else
                 {
@@ -648,7 +649,7 @@ namespace SharedResources
                 if (chkEsofagoLesao2Item4.Checked) { qtdItens += 1; listaItens += Textos.Obter(86759); }
                 if (qtdItens > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(86853) + Funcoes.FormataLista(listaItens, qtdItens) + Textos.Obter(51326);
+                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(86853) + AppUtilities.JoinWithConjunction(listaItens, qtdItens) + Textos.Obter(51326);
                 }
                 if (chkEsofagoLesao2Distancia.Checked)
                 {
@@ -666,7 +667,7 @@ namespace SharedResources
                 if (chkEsofagoLesao2Padrao3.Checked) { qtdPadroes += 1; listaPadroes += Textos.Obter(98145); }
                 if (qtdPadroes > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(98171) + Funcoes.FormataLista(listaPadroes, qtdPadroes) + Textos.Obter(96236);
+                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(98171) + AppUtilities.JoinWithConjunction(listaPadroes, qtdPadroes) + Textos.Obter(96236);
                 }
                 if (chkEsofagoLesao2BiopsiaA.Checked)
                 {
@@ -740,7 +741,7 @@ namespace SharedResources
                         MessageBox.Show(Textos.Obter(106438), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloEsofagoOpcao1, txtEsofagoOpcao1.Text, "", "", "", "", "", "");
+                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloEsofagoOpcao1, txtEsofagoOpcao1.Text, "", "", "", "", "", "");
                 }
                 if (rbEsofagoOpcao2.Checked)
                 {
@@ -749,7 +750,7 @@ namespace SharedResources
                         MessageBox.Show(Textos.Obter(106438), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloEsofagoOpcao2, txtEsofagoOpcao2.Text, "", "", "", "", "", "");
+                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloEsofagoOpcao2, txtEsofagoOpcao2.Text, "", "", "", "", "", "");
                 }
                 if (rbEsofagoOpcao3.Checked)
                 {
@@ -758,7 +759,7 @@ namespace SharedResources
                         MessageBox.Show(Textos.Obter(106438), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloEsofagoOpcao3, txtEsofagoOpcao3.Text, "", "", "", "", "", "");
+                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloEsofagoOpcao3, txtEsofagoOpcao3.Text, "", "", "", "", "", "");
                 }
                 if (rbEsofagoOpcao4.Checked)
                 {
@@ -767,7 +768,7 @@ namespace SharedResources
                         MessageBox.Show(Textos.Obter(106438), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloEsofagoOpcao4, txtEsofagoOpcao4.Text, "", "", "", "", "", "");
+                    FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloEsofagoOpcao4, txtEsofagoOpcao4.Text, "", "", "", "", "", "");
                 }
                 if (chkEsofagoOpcaoBiopsia.Checked)
                 {
@@ -1033,7 +1034,7 @@ namespace SharedResources
                 if (chkHernia7.Checked) { qtdHernia += 1; listaHernia += Textos.Obter(127229); }
                 if (qtdHernia > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(127295) + Funcoes.FormataLista(listaHernia, qtdHernia);
+                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(127295) + AppUtilities.JoinWithConjunction(listaHernia, qtdHernia);
                     if (chkHerniaParaesofagica.Checked) FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(127470);
                     if (chkHerniaExtra.Checked) FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(127454);
                     FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(51326);
@@ -1099,7 +1100,7 @@ namespace SharedResources
                 if (chkEstomagoLesao1Local5.Checked) { qtdLesao1 += 1; listaLesao1 += Textos.Obter(123465); }
                 if (qtdLesao1 > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(123542) + txtEstomagoLesao1.Text + Textos.Obter(123077) + Funcoes.FormataLista(listaLesao1, qtdLesao1) + Textos.Obter(51326);
+                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(123542) + txtEstomagoLesao1.Text + Textos.Obter(123077) + AppUtilities.JoinWithConjunction(listaLesao1, qtdLesao1) + Textos.Obter(51326);
                     // A lesion is highlighted when its location list contains Textos.Obter(123326)
                     // together with either Textos.Obter(123358) or Textos.Obter(124525). The same
                     // test is repeated for lesions 2 to 5.
@@ -1121,7 +1122,7 @@ namespace SharedResources
                 if (chkEstomagoLesao1Aspecto4.Checked) { qtdAspectoLesao1 += 1; listaAspectoLesao1 += Textos.Obter(123419); }
                 if (qtdAspectoLesao1 > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(133773) + Funcoes.FormataLista(listaAspectoLesao1, qtdAspectoLesao1) + Textos.Obter(51326);
+                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(133773) + AppUtilities.JoinWithConjunction(listaAspectoLesao1, qtdAspectoLesao1) + Textos.Obter(51326);
                 }
             }
             int qtdLesao2 = 0;
@@ -1141,7 +1142,7 @@ namespace SharedResources
                 if (chkEstomagoLesao2Local5.Checked) { qtdLesao2 += 1; listaLesao2 += Textos.Obter(134560); }
                 if (qtdLesao2 > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + Funcoes.FormataLista(listaLesao2, qtdLesao2) + Textos.Obter(131618) + txtEstomagoLesao2.Text + Textos.Obter(51326);
+                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + AppUtilities.JoinWithConjunction(listaLesao2, qtdLesao2) + Textos.Obter(131618) + txtEstomagoLesao2.Text + Textos.Obter(51326);
                     if (listaLesao2.Contains(Textos.Obter(123326)) && (listaLesao2.Contains(Textos.Obter(123358)) || listaLesao2.Contains(Textos.Obter(124525))))
                     {
                         destaqueLesao2 = Textos.Obter(124536);
@@ -1170,7 +1171,7 @@ namespace SharedResources
                 if (chkEstomagoLesao3Local5.Checked) { qtdLesao3 += 1; listaLesao3 += Textos.Obter(134560); }
                 if (qtdLesao3 > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + Funcoes.FormataLista(listaLesao3, qtdLesao3) + Textos.Obter(146789) + txtEstomagoLesao3.Text + Textos.Obter(51326);
+                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + AppUtilities.JoinWithConjunction(listaLesao3, qtdLesao3) + Textos.Obter(146789) + txtEstomagoLesao3.Text + Textos.Obter(51326);
                     if (listaLesao3.Contains(Textos.Obter(123326)) && (listaLesao3.Contains(Textos.Obter(123358)) || listaLesao3.Contains(Textos.Obter(124525))))
                     {
                         destaqueLesao3 = Textos.Obter(124536);
@@ -1199,7 +1200,7 @@ namespace SharedResources
                 if (chkEstomagoLesao4Local5.Checked) { qtdLesao4 += 1; listaLesao4 += Textos.Obter(134560); }
                 if (qtdLesao4 > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + Funcoes.FormataLista(listaLesao4, qtdLesao4) + Textos.Obter(143661) + txtEstomagoLesao4.Text;
+                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + AppUtilities.JoinWithConjunction(listaLesao4, qtdLesao4) + Textos.Obter(143661) + txtEstomagoLesao4.Text;
                     // Lesion 4 adds an extra clause before closing when either of the two pieces
                     // is in its list.
                     if (listaLesao4.Contains(Textos.Obter(123358)) || listaLesao4.Contains(Textos.Obter(124525)))
@@ -1237,9 +1238,9 @@ namespace SharedResources
                 {
                     // The connecting text is different for one location and for several.
                     if (qtdLesao5 == 1)
-                        FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + Funcoes.FormataLista(listaLesao5, qtdLesao5) + Textos.Obter(142231) + txtEstomagoLesao5.Text + Textos.Obter(51326);
+                        FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + AppUtilities.JoinWithConjunction(listaLesao5, qtdLesao5) + Textos.Obter(142231) + txtEstomagoLesao5.Text + Textos.Obter(51326);
                     else
-                        FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + Funcoes.FormataLista(listaLesao5, qtdLesao5) + Textos.Obter(141484) + txtEstomagoLesao5.Text + Textos.Obter(51326);
+                        FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(134556) + AppUtilities.JoinWithConjunction(listaLesao5, qtdLesao5) + Textos.Obter(141484) + txtEstomagoLesao5.Text + Textos.Obter(51326);
                     if (listaLesao5.Contains(Textos.Obter(123326)) && (listaLesao5.Contains(Textos.Obter(123358)) || listaLesao5.Contains(Textos.Obter(124525))))
                     {
                         destaqueLesao5 = Textos.Obter(124536);
@@ -1254,7 +1255,7 @@ namespace SharedResources
             if (chkHPylori.Checked)
             {
                 if (chkHPyloriFrasco.Checked)
-                    FormPrincipal.Array_rtf_string[idxEstomago] += SLEda + Funcoes.SubstituiCampos(TextosEDA.ModeloHPyloriFrasco, txtHPyloriFrasco.Text, "", "", "", "", "", "");
+                    FormPrincipal.Array_rtf_string[idxEstomago] += SLEda + AppUtilities.FillTemplate(TextosEDA.ModeloHPyloriFrasco, txtHPyloriFrasco.Text, "", "", "", "", "", "");
                 else
                     FormPrincipal.Array_rtf_string[idxEstomago] += SLEda + TextosEDA.TextoHPylori;
             }
@@ -1269,7 +1270,7 @@ namespace SharedResources
                 if (chkEstomagoAchadoALocal4.Checked) { qtdEstomagoAchadoA += 1; listaEstomagoAchadoA += Textos.Obter(134211); }
                 if (qtdEstomagoAchadoA > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(143149) + Funcoes.FormataLista(listaEstomagoAchadoA, qtdEstomagoAchadoA) + Textos.Obter(142569);
+                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(143149) + AppUtilities.JoinWithConjunction(listaEstomagoAchadoA, qtdEstomagoAchadoA) + Textos.Obter(142569);
                 }
                 else
                 {
@@ -1293,7 +1294,7 @@ namespace SharedResources
                 if (chkEstomagoAchadoBLocal4.Checked) { qtdEstomagoAchadoB += 1; listaEstomagoAchadoB += Textos.Obter(140050); }
                 if (qtdEstomagoAchadoB > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(140123) + Funcoes.FormataLista(listaEstomagoAchadoB, qtdEstomagoAchadoB) + Textos.Obter(66830) + txtEstomagoAchadoB.Text + Textos.Obter(139362);
+                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(140123) + AppUtilities.JoinWithConjunction(listaEstomagoAchadoB, qtdEstomagoAchadoB) + Textos.Obter(66830) + txtEstomagoAchadoB.Text + Textos.Obter(139362);
                 }
                 else
                 {
@@ -1610,7 +1611,7 @@ namespace SharedResources
                 if (chkEstomagoAchadoDPadrao3.Checked) { qtdPadroes += 1; listaPadroes += Textos.Obter(98145); }
                 if (qtdPadroes > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(49623) + Funcoes.FormataLista(listaPadroes, qtdPadroes) + Textos.Obter(158275);
+                    FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(49623) + AppUtilities.JoinWithConjunction(listaPadroes, qtdPadroes) + Textos.Obter(158275);
                 }
                 if (chkEstomagoAchadoDBiopsiaA.Checked)
                 {
@@ -1757,7 +1758,7 @@ namespace SharedResources
                     MessageBox.Show(Textos.Obter(170286), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(42713) + Funcoes.SubstituiCampos(TextosEDA.ModeloEstomagoAchadoG, txtEstomagoAchadoG.Text, numEstomagoAchadoG.Text, "", "", "", "", "");
+                FormPrincipal.Array_rtf_string[idxEstomago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloEstomagoAchadoG, txtEstomagoAchadoG.Text, numEstomagoAchadoG.Text, "", "", "", "", "");
             }
             #endregion
 
@@ -1949,7 +1950,7 @@ namespace SharedResources
                 if (chkDuodenoAchadoBPadrao3.Checked) { qtdPadroes += 1; listaPadroes += Textos.Obter(98145); }
                 if (qtdPadroes > 0)
                 {
-                    FormPrincipal.Array_rtf_string[idxDuodeno] += Textos.Obter(49623) + Funcoes.FormataLista(listaPadroes, qtdPadroes) + Textos.Obter(51326);
+                    FormPrincipal.Array_rtf_string[idxDuodeno] += Textos.Obter(49623) + AppUtilities.JoinWithConjunction(listaPadroes, qtdPadroes) + Textos.Obter(51326);
                 }
                 if (chkDuodenoAchadoBBiopsia.Checked)
                 {
@@ -2065,7 +2066,7 @@ namespace SharedResources
                     if (rbEstomagoNormalC3.Checked) { qtdOpcoes += 1; listaOpcoes += Textos.Obter(164957); }
                     if (qtdOpcoes > 0)
                     {
-                        FormPrincipal.Array_rtf_string[idxEstomagoNormal] += Textos.Obter(165005) + Funcoes.FormataLista(listaOpcoes, qtdOpcoes) + Textos.Obter(165066);
+                        FormPrincipal.Array_rtf_string[idxEstomagoNormal] += Textos.Obter(165005) + AppUtilities.JoinWithConjunction(listaOpcoes, qtdOpcoes) + Textos.Obter(165066);
                     }
                 }
                 if (chkEstomagoNormalD.Checked)
@@ -2252,7 +2253,7 @@ namespace SharedResources
                 if (chkHernia1.Checked)
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Textos.Obter(174531);
                 else
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Textos.Obter(175647) + Funcoes.FormataLista(listaHernia, qtdHernia) + Textos.Obter(51326);
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Textos.Obter(175647) + AppUtilities.JoinWithConjunction(listaHernia, qtdHernia) + Textos.Obter(51326);
                 if (chkHerniaParaesofagica.Checked) FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + ConclusaoHerniaParaesofagica;
             }
             if (chkVarizesEsofagicas.Checked)
@@ -2273,7 +2274,7 @@ namespace SharedResources
             {
                 exameNormal = false;
                 // Only the fourth gastric varices field is substituted into this conclusion.
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Funcoes.SubstituiCampos(ConclusaoVarizesGastricas, txtVarizesGastricas4.Text, "", "", "", "", "", "");
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + AppUtilities.FillTemplate(ConclusaoVarizesGastricas, txtVarizesGastricas4.Text, "", "", "", "", "", "");
                 if (chkVarizesGastricasProcA.Checked) FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(175896);
                 if (chkVarizesGastricasProcB.Checked) FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(176032);
             }
@@ -2383,7 +2384,7 @@ namespace SharedResources
                     }
                     else
                     {
-                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao1 + Textos.Obter(173917) + txtEstomagoLesao1.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(173235) + Funcoes.FormataLista(listaLesao1, qtdLesao1) + Textos.Obter(51326);
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao1 + Textos.Obter(173917) + txtEstomagoLesao1.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(173235) + AppUtilities.JoinWithConjunction(listaLesao1, qtdLesao1) + Textos.Obter(51326);
                     }
                 }
                 if (chkEstomagoLesao1Biopsia.Checked)
@@ -2413,7 +2414,7 @@ namespace SharedResources
                         if (destaqueLesao1 == Textos.Obter(124536))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao1 + Textos.Obter(186509);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao1 + Textos.Obter(173917) + txtEstomagoLesao1.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(173235) + Funcoes.FormataLista(listaLesao1, qtdLesao1);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao1 + Textos.Obter(173917) + txtEstomagoLesao1.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(173235) + AppUtilities.JoinWithConjunction(listaLesao1, qtdLesao1);
                         // The lists are compared after removing Textos.Obter(42713) from lesion
                         // 1's list and Textos.Obter(188072) and Textos.Obter(188219) from the
                         // other lesion's list. When they match, a shared-location wording is
@@ -2421,18 +2422,18 @@ namespace SharedResources
                         if (listaLesao1.Replace(Textos.Obter(42713), string.Empty) == listaLesao2.Replace(Textos.Obter(188072), string.Empty).Replace(Textos.Obter(188219), string.Empty))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(188352);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(187527) + Funcoes.FormataLista(listaLesao2, qtdLesao2) + Textos.Obter(51326);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(187527) + AppUtilities.JoinWithConjunction(listaLesao2, qtdLesao2) + Textos.Obter(51326);
                     }
                     else
                     {
                         if (destaqueLesao2 == Textos.Obter(124536))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao2 + Textos.Obter(184953);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao2 + Textos.Obter(185074) + txtEstomagoLesao2.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + Funcoes.FormataLista(listaLesao2, qtdLesao2);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao2 + Textos.Obter(185074) + txtEstomagoLesao2.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + AppUtilities.JoinWithConjunction(listaLesao2, qtdLesao2);
                         if (listaLesao1.Replace(Textos.Obter(42713), string.Empty) == listaLesao2.Replace(Textos.Obter(188072), string.Empty).Replace(Textos.Obter(188219), string.Empty))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(186361);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(185430) + Funcoes.FormataLista(listaLesao1, qtdLesao1) + Textos.Obter(51326);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(185430) + AppUtilities.JoinWithConjunction(listaLesao1, qtdLesao1) + Textos.Obter(51326);
                     }
                     // One biopsy sentence covers both lesions. The frasco opener and closer are
                     // written if either frasco box is ticked, but a lesion's own frasco is named
@@ -2459,7 +2460,7 @@ namespace SharedResources
                         if (destaqueLesao2 == Textos.Obter(124536))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao2 + Textos.Obter(184120);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao2 + Textos.Obter(185074) + txtEstomagoLesao2.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + Funcoes.FormataLista(listaLesao2, qtdLesao2) + Textos.Obter(51326);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao2 + Textos.Obter(185074) + txtEstomagoLesao2.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + AppUtilities.JoinWithConjunction(listaLesao2, qtdLesao2) + Textos.Obter(51326);
                     }
                     if (chkEstomagoLesao2Biopsia.Checked)
                     {
@@ -2485,22 +2486,22 @@ namespace SharedResources
                         if (destaqueLesao1 == Textos.Obter(124536))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao1 + Textos.Obter(186509);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao1 + Textos.Obter(173917) + txtEstomagoLesao1.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(173235) + Funcoes.FormataLista(listaLesao1, qtdLesao1);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao1 + Textos.Obter(173917) + txtEstomagoLesao1.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(173235) + AppUtilities.JoinWithConjunction(listaLesao1, qtdLesao1);
                         if (listaLesao1.Replace(Textos.Obter(42713), string.Empty) == listaLesao3.Replace(Textos.Obter(188072), string.Empty).Replace(Textos.Obter(188219), string.Empty))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(188352);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(187527) + Funcoes.FormataLista(listaLesao3, qtdLesao3) + Textos.Obter(51326);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(187527) + AppUtilities.JoinWithConjunction(listaLesao3, qtdLesao3) + Textos.Obter(51326);
                     }
                     else
                     {
                         if (destaqueLesao3 == Textos.Obter(124536))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao3 + Textos.Obter(184953);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao3 + Textos.Obter(185074) + txtEstomagoLesao3.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + Funcoes.FormataLista(listaLesao3, qtdLesao3);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao3 + Textos.Obter(185074) + txtEstomagoLesao3.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + AppUtilities.JoinWithConjunction(listaLesao3, qtdLesao3);
                         if (listaLesao1.Replace(Textos.Obter(42713), string.Empty) == listaLesao3.Replace(Textos.Obter(188072), string.Empty).Replace(Textos.Obter(188219), string.Empty))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(186361);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(185430) + Funcoes.FormataLista(listaLesao1, qtdLesao1) + Textos.Obter(51326);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(185430) + AppUtilities.JoinWithConjunction(listaLesao1, qtdLesao1) + Textos.Obter(51326);
                     }
                     if (chkEstomagoLesao1Biopsia.Checked || chkEstomagoLesao3Biopsia.Checked)
                     {
@@ -2524,7 +2525,7 @@ namespace SharedResources
                         if (destaqueLesao3 == Textos.Obter(124536))
                             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao3 + Textos.Obter(184120);
                         else
-                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao3 + Textos.Obter(185074) + txtEstomagoLesao3.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + Funcoes.FormataLista(listaLesao3, qtdLesao3) + Textos.Obter(51326);
+                            FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao3 + Textos.Obter(185074) + txtEstomagoLesao3.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + AppUtilities.JoinWithConjunction(listaLesao3, qtdLesao3) + Textos.Obter(51326);
                     }
                     if (chkEstomagoLesao3Biopsia.Checked)
                     {
@@ -2543,7 +2544,7 @@ namespace SharedResources
                     if (destaqueLesao4 == Textos.Obter(124536))
                         FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao4 + Textos.Obter(194004);
                     else
-                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao4 + Textos.Obter(191002) + txtEstomagoLesao4.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + Funcoes.FormataLista(listaLesao4, qtdLesao4) + Textos.Obter(51326);
+                        FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao4 + Textos.Obter(191002) + txtEstomagoLesao4.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + AppUtilities.JoinWithConjunction(listaLesao4, qtdLesao4) + Textos.Obter(51326);
                 }
                 if (chkEstomagoLesao4Biopsia.Checked)
                 {
@@ -2558,7 +2559,7 @@ namespace SharedResources
                 exameNormal = false;
                 if (qtdLesao5 > 0)
                 {
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao5 + Textos.Obter(190484) + txtEstomagoLesao5.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + Funcoes.FormataLista(listaLesao5, qtdLesao5) + Textos.Obter(51326);
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + destaqueLesao5 + Textos.Obter(190484) + txtEstomagoLesao5.Text.Replace(Textos.Obter(173960), Textos.Obter(174046)).Replace(Textos.Obter(173059), Textos.Obter(173174)) + Textos.Obter(42713) + AppUtilities.JoinWithConjunction(listaLesao5, qtdLesao5) + Textos.Obter(51326);
                 }
                 // The frasco number is used only when the biopsy box is ticked; a ticked frasco
                 // box alone writes nothing.
@@ -2570,7 +2571,7 @@ namespace SharedResources
             if (chkEstomagoAchadoA.Checked)
             {
                 exameNormal = false;
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Textos.Obter(192413) + Funcoes.FormataLista(listaEstomagoAchadoA, qtdEstomagoAchadoA) + Textos.Obter(51326);
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Textos.Obter(192413) + AppUtilities.JoinWithConjunction(listaEstomagoAchadoA, qtdEstomagoAchadoA) + Textos.Obter(51326);
                 if (chkEstomagoAchadoABiopsia.Checked)
                 {
                     if (chkEstomagoAchadoAFrasco.Checked)
@@ -2593,7 +2594,7 @@ namespace SharedResources
             if (chkEstomagoAchadoB.Checked)
             {
                 exameNormal = false;
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Textos.Obter(188741) + Funcoes.FormataLista(listaEstomagoAchadoB, qtdEstomagoAchadoB) + Textos.Obter(51326);
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Textos.Obter(188741) + AppUtilities.JoinWithConjunction(listaEstomagoAchadoB, qtdEstomagoAchadoB) + Textos.Obter(51326);
                 if (chkEstomagoAchadoBBiopsia.Checked)
                 {
                     if (chkEstomagoAchadoBFrasco.Checked)
@@ -2738,7 +2739,7 @@ namespace SharedResources
             {
                 // AjustaFinalDoTexto is applied only when the frasco text follows it.
                 if (chkHPyloriFrasco.Checked)
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Funcoes.AjustaFinalDoTexto(ConclusaoBiopsiaParaHPylori) + Textos.Obter(198983) + txtHPyloriFrasco.Text + Textos.Obter(63599);
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + AppUtilities.TrimTrailingSeparator(ConclusaoBiopsiaParaHPylori) + Textos.Obter(198983) + txtHPyloriFrasco.Text + Textos.Obter(63599);
                 else
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + ConclusaoBiopsiaParaHPylori;
             }
@@ -2913,16 +2914,16 @@ namespace SharedResources
                 // machine settings. Without the date box, the same template gets string.Empty in
                 // its first field.
                 if (chkRodapeData.Checked)
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Funcoes.SubstituiCampos(TextosEDA.ModeloRodapeB, Textos.Obter(173235) + dtpRodapeData.Value.ToShortDateString(), "", "", "", "", "", "");
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + AppUtilities.FillTemplate(TextosEDA.ModeloRodapeB, Textos.Obter(173235) + dtpRodapeData.Value.ToShortDateString(), "", "", "", "", "", "");
                 else
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Funcoes.SubstituiCampos(TextosEDA.ModeloRodapeB, string.Empty, "", "", "", "", "", "");
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + AppUtilities.FillTemplate(TextosEDA.ModeloRodapeB, string.Empty, "", "", "", "", "", "");
             }
             if (rbRodapeC.Checked)
             {
                 if (chkRodapeData.Checked)
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Funcoes.SubstituiCampos(TextosEDA.ModeloRodapeC, Textos.Obter(173235) + dtpRodapeData.Value.ToShortDateString(), txtRodapeC.Text, "", "", "", "", "");
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + AppUtilities.FillTemplate(TextosEDA.ModeloRodapeC, Textos.Obter(173235) + dtpRodapeData.Value.ToShortDateString(), txtRodapeC.Text, "", "", "", "", "");
                 else
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + Funcoes.SubstituiCampos(TextosEDA.ModeloRodapeC, string.Empty, txtRodapeC.Text, "", "", "", "", "");
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLEda + AppUtilities.FillTemplate(TextosEDA.ModeloRodapeC, string.Empty, txtRodapeC.Text, "", "", "", "", "");
             }
             if (FormPrincipal.Conclusao_dentro_de_Tabela == Textos.Obter(42855)) FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(209023);
             if (FormPrincipal.LaudoEmItalico == Textos.Obter(42855)) FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(209075);
@@ -2942,16 +2943,16 @@ namespace SharedResources
             // insert is converted too. The clipboard copy comes right after it.
             if (FormPrincipal.TextoDaConclusaoEmMaiusculas == Textos.Obter(42855))
             {
-                FormPrincipal.Rtf_string = Funcoes.ConverteRtfParaMaiusculas(FormPrincipal.Rtf_string);
+                FormPrincipal.Rtf_string = AppUtilities.ReplaceBetweenMarkers(FormPrincipal.Rtf_string);
             }
-            (Application.OpenForms[Textos.Obter(209155)] as FormPrincipal).CopiaRtfStringParaOClipboard(Textos.Obter(209221));
+            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).CopiaRtfStringParaOClipboard(Textos.Obter(209221));
             // One setting value resets the form unconditionally and another asks first. The reset
             // runs after the clipboard copy, so the copied report is already complete.
             if (FormPrincipal.ConfigReiniciarFormulario == Textos.Obter(209323))
             {
                 tsBtnNovo_Click(null, null);
             }
-            if (FormPrincipal.ConfigReiniciarFormulario == Textos.Obter(209405) && Funcoes.ConfirmaReiniciarFormulario())
+            if (FormPrincipal.ConfigReiniciarFormulario == Textos.Obter(209405) && AppUtilities.ConfirmFormRestart())
             {
                 tsBtnNovo_Click(null, null);
             }
