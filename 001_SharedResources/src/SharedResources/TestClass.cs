@@ -1,21 +1,9 @@
-using DevExpress.Utils.Paint;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Layout;
-using DevExpress.XtraSpellChecker;
-using DevExpress.XtraTab;
-using DicomLight;
-using ED_structures;
-using HangingTest;
 using NLog;
 using SharedResources;
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using System.Xml.XPath;
-using EditControlsLib;
 using System.Collections.Concurrent;
 
 
@@ -73,5 +61,35 @@ namespace SharedResources
         static List<object> controls = null;
 
         static string lastLog = null;
+
+        /// <summary>
+        /// Records the state of every child control of the form (checked, value, text, selected
+        /// index) in Matriz_de_Controles, and the capture itself in Comandos_Executados.
+        /// </summary>
+        public static void Captura_Status_dos_Controles_Filhos_de_Um_Form(Form form, string nome)
+        {
+            Matriz_de_Controles = new List<object>();
+            Captura_Status_dos_Controles(form);
+            Comandos_Executados += nome + ": " + Matriz_de_Controles.Count + Environment.NewLine;
+        }
+
+        public static void Captura_Status_dos_Controles_Filhos_de_Um_Form(Form form, Type tipo)
+        {
+            Captura_Status_dos_Controles_Filhos_de_Um_Form(form, tipo.Name);
+        }
+
+        private static void Captura_Status_dos_Controles(Control pai)
+        {
+            foreach (Control controle in pai.Controls)
+            {
+                object estado = controle is CheckBox caixa ? caixa.Checked
+                    : controle is RadioButton opcao ? opcao.Checked
+                    : controle is NumericUpDown numero ? numero.Value
+                    : controle is ListControl lista ? (object)lista.SelectedIndex
+                    : controle.Text;
+                Matriz_de_Controles.Add(new KeyValuePair<string, object>(controle.Name, estado));
+                Captura_Status_dos_Controles(controle);
+            }
+        }
     }
 }
