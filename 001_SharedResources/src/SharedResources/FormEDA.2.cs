@@ -2958,5 +2958,35 @@ namespace SharedResources
             }
             #endregion
         }
+
+        /// <summary>
+        /// Starts a new report, from the tool strip or from the report itself when the settings ask
+        /// for a reset: clears the main window's report identifiers, then unticks every box and
+        /// radio button, sets every number to its minimum, empties every text and combo choice and
+        /// sets the date to today. It ignores sender and e, so it can be called with null.
+        /// </summary>
+        private void tsBtnNovo_Click(object sender, EventArgs e)
+        {
+            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).ResetaIdentificadoresDoLaudo();
+            // The value controls hold inner controls of their own (the number's text box), so the
+            // walk goes into containers only.
+            void Limpa(Control.ControlCollection controles)
+            {
+                foreach (Control controle in controles)
+                {
+                    switch (controle)
+                    {
+                        case CheckBox caixa: caixa.Checked = false; break;
+                        case RadioButton opcao: opcao.Checked = false; break;
+                        case NumericUpDown numero: numero.Value = numero.Minimum; break;
+                        case TextBox texto: texto.Text = string.Empty; break;
+                        case ComboBox lista: lista.SelectedIndex = -1; lista.Text = string.Empty; break;
+                        case DateTimePicker data: data.Value = DateTime.Today; break;
+                        default: Limpa(controle.Controls); break;
+                    }
+                }
+            }
+            Limpa(Controls);
+        }
     }
 }

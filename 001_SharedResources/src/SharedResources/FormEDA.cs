@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraSpellChecker;
-using DevExpress.XtraRichEdit;
 using System.Management;
 
 namespace SharedResources
@@ -47,6 +45,11 @@ namespace SharedResources
         /// form.
         /// </summary>
         private bool carregado;
+        /// <summary>
+        /// Set at the start of every report and cleared by each finding of the conclusion; it
+        /// chooses between ConclusaoExameNormal and ConclusaoRestanteDoExameNormal.
+        /// </summary>
+        private bool exameNormal;
         /// <summary>
         /// Holds non-visual components that are not children of any control. It stays null while no
         /// such component is added.
@@ -782,5 +785,28 @@ namespace SharedResources
         private CheckBox checkBox309;
         private Panel panel31;
         private CheckBox checkBox310;
+
+        /// <summary>
+        /// The report settings over the paragraph fields above, passed straight through with no
+        /// check. The paragraph order falls back to Ordem_Default_dos_Paragrafos_EDA while it is
+        /// null or empty. paragrafo_ID_18 has no property: the report reads no further setting.
+        /// </summary>
+        public static string ConclusaoAcalasia { get => paragrafo_ID_1; set => paragrafo_ID_1 = value; }
+        public static string ConclusaoEsofagoDeBarrett { get => paragrafo_ID_2; set => paragrafo_ID_2 = value; }
+        public static string ConclusaoHerniaParaesofagica { get => paragrafo_ID_3; set => paragrafo_ID_3 = value; }
+        public static string ConclusaoVarizesEsofagicas { get => paragrafo_ID_4; set => paragrafo_ID_4 = value; }
+        public static string ConclusaoVarizesEsofagicasEGastricas { get => paragrafo_ID_5; set => paragrafo_ID_5 = value; }
+        public static string ConclusaoVarizesGastricas { get => paragrafo_ID_6; set => paragrafo_ID_6 = value; }
+        public static string Conclusao_Corpo_Estranho { get => paragrafo_ID_7; set => paragrafo_ID_7 = value; }
+        public static string ConclusaoHernialHiatalPorDeslizamento { get => paragrafo_ID_8; set => paragrafo_ID_8 = value; }
+        public static string ConclusaoBiopsiaParaHPylori { get => paragrafo_ID_9; set => paragrafo_ID_9 = value; }
+        public static string ConclusaoColocacaoDeBalaoGastrico { get => paragrafo_ID_10; set => paragrafo_ID_10 = value; }
+        public static string ConclusaoLinfangiectasia { get => paragrafo_ID_11; set => paragrafo_ID_11 = value; }
+        public static string ConclusaoRestanteDoExameNormal { get => paragrafo_ID_12; set => paragrafo_ID_12 = value; }
+        public static string ConclusaoExameNormal { get => paragrafo_ID_13; set => paragrafo_ID_13 = value; }
+        public static string Titulo { get => paragrafo_ID_14; set => paragrafo_ID_14 = value; }
+        public static string IncluirTitulo { get => paragrafo_ID_15; set => paragrafo_ID_15 = value; }
+        public static string Ordem_dos_Paragrafos_EDA { get => string.IsNullOrEmpty(paragrafo_ID_16) ? Ordem_Default_dos_Paragrafos_EDA : paragrafo_ID_16; set => paragrafo_ID_16 = value; }
+        public static string SLEda { get => paragrafo_ID_17; set => paragrafo_ID_17 = value; }
     }
 }
