@@ -49,6 +49,15 @@ public sealed partial class OptionsForm : Form
         UpdateButtons();
     }
 
+    /// <summary>
+    /// OK and Apply are enabled only while there are changes to keep; Cancel always is.
+    /// </summary>
+    private void UpdateButtons()
+    {
+        button1.Enabled = modified;
+        button3.Enabled = modified;
+    }
+
     protected override void Dispose(bool disposing)
     {
         if (disposing && (components != null)) { components.Dispose(); }

@@ -1,10 +1,11 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Obbetia.csSharedResources;
 
 namespace SharedResources
 {
-    public class FormAguardeInicializacao : System.Windows.Forms.Form
+    public partial class FormAguardeInicializacao : System.Windows.Forms.Form
     {
         private static string mensagemInicial;
 
@@ -19,6 +20,17 @@ namespace SharedResources
         private System.Windows.Forms.Label Label1;
 
         private System.Windows.Forms.PictureBox PictureBox1;
+
+        public FormAguardeInicializacao()
+        {
+            InitializeComponent();
+        }
+
+        private void FormAguardeInicializacao_Load(object sender, EventArgs e)
+        {
+            Label1.Text = mensagemInicial;
+            Label3.Text = Versao_do_Obbetia_em_Uso;
+        }
 
         protected override CreateParams CreateParams
         {

@@ -7,7 +7,7 @@ namespace SharedResources
     /// <summary>
     /// Tela para aviso de monitoramento.
     /// </summary>
-    public class FormAvisoLegal : Form
+    public partial class FormAvisoLegal : Form
     {
         #region Fields
 
@@ -24,6 +24,11 @@ namespace SharedResources
         #endregion
 
         #region Methods
+
+        public FormAvisoLegal()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Override:

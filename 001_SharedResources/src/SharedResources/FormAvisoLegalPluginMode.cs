@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Security.Permissions;
 using System.Windows.Forms;
@@ -8,7 +9,7 @@ namespace SharedResources
     /// Tela para aviso de monitoramento.
     /// Formulario de aviso legal - mudancas de plugin para plugin
     /// </summary>
-    public class FormAvisoLegalPluginMode : Form
+    public partial class FormAvisoLegalPluginMode : Form
     {
         #region Fields
 
@@ -28,6 +29,17 @@ namespace SharedResources
         #endregion
 
         #region Methods
+
+        public FormAvisoLegalPluginMode()
+        {
+            InitializeComponent();
+        }
+
+        private void FormAvisoLegalPluginMode_Load(object sender, EventArgs e)
+        {
+            lblLinha1.Text = _lblLinha1Text;
+            lblStudyInformation.Text = _lblStudyInformationText;
+        }
 
         /// <summary>
         /// Override:

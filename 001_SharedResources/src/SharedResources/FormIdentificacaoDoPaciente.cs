@@ -3,8 +3,13 @@ using System.Windows.Forms;
 
 namespace SharedResources
 {
-    public class FormIdentificacaoDoPaciente : System.Windows.Forms.Form
+    public partial class FormIdentificacaoDoPaciente : System.Windows.Forms.Form
     {        
+        public FormIdentificacaoDoPaciente()
+        {
+            InitializeComponent();
+        }
+
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label lbEscolha;
         private System.Windows.Forms.Label lbID;

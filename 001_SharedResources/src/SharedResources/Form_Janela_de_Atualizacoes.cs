@@ -2,8 +2,13 @@ using System.Windows.Forms;
 
 namespace SharedResources
 {
-    public class Form_Janela_de_Atualizacoes : System.Windows.Forms.Form
+    public partial class Form_Janela_de_Atualizacoes : System.Windows.Forms.Form
     {
+        public Form_Janela_de_Atualizacoes()
+        {
+            InitializeComponent();
+        }
+
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label lbNotice0;
         private System.Windows.Forms.Label lbNotice1;

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
@@ -20,6 +21,43 @@ namespace Obbetia.csSharedResources
         private System.Windows.Forms.Label Label46;
         private System.Windows.Forms.Label Label66;
         private System.Windows.Forms.Label Label52;
+
+        public FormCanaisDeAtendimento()
+        {
+            InitializeComponent();
+        }
+
+        private void Label35_Click(object sender, EventArgs e)
+        {
+            OpenLink(Label35.Text);
+        }
+
+        private void Label37_Click(object sender, EventArgs e)
+        {
+            OpenLink(Label37.Text);
+        }
+
+        /// <summary>
+        /// Opens a WhatsApp chat with the number that Label44 shows.
+        /// </summary>
+        private void Label46_Click(object sender, EventArgs e)
+        {
+            OpenLink("https://wa.me/111111111111");
+        }
+
+        /// <summary>
+        /// Opens a link with the system's handler for links: the shell on Windows, xdg-open elsewhere.
+        /// Mono (6.8) cannot hand a link on by itself: its Process.Start finds xdg-open and then
+        /// fails with "Cannot find the specified file" without starting it.
+        /// </summary>
+        private static void OpenLink(string link)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + link + "\"");
+            else
+                Process.Start(link);
+        }
+
         /// <summary>
         /// Earlier Controls.Add calls sit in front. Several labels overlap around (87, 83–94), so
         /// the Add order decides which one shows.
