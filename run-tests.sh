@@ -6,9 +6,11 @@ dotnet build SharedResources.slnx -nologo -v q || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 display=""
 [ -z "${DISPLAY:-}" ] && display="xvfb-run -a"
-$display mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow | tee /tmp/xunit-out.txt
+out=$(mktemp)
+$display mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow | tee "$out"
 status=${PIPESTATUS[0]}
-summary=$(grep -E "Total: [0-9]+" /tmp/xunit-out.txt | tail -1)
+summary=$(grep -E "Total: [0-9]+" "$out" | tail -1)
+rm -f "$out"
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
 errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$summary")

@@ -42,7 +42,7 @@ namespace Obbetia.csSharedResources
         /// </summary>
         private void Label46_Click(object sender, EventArgs e)
         {
-            OpenLink("https://wa.me/111111111111");
+            OpenLink("https://wa.me/" + AppUtilities.KeepDigitsOnly(Label44.Text));
         }
 
         /// <summary>
