@@ -25,6 +25,14 @@ public sealed partial class FormPrincipal : Form
         // The data location is the machine-wide application data folder followed by a string taken
         // from StringTable, so it is shared by all users of the machine.
         InitializeData(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + StringTable.GetString(-1445045879));
+        if (Environment.GetCommandLineArgs().Skip(1).FirstOrDefault() == "colonoscopia")
+        {
+            childForm = new SharedResources.FormColonoscopia();
+            childForm.TopLevel = false;
+            childForm.FormBorderStyle = FormBorderStyle.None;
+            flowPanel.Controls.Add(childForm);
+            childForm.Show();
+        }
     }
 
     // The report settings, compared by the exam screens with the hidden-string accessor.
@@ -58,7 +66,7 @@ public sealed partial class FormPrincipal : Form
     {
         Directory.CreateDirectory(folder);
         DataFolder = folder;
-        LoadSettings(Path.Combine(folder, "settings.txt"), typeof(FormPrincipal));
+        LoadSettings(Path.Combine(folder, "settings.txt"), typeof(FormPrincipal), typeof(SharedResources.FormColonoscopia), typeof(SharedResources.o));
     }
 
     // One line per setting, "Name=value", named as the static property; a missing file or key leaves the value empty.

@@ -649,5 +649,93 @@ namespace SharedResources
         /// Like the other settings, this is shared by all instances and stays null until set.
         /// </summary>
         public static string SLCln { get => sLCln; set => sLCln = value; }
+
+        /// <summary>
+        /// True while the report being built has no finding, so its conclusion is
+        /// ConclusaoExameNormal.
+        /// </summary>
+        private bool edw;
+
+        /// <summary>
+        /// Clears the text choices, the fields that the reset list in ezu leaves out.
+        /// </summary>
+        private void ezt()
+        {
+            void Limpa(Control pai)
+            {
+                foreach (Control controle in pai.Controls)
+                {
+                    if (controle is ComboBox)
+                    {
+                        controle.Text = string.Empty;
+                    }
+                    Limpa(controle);
+                }
+            }
+            Limpa(eeb);
+        }
+
+        /// <summary>
+        /// The segment choices ego and egu are shown only while their findings egl and egv are
+        /// ticked; ezx tests their text against the segment flags only while they are shown.
+        /// </summary>
+        private void fcq()
+        {
+            ego.Visible = egl.Checked;
+            egu.Visible = egv.Checked;
+        }
+
+        /// <summary>
+        /// The extras of env are shown only while env is ticked; ezx writes them only while shown.
+        /// </summary>
+        private void ezv()
+        {
+            eqn.Visible = env.Checked;
+            eqm.Visible = env.Checked;
+            eqo.Visible = env.Checked;
+            eql.Visible = env.Checked;
+            eqk.Visible = env.Checked;
+            eqj.Visible = env.Checked;
+        }
+
+        /// <summary>
+        /// For each segment that texto names (the same eight names ezx tests ego and egu with, from
+        /// the head of the chain to fix), clears its finding flag when achado is true, and when
+        /// cadeia is true clears the chain positions after it: the scope did not get past that
+        /// segment. The segment's own chain position stays, so a finding or a biopsy there is
+        /// still accepted.
+        /// </summary>
+        private void fiu(string texto, bool achado, bool cadeia, ref p segmentos)
+        {
+            string[] nomes = { ai.lue(154002), ai.lue(153847), ai.lue(154601), ai.lue(154333), ai.lue(154131), ai.lue(140674), ai.lue(140513), ai.lue(144595) };
+            for (int i = 0; i < nomes.Length; i++)
+            {
+                if (!texto.Contains(nomes[i]))
+                {
+                    continue;
+                }
+                if (achado)
+                {
+                    if (i == 0) segmentos.fji = false;
+                    if (i == 1) segmentos.fjg = false;
+                    if (i == 2) segmentos.fje = false;
+                    if (i == 3) segmentos.fjc = false;
+                    if (i == 4) segmentos.fja = false;
+                    if (i == 5) segmentos.fiy = false;
+                    if (i == 6) segmentos.fiw = false;
+                    if (i == 7) segmentos.fiv = false;
+                }
+                if (cadeia)
+                {
+                    if (i < 1) segmentos.fjj = false;
+                    if (i < 2) segmentos.fjh = false;
+                    if (i < 3) segmentos.fjf = false;
+                    if (i < 4) segmentos.fjd = false;
+                    if (i < 5) segmentos.fjb = false;
+                    if (i < 6) segmentos.fiz = false;
+                    if (i < 7) segmentos.fix = false;
+                }
+            }
+        }
     }
 }
