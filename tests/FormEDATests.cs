@@ -37,6 +37,17 @@ public class FormEDATests : IDisposable
     }
 
     [Fact]
+    public void CaptureModeRecordsTheFormsControlsBeforeTheReport()
+    {
+        FormPrincipal.Aplicacao_em_modo_de_captura = true;
+        Get<CheckBox>("chkPreparoA").Checked = true;
+        Press("tsBtnLaudar");
+        FormPrincipal.Aplicacao_em_modo_de_captura = false;
+        Assert.Contains(new System.Collections.Generic.KeyValuePair<string, object>("chkPreparoA", true), TestClass.Matriz_de_Controles);
+        Assert.Contains("FormEDA", TestClass.Comandos_Executados);
+    }
+
+    [Fact]
     public void MedicationWithoutAmountStopsWithItsWarningAndNoReport()
     {
         Clipboard.SetText("antes");
