@@ -25,4 +25,12 @@ public sealed class DelimitedWriter
     /// The same framing around a single 0x06 byte.
     /// </summary>
     private static readonly byte[] ackBlock = new byte[] { 0xB, 0x6, 0x1C, 0xD };
+
+    /// <summary>
+    /// Writes the acknowledgement frame.
+    /// </summary>
+    public void WriteAck()
+    {
+        stream.Write(ackBlock, 0, ackBlock.Length);
+    }
 }

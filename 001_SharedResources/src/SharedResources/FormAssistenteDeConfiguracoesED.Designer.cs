@@ -2493,6 +2493,8 @@ namespace SharedResources
         
         private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit3;
         
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit1;
+        
         private DevExpress.XtraEditors.TextEdit MirthEndpoint;
         
         private DevExpress.XtraEditors.LabelControl labelControl13;
