@@ -77,6 +77,8 @@ public class FormColonoscopiaTests : IDisposable
     {
         // A lesion in the second segment (str153847) takes its piece str25615 out of the normal list.
         Tick("exx", "emq");
+        Get<ComboBox>("eml").Text = "eml";
+        Get<ComboBox>("emk").Text = "emk";
         Get<ComboBox>("eme").Text = "str153847";
         Get<NumericUpDown>("emh").Value = 8;
         Assert.Empty(Press("tsBtnLaudar"));
@@ -108,6 +110,8 @@ public class FormColonoscopiaTests : IDisposable
     public void ExtraOfEnvCountsOnlyWhileEnvIsTicked()
     {
         Tick("env", "eqn");
+        Get<ComboBox>("ent").Text = "ent";
+        Get<ComboBox>("eyv").Text = "eyv";
         Assert.Empty(Press("tsBtnLaudar"));
         Assert.Contains("str134784", FormPrincipal.Rtf_string);
         Assert.Contains("str187000", FormPrincipal.Rtf_string);
