@@ -2348,7 +2348,7 @@ namespace SharedResources
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(524, 341);
+            this.ClientSize = new System.Drawing.Size(640, 860);
             this.Controls.Add(this.groupBoxIntervencoesAtivadas);
             this.Controls.Add(this.richEditControlConfiguracaoGeral);
             this.Controls.Add(this.labelControl6);
