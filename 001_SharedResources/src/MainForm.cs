@@ -73,11 +73,17 @@ public sealed partial class FormPrincipal : Form
     // One line per setting, "Name=value", named as the static property; a missing file or key leaves the value empty.
     private static void LoadSettings(string file, params Type[] types)
     {
-        var lines = File.Exists(file) ? File.ReadAllLines(file) : new string[0];
-        var values = lines.Where(l => l.Contains('=')).GroupBy(l => l.Substring(0, l.IndexOf('='))).ToDictionary(g => g.Key, g => g.Last().Substring(g.Key.Length + 1));
+        var values = ReadSettings(file);
         foreach (var property in types.SelectMany(t => t.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)))
             if (property.PropertyType == typeof(string) && property.GetSetMethod() != null)
                 property.SetValue(null, values.TryGetValue(property.Name, out string value) ? value : string.Empty);
+    }
+
+    // The "Name=value" lines of a settings file, the last one winning; none when the file is missing.
+    internal static System.Collections.Generic.Dictionary<string, string> ReadSettings(string file)
+    {
+        var lines = File.Exists(file) ? File.ReadAllLines(file) : new string[0];
+        return lines.Where(l => l.Contains('=')).GroupBy(l => l.Substring(0, l.IndexOf('='))).ToDictionary(g => g.Key, g => g.Last().Substring(g.Key.Length + 1));
     }
 
     public static void InsereParametrosIniciaisDoTexto()

@@ -67,8 +67,7 @@ namespace SharedResources
             }
         }
 
-        private static Dictionary<string, string> LeConfiguracoes() => !File.Exists(Arquivo) ? new Dictionary<string, string>() :
-            File.ReadAllLines(Arquivo).Where(l => l.Contains('=')).GroupBy(l => l.Substring(0, l.IndexOf('='))).ToDictionary(g => g.Key, g => g.Last().Substring(g.Key.Length + 1));
+        private static Dictionary<string, string> LeConfiguracoes() => FormPrincipal.ReadSettings(Arquivo);
 
         private static void GravaConfiguracoes(Dictionary<string, string> valores) => File.WriteAllLines(Arquivo, valores.Select(v => v.Key + "=" + v.Value));
 
