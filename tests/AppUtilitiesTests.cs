@@ -89,4 +89,21 @@ public class AppUtilitiesTests
         AppUtilities.ToggleParentPanel(box);
         Assert.Equal(200, panel.Height);
     }
+
+    [Fact]
+    public void WheelOverANumberFieldGivesItsPanelTheFocus()
+    {
+        // Mono raises MouseWheel with plain MouseEventArgs.
+        using (var form = new Form())
+        {
+            var panel = new Panel();
+            var number = new NumericUpDown();
+            panel.Controls.Add(number);
+            form.Controls.Add(panel);
+            form.Show();
+            number.Focus();
+            AppUtilities.FocusParentOnWheel(number, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
+            Assert.True(panel.Focused);
+        }
+    }
 }

@@ -74,4 +74,20 @@ public class DialogTests
         typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(label, new object[] { EventArgs.Empty });
         for (int i = 0; i < 100 && File.ReadAllLines(log).Length < lines; i++) Thread.Sleep(50);
     }
+
+    [Fact]
+    public void OptionsEnableOkAndApplyOnAChangeAndApplyKeepsItOpen()
+    {
+        using (var form = new OptionsForm())
+        {
+            form.Show();
+            Button ok = (Button)form.Controls["button1"], apply = (Button)form.Controls["button3"];
+            Assert.False(ok.Enabled || apply.Enabled);
+            form.Controls["textBox1"].Text = "x";
+            Assert.True(ok.Enabled && apply.Enabled);
+            apply.PerformClick();
+            Assert.False(ok.Enabled || apply.Enabled);
+            Assert.True(form.Visible);
+        }
+    }
 }

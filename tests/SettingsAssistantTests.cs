@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -12,10 +13,9 @@ public class SettingsAssistantTests : IDisposable
 {
     private readonly string settingsFile;
 
-    // The assistant keeps its settings in the data folder that the main window prepares; each test starts without them.
+    // The assistant keeps its settings in the main window's data folder, also when no main window is open; each test starts without them.
     public SettingsAssistantTests()
     {
-        new FormPrincipal().Dispose();
         settingsFile = Path.Combine(FormPrincipal.DataFolder, "assistente.txt");
         File.Delete(settingsFile);
     }
@@ -40,8 +40,9 @@ public class SettingsAssistantTests : IDisposable
         form.Controls.OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Text == caption).PerformClick();
 
     [Fact]
-    public void AplicarSavesTheSettingsThatTheReopenedAssistantLoads()
+    public void AplicarSavesTheSettingsThatTheReopenedAssistantLoadsWithoutAMainWindow()
     {
+        Assert.Empty(Application.OpenForms.OfType<FormPrincipal>());
         using (var form = Open())
         {
             Editor<CheckBox>(form, "checkEditLaudoRTFVerTudo").Checked = true;
@@ -49,6 +50,8 @@ public class SettingsAssistantTests : IDisposable
             Click(form, "Aplicar");
             form.Close();
         }
+        Assert.Contains("textEditLog=logs", File.ReadAllLines(settingsFile));
+        Assert.DoesNotContain(File.ReadAllLines(settingsFile), l => l.StartsWith("="));
         using (var form = Open())
         {
             Assert.True(Editor<CheckBox>(form, "checkEditLaudoRTFVerTudo").Checked);
@@ -87,6 +90,38 @@ public class SettingsAssistantTests : IDisposable
             finally
             {
                 busy.Stop();
+            }
+        }
+    }
+
+    [Fact]
+    public void PopularThenAplicarKeepsTheAddedEntries()
+    {
+        using (var form = Open())
+        {
+            Click(form, "Popular banco de dados");
+            Click(form, "Aplicar");
+        }
+        Assert.Contains(File.ReadAllLines(settingsFile), l => l.StartsWith("VisualizadorSQLServer="));
+    }
+
+    [Fact]
+    public void TouchscreenOnThenOffBringsEveryWindowBackToItsSize()
+    {
+        using (var main = new FormPrincipal())
+        {
+            main.Show();
+            using (var form = Open())
+            {
+                Form[] windows = Application.OpenForms.Cast<Form>().ToArray();
+                Size[] sizes = windows.Select(w => w.Size).ToArray();
+                Form exam = windows.Single(w => !w.TopLevel);
+                int examWidth = exam.Width;
+                Click(form, "Ligar modo touchscreen");
+                // The exam screen grows with the main window alone, not once more by itself.
+                Assert.True(exam.Width <= examWidth * 1.5 + 1, exam.Width + " > 1.5 x " + examWidth);
+                Click(form, "Desligar modo tounhscreen");
+                Assert.Equal(sizes, windows.Select(w => w.Size));
             }
         }
     }

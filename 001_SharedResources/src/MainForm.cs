@@ -57,7 +57,8 @@ public sealed partial class FormPrincipal : Form
     public static string UnidadeAUsarParaVolumes { get; set; }
     public static bool Aplicacao_em_modo_de_captura { get; set; }
 
-    public static string DataFolder { get; private set; }
+    // The same folder that the constructor hands to InitializeData, known also where no main window was made.
+    public static string DataFolder { get; } = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + StringTable.GetString(-1445045879);
 
     // The report under construction; the exam screens fill the slots and then join them in slot order.
     public static string Rtf_string { get; set; } = string.Empty;
@@ -66,7 +67,6 @@ public sealed partial class FormPrincipal : Form
     private void InitializeData(string folder)
     {
         Directory.CreateDirectory(folder);
-        DataFolder = folder;
         LoadSettings(Path.Combine(folder, "settings.txt"), typeof(FormPrincipal), typeof(SharedResources.FormEDA), typeof(SharedResources.TextosEDA), typeof(SharedResources.FormColonoscopia), typeof(SharedResources.o));
     }
 

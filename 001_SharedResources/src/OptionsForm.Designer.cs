@@ -39,6 +39,7 @@ public sealed partial class OptionsForm
         this.checkBox1.Location = new Point(12, 36);
         this.checkBox1.Size = new Size(360, 20);
         this.checkBox1.Name = "checkBox1";
+        this.checkBox1.CheckedChanged += new System.EventHandler(this.Option_Changed);
         this.groupBox1.Location = new Point(12, 60);
         this.groupBox1.Size = new Size(360, 48);
         this.groupBox1.Name = "groupBox1";
@@ -48,12 +49,15 @@ public sealed partial class OptionsForm
         this.radioButton1.Location = new Point(8, 18);
         this.radioButton1.Size = new Size(110, 20);
         this.radioButton1.Name = "radioButton1";
+        this.radioButton1.CheckedChanged += new System.EventHandler(this.Option_Changed);
         this.radioButton2.Location = new Point(124, 18);
         this.radioButton2.Size = new Size(110, 20);
         this.radioButton2.Name = "radioButton2";
+        this.radioButton2.CheckedChanged += new System.EventHandler(this.Option_Changed);
         this.radioButton3.Location = new Point(240, 18);
         this.radioButton3.Size = new Size(110, 20);
         this.radioButton3.Name = "radioButton3";
+        this.radioButton3.CheckedChanged += new System.EventHandler(this.Option_Changed);
         Label[] labels = { label2, label3, label4, label5, label6, label7 };
         Control[] fields = { textBox1, textBox2, textBox3, textBox4, textBox5, comboBox1 };
         for (int i = 0; i < labels.Length; i++)
@@ -65,6 +69,7 @@ public sealed partial class OptionsForm
             fields[i].Size = new Size(212, 20);
             this.Controls.Add(labels[i]);
             this.Controls.Add(fields[i]);
+            fields[i].TextChanged += new System.EventHandler(this.Option_Changed);
         }
         this.textBox1.Name = "textBox1";
         this.textBox2.Name = "textBox2";
@@ -75,6 +80,7 @@ public sealed partial class OptionsForm
         this.checkBox2.Location = new Point(12, 286);
         this.checkBox2.Size = new Size(360, 20);
         this.checkBox2.Name = "checkBox2";
+        this.checkBox2.CheckedChanged += new System.EventHandler(this.Option_Changed);
         this.label8.Location = new Point(12, 310);
         this.label8.Size = new Size(360, 20);
         this.label8.Name = "label8";
@@ -98,6 +104,7 @@ public sealed partial class OptionsForm
         this.button3.Size = new Size(75, 23);
         this.button3.Name = "button3";
         this.button3.Text = "Apply";
+        this.button3.Click += new System.EventHandler(this.button3_Click);
         this.AcceptButton = this.button1;
         this.CancelButton = this.button2;
         this.ClientSize = new Size(384, 423);

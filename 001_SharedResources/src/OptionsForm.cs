@@ -58,6 +58,20 @@ public sealed partial class OptionsForm : Form
         button3.Enabled = modified;
     }
 
+    // Any change of an option is kept only by OK or Apply.
+    private void Option_Changed(object sender, System.EventArgs e)
+    {
+        modified = true;
+        UpdateButtons();
+    }
+
+    // Apply keeps the changes and leaves the dialog open.
+    private void button3_Click(object sender, System.EventArgs e)
+    {
+        modified = false;
+        UpdateButtons();
+    }
+
     protected override void Dispose(bool disposing)
     {
         if (disposing && (components != null)) { components.Dispose(); }

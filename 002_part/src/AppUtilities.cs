@@ -1590,7 +1590,7 @@ public static class AppUtilities
     public static void FocusParentOnWheel(object sender, EventArgs e)
     {
         // IMPEDE A ROLAGEM DO MOUSE NO CONTROLE
-        ((HandledMouseEventArgs)e).Handled = NumericConstants.gi(1) != 0;
+        if (e is HandledMouseEventArgs handled) handled.Handled = NumericConstants.gi(1) != 0;
         try
         {
             (sender as Control).Parent.Focus();

@@ -48,9 +48,9 @@ namespace SharedResources
 
         private static string Arquivo => Path.Combine(FormPrincipal.DataFolder, ArquivoDeConfiguracoes);
 
-        // The check, combo, spin and text editors, whether or not the designer placed them on the form.
+        // The named check, combo, spin and text editors, whether or not the designer placed them on the form.
         private IEnumerable<Control> Editores => GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-            .Select(f => f.GetValue(this)).Where(c => c is CheckBox || c is ComboBox || c is NumericUpDown || c is TextBox).Cast<Control>();
+            .Select(f => f.GetValue(this)).Where(c => c is CheckBox || c is ComboBox || c is NumericUpDown || c is TextBox).Cast<Control>().Where(c => c.Name != "");
 
         private Dictionary<string, string> Valores() => Editores.ToDictionary(c => c.Name, Valor);
 
@@ -69,7 +69,11 @@ namespace SharedResources
 
         private static Dictionary<string, string> LeConfiguracoes() => FormPrincipal.ReadSettings(Arquivo);
 
-        private static void GravaConfiguracoes(Dictionary<string, string> valores) => File.WriteAllLines(Arquivo, valores.Select(v => v.Key + "=" + v.Value));
+        private static void GravaConfiguracoes(Dictionary<string, string> valores)
+        {
+            Directory.CreateDirectory(FormPrincipal.DataFolder);
+            File.WriteAllLines(Arquivo, valores.Select(v => v.Key + "=" + v.Value));
+        }
 
         private void FormAssistenteDeConfiguracoesED_Shown(object sender, EventArgs e)
         {
@@ -139,22 +143,22 @@ namespace SharedResources
             MessageBox.Show("Portas livres para HL7/Mirth: " + string.Join(", ", PortasHL7.Where(PortaLivre)), e.Item.Caption);
         }
 
+        // Only the top-level windows are scaled: a hosted window grows with the window that holds it.
         private void barButtonItemLigarTouchscreen_ItemClick(object sender, ItemClickEventArgs e)
         {
             foreach (Form janela in Application.OpenForms.Cast<Form>().Where(f => !tamanhosOriginais.ContainsKey(f)))
             {
                 tamanhosOriginais[janela] = janela.Size;
-                janela.Scale(new SizeF(EscalaTouchscreen, EscalaTouchscreen));
+                if (janela.TopLevel) janela.Scale(new SizeF(EscalaTouchscreen, EscalaTouchscreen));
             }
         }
 
         private void barButtonItemDesligarTouchscreen_ItemClick(object sender, ItemClickEventArgs e)
         {
+            foreach (Form janela in tamanhosOriginais.Keys.Where(j => j.TopLevel && !j.IsDisposed))
+                janela.Scale(new SizeF(1 / EscalaTouchscreen, 1 / EscalaTouchscreen));
             foreach (KeyValuePair<Form, Size> janela in tamanhosOriginais.Where(j => !j.Key.IsDisposed))
-            {
-                janela.Key.Scale(new SizeF(1 / EscalaTouchscreen, 1 / EscalaTouchscreen));
                 janela.Key.Size = janela.Value;
-            }
             tamanhosOriginais.Clear();
         }
 
@@ -170,6 +174,7 @@ namespace SharedResources
             foreach (KeyValuePair<string, string> valor in padrao.Append(new KeyValuePair<string, string>(ChaveVisualizadorSQLServer, VisualizadorSQLServerPadrao)))
                 if (!salvos.ContainsKey(valor.Key)) salvos[valor.Key] = valor.Value;
             GravaConfiguracoes(salvos);
+            configuracoes = salvos;
         }
 
         // Draws the marking on the assistant's eye picture.
