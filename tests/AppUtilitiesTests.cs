@@ -1,6 +1,7 @@
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using Microsoft.Win32;
 using Xunit;
 
 public class AppUtilitiesTests
@@ -74,6 +75,31 @@ public class AppUtilitiesTests
         using (File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
             Assert.True(AppUtilities.IsFileInUse(file));
         File.Delete(file);
+    }
+
+    [Fact]
+    public void RegistrySettingsSplitAtTheSeparator()
+    {
+        // The key and its value names are the hidden-string stand-in's tokens; the separator is the hidden number 26.
+        using (RegistryKey key = Registry.CurrentUser.CreateSubKey("res23780"))
+        {
+            key.SetValue("res23840", "abc\u001Adef");
+            key.SetValue("res23852", "res23896");
+        }
+        try
+        {
+            AppUtilities.LoadRegistrySettings();
+            Assert.Equal("abc", AppUtilities.RegistryValuePrefix);
+            Assert.Equal("def", AppUtilities.RegistryValueSuffix);
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey("res23780", true))
+                key.SetValue("res23840", "abc");
+            AppUtilities.LoadRegistrySettings();
+            Assert.Equal("", AppUtilities.RegistryValueSuffix);
+        }
+        finally
+        {
+            Registry.CurrentUser.DeleteSubKeyTree("res23780");
+        }
     }
 
     [Fact]

@@ -59,6 +59,23 @@ public class SettingsAssistantTests : IDisposable
         }
     }
 
+    // Print server, colours, font and development settings sit on the form, and each can be scrolled into view when the dialog is only 341 high.
+    [Fact]
+    public void SettingsEditorsAreOnTheFormAndScrollIntoView()
+    {
+        using (var form = Open())
+        {
+            form.ClientSize = new Size(form.ClientSize.Width, 341);
+            foreach (string name in new[] { "checkboxPrintServerEnabled", "checkEditCores", "checkEditAlterarFonteTela", "checkEditEditFieldsEnabled", "comboBoxEditDRCLista" })
+            {
+                Control editor = Editor<Control>(form, name);
+                // Scrolled down as far as the editor's top, as a user drags the scroll bar.
+                form.AutoScrollPosition = new Point(0, form.PointToClient(editor.PointToScreen(Point.Empty)).Y - form.AutoScrollPosition.Y);
+                Assert.True(form.ClientRectangle.Contains(form.PointToClient(editor.PointToScreen(new Point(editor.Width / 2, editor.Height / 2)))), name);
+            }
+        }
+    }
+
     [Fact]
     public void RestaurarSemAplicarPutsBackTheLoadedValuesAndClosesWithoutSaving()
     {

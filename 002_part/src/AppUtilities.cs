@@ -657,7 +657,7 @@ public static class AppUtilities
 
         try
         {
-            File.Open(path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None).Close();
+            if (File.Exists(path)) File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
         catch (IOException)
         {
@@ -870,18 +870,18 @@ public static class AppUtilities
 
         try
         {
-            RegistryKey key = Registry.CurrentUser.OpenSubKey(ResourceStrings.GetString(23780), NumericConstants.gi(0) != 0);
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(ResourceStrings.GetString(23780), NumericConstants.gi(0) != 0))
             if (key != null)
             {
                 if (key.GetValue(ResourceStrings.GetString(23840)) != null)
                 {
                     var value = key.GetValue(ResourceStrings.GetString(23840)).ToString();
                     int separator = value.IndexOf((char)NumericConstants.gi(26));
-                    if (key.GetValue(ResourceStrings.GetString(23852)) != null)
+                    if (separator > -1 && key.GetValue(ResourceStrings.GetString(23852)) != null)
                         if (key.GetValue(ResourceStrings.GetString(23852)).ToString() == ResourceStrings.GetString(23896))
                         {
                             RegistryValueSuffix = value.Substring(separator + NumericConstants.gi(1), value.Length - separator - NumericConstants.gi(1));
-                            RegistryValuePrefix = value.Substring(NumericConstants.gi(0), separator - NumericConstants.gi(1));
+                            RegistryValuePrefix = value.Substring(NumericConstants.gi(0), separator);
                         }
                 }
             }
@@ -1079,9 +1079,9 @@ public static class AppUtilities
             stream.Write(bytes, NumericConstants.gi(0), bytes.Length);
             stream.Close();
             WebResponse response = request.GetResponse();
+            HttpStatusCode statusCode = ((HttpWebResponse)response).StatusCode;
             response.Close();
 
-            HttpStatusCode statusCode = ((HttpWebResponse)response).StatusCode;
             result = statusCode.ToString();
         }
         catch (Exception ex)
@@ -1111,12 +1111,17 @@ public static class AppUtilities
         };
 
         // Envia a solicitação e recebe a resposta
-        socket.Connect(ipep);
-        socket.Send(ntpData);
-        socket.Receive(ntpData);
-
-        // encerra o socket
-        socket.Close();
+        try
+        {
+            socket.Connect(ipep);
+            socket.Send(ntpData);
+            socket.Receive(ntpData);
+        }
+        finally
+        {
+            // encerra o socket
+            socket.Close();
+        }
 
         // Agrega os bytes que representam o timestamp NTP.
         ulong intPart = (ulong)ntpData[NumericConstants.gi(35)] << NumericConstants.gi(36) | (ulong)ntpData[NumericConstants.gi(37)] << NumericConstants.gi(38) |
@@ -1151,7 +1156,7 @@ public static class AppUtilities
         {
             DateTime birth = DateTime.ParseExact(date, format, new CultureInfo(ResourceStrings.GetString(20633)));
             DateTime now = DateTime.Now;
-            return now.Year - birth.Year;
+            return now.Year - birth.Year - (birth.AddYears(now.Year - birth.Year) > now ? 1 : 0);
         }
         catch (Exception)
         {
@@ -1607,7 +1612,7 @@ public static class AppUtilities
 
         try
         {
-            DateTime now = DateTime.Now;
+            DateTime now = DateTime.UtcNow;
 
             try
             {
@@ -1676,7 +1681,7 @@ public static class AppUtilities
                                             using (var moc3 = searcher3.Get())
                                             {
                                                 var enumerator3 = moc3.GetEnumerator();
-                                                enumerator3.MoveNext();
+                                                if (!enumerator3.MoveNext()) continue;
                                                 var mo3 = (ManagementObject)enumerator3.Current;
 
                                                 if (serialNumber.ToUpperInvariant().Equals(mo3[ResourceStrings.GetString(22057)].ToString().ToUpperInvariant()))
@@ -1891,6 +1896,7 @@ public static class AppUtilities
             if (CanOpenFile(path))
             {
                 counter = counter + NumericConstants.gi(1);
+                Thread.Sleep(1000);
             }
             else
             {
@@ -2039,7 +2045,7 @@ public static class AppUtilities
 
             if (range.Contains(ResourceStrings.GetString(22500)))
             {
-                float start = float.Parse(range.Substring(NumericConstants.gi(0), range.IndexOf(ResourceStrings.GetString(22500), StringComparison.CurrentCulture) - NumericConstants.gi(1)));
+                float start = float.Parse(range.Substring(NumericConstants.gi(0), range.IndexOf(ResourceStrings.GetString(22500), StringComparison.CurrentCulture)));
                 float end = float.Parse(range.Substring(range.IndexOf(ResourceStrings.GetString(22500), StringComparison.CurrentCulture) +
                     NumericConstants.gi(1), range.Length - range.IndexOf(ResourceStrings.GetString(22500), StringComparison.CurrentCulture) - NumericConstants.gi(1)));
 

@@ -2348,7 +2348,20 @@ namespace SharedResources
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(640, 860);
+            this.Controls.Add(this.checkEditAlterarFonteTela);
+            this.Controls.Add(this.labelControlAtualmente);
+            this.Controls.Add(this.checkboxPrintServerEnabled);
+            this.Controls.Add(this.labelControl10);
+            this.Controls.Add(this.checkEditCores);
+            this.Controls.Add(this.labelControl11);
+            this.Controls.Add(this.labelControl15);
+            this.Controls.Add(this.labelControlTextoApaga);
+            this.Controls.Add(this.labelControl14);
+            this.Controls.Add(this.richEditControlConfiguracaoURLProtocol);
+            this.Controls.Add(this.memoEditComandoUrlProtocol);
+            this.Controls.Add(this.labelControlTextoComunicacaoExtern);
             this.Controls.Add(this.groupBoxIntervencoesAtivadas);
             this.Controls.Add(this.richEditControlConfiguracaoGeral);
             this.Controls.Add(this.labelControl6);
@@ -2356,6 +2369,9 @@ namespace SharedResources
             this.Controls.Add(this.groupBoxSetupConcluido);
             this.Controls.Add(this.groupBoxConfiguracoesAvancadas);
             this.Controls.Add(this.groupBoxConfiguracoesGerais);
+            this.Controls.Add(this.groupBoxOnlyDevelopmentConfig);
+            this.Controls.Add(this.groupBoxAplicarFonte);
+            this.Controls.Add(this.myRichEditControlConfiguracoes);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);

@@ -2220,8 +2220,7 @@ namespace SharedResources
                 if (erv.Checked) { segmentos.fjc = false; qtdSegmentosD += 1; segmentosD += ai.lue(25670); }
                 if (erw.Checked) { segmentos.fje = false; qtdSegmentosD += 1; segmentosD += ai.lue(25734); }
                 if (erx.Checked) { segmentos.fjg = false; qtdSegmentosD += 1; segmentosD += ai.lue(25615); }
-                // esg clears five finding flags, adds ai.lue(111510) and sets the count to exactly
-                // 1.
+                // esg clears five finding flags and adds ai.lue(111510) as one more item.
                 if (esg.Checked)
                 {
                     segmentos.fje = false;
@@ -2229,7 +2228,7 @@ namespace SharedResources
                     segmentos.fja = false;
                     segmentos.fiy = false;
                     segmentos.fjg = false;
-                    qtdSegmentosD = 1;
+                    qtdSegmentosD += 1;
                     segmentosD += ai.lue(111510);
                 }
                 if (qtdSegmentosD > 0)

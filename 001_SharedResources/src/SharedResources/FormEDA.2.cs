@@ -1073,7 +1073,7 @@ namespace SharedResources
             }
             if (chkVarizesGastricasAssociadas.Checked)
             {
-                if (string.IsNullOrEmpty(txtVarizesEsofagicas1.Text))
+                if (string.IsNullOrEmpty(txtVarizesGastricasAssociadas.Text))
                 {
                     MessageBox.Show(Textos.Obter(108192), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
