@@ -49,10 +49,10 @@ public static class AppUtilities
     {
         DataFolder = ResourceStrings.GetString(18492);
         ConfigKey = ResourceStrings.GetString(18515);
-        RetryLimit = NumericConstants.gi(44);
+        RetryLimit = NumericConstants.Int32(44);
         DefaultCulture = ResourceStrings.GetString(18517);
         DefaultIndex = -1;
-        TimeoutSeconds = NumericConstants.gi(10);
+        TimeoutSeconds = NumericConstants.Int32(10);
     }
     #endregion
 
@@ -64,7 +64,7 @@ public static class AppUtilities
         string typeDrive = string.Empty;
 
         DriveInfo[] allDrives = DriveInfo.GetDrives();
-        for (int index = NumericConstants.gi(0); index < allDrives.Length; index += NumericConstants.gi(1))
+        for (int index = NumericConstants.Int32(0); index < allDrives.Length; index += NumericConstants.Int32(1))
         {
             DriveInfo drive = allDrives[index];
             if (drive.RootDirectory.ToString() == root)
@@ -87,7 +87,7 @@ public static class AppUtilities
     {
         // converte a string para maiusculo a primeira letra
         if (text == null) return null;
-        if (text.Length > NumericConstants.gi(1)) return char.ToUpper(text[NumericConstants.gi(0)]) + text.Substring(NumericConstants.gi(1));
+        if (text.Length > NumericConstants.Int32(1)) return char.ToUpper(text[NumericConstants.Int32(0)]) + text.Substring(NumericConstants.Int32(1));
         return text.ToUpper();
     }
 
@@ -103,7 +103,7 @@ public static class AppUtilities
         }
         catch
         {
-            return NumericConstants.gl(0);
+            return NumericConstants.Double(0);
         }
     }
 
@@ -113,101 +113,101 @@ public static class AppUtilities
     public static bool IsValidCpf(string cpf)
     {
         // VALIDA O CPF
-        if (string.IsNullOrEmpty(cpf)) return NumericConstants.gi(0) != 0;
+        if (string.IsNullOrEmpty(cpf)) return NumericConstants.Int32(0) != 0;
 
         try
         {
             cpf = KeepDigitsOnly(cpf);
 
-            int digit0 = int.Parse(cpf.Substring(NumericConstants.gi(0), NumericConstants.gi(1)));
-            int digit1 = int.Parse(cpf.Substring(NumericConstants.gi(1), NumericConstants.gi(1)));
-            int digit2 = int.Parse(cpf.Substring(NumericConstants.gi(2), NumericConstants.gi(1)));
-            int digit3 = int.Parse(cpf.Substring(NumericConstants.gi(3), NumericConstants.gi(1)));
-            int digit4 = int.Parse(cpf.Substring(NumericConstants.gi(4), NumericConstants.gi(1)));
-            int digit5 = int.Parse(cpf.Substring(NumericConstants.gi(5), NumericConstants.gi(1)));
-            int digit6 = int.Parse(cpf.Substring(NumericConstants.gi(6), NumericConstants.gi(1)));
-            int digit7 = int.Parse(cpf.Substring(NumericConstants.gi(7), NumericConstants.gi(1)));
-            int digit8 = int.Parse(cpf.Substring(NumericConstants.gi(8), NumericConstants.gi(1)));
+            int digit0 = int.Parse(cpf.Substring(NumericConstants.Int32(0), NumericConstants.Int32(1)));
+            int digit1 = int.Parse(cpf.Substring(NumericConstants.Int32(1), NumericConstants.Int32(1)));
+            int digit2 = int.Parse(cpf.Substring(NumericConstants.Int32(2), NumericConstants.Int32(1)));
+            int digit3 = int.Parse(cpf.Substring(NumericConstants.Int32(3), NumericConstants.Int32(1)));
+            int digit4 = int.Parse(cpf.Substring(NumericConstants.Int32(4), NumericConstants.Int32(1)));
+            int digit5 = int.Parse(cpf.Substring(NumericConstants.Int32(5), NumericConstants.Int32(1)));
+            int digit6 = int.Parse(cpf.Substring(NumericConstants.Int32(6), NumericConstants.Int32(1)));
+            int digit7 = int.Parse(cpf.Substring(NumericConstants.Int32(7), NumericConstants.Int32(1)));
+            int digit8 = int.Parse(cpf.Substring(NumericConstants.Int32(8), NumericConstants.Int32(1)));
 
-            int check1 = digit8 * NumericConstants.gi(2) + digit7 * NumericConstants.gi(3) + digit6 * NumericConstants.gi(4) + digit5 * NumericConstants.gi(5) + digit4 * NumericConstants.gi(6) + digit3 * NumericConstants.gi(7) + digit2 * NumericConstants.gi(8) + digit1 * NumericConstants.gi(9) + digit0 * NumericConstants.gi(10);
-            check1 = NumericConstants.gi(11) - check1 % NumericConstants.gi(11);
-            if (check1 >= NumericConstants.gi(10))
-                check1 = NumericConstants.gi(0);
+            int check1 = digit8 * NumericConstants.Int32(2) + digit7 * NumericConstants.Int32(3) + digit6 * NumericConstants.Int32(4) + digit5 * NumericConstants.Int32(5) + digit4 * NumericConstants.Int32(6) + digit3 * NumericConstants.Int32(7) + digit2 * NumericConstants.Int32(8) + digit1 * NumericConstants.Int32(9) + digit0 * NumericConstants.Int32(10);
+            check1 = NumericConstants.Int32(11) - check1 % NumericConstants.Int32(11);
+            if (check1 >= NumericConstants.Int32(10))
+                check1 = NumericConstants.Int32(0);
 
-            int check2 = check1 * NumericConstants.gi(2) + digit8 * NumericConstants.gi(3) + digit7 * NumericConstants.gi(4) + digit6 * NumericConstants.gi(5) + digit5 * NumericConstants.gi(6) + digit4 * NumericConstants.gi(7) + digit3 * NumericConstants.gi(8) + digit2 * NumericConstants.gi(9) + digit1 * NumericConstants.gi(10) + digit0 * NumericConstants.gi(11);
-            check2 = NumericConstants.gi(11) - check2 % NumericConstants.gi(11);
-            if (check2 >= NumericConstants.gi(10))
-                check2 = NumericConstants.gi(0);
+            int check2 = check1 * NumericConstants.Int32(2) + digit8 * NumericConstants.Int32(3) + digit7 * NumericConstants.Int32(4) + digit6 * NumericConstants.Int32(5) + digit5 * NumericConstants.Int32(6) + digit4 * NumericConstants.Int32(7) + digit3 * NumericConstants.Int32(8) + digit2 * NumericConstants.Int32(9) + digit1 * NumericConstants.Int32(10) + digit0 * NumericConstants.Int32(11);
+            check2 = NumericConstants.Int32(11) - check2 % NumericConstants.Int32(11);
+            if (check2 >= NumericConstants.Int32(10))
+                check2 = NumericConstants.Int32(0);
 
             string calculated = check1.ToString() + check2.ToString();
-            string informed = cpf.Substring(NumericConstants.gi(9), NumericConstants.gi(1)) + cpf.Substring(NumericConstants.gi(10), NumericConstants.gi(1));
+            string informed = cpf.Substring(NumericConstants.Int32(9), NumericConstants.Int32(1)) + cpf.Substring(NumericConstants.Int32(10), NumericConstants.Int32(1));
 
             if (calculated == informed)
-                return NumericConstants.gi(1) != 0;
-            return NumericConstants.gi(0) != 0;
+                return NumericConstants.Int32(1) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
 
     public static bool IsValidCnpj(string cnpj)
     {
         // VALIDA O CNPJ
-        if (string.IsNullOrEmpty(cnpj)) return NumericConstants.gi(0) != 0;
+        if (string.IsNullOrEmpty(cnpj)) return NumericConstants.Int32(0) != 0;
 
-        int[] digits = new int[NumericConstants.gi(12)];
-        if (cnpj.Length != NumericConstants.gi(14))
-            return NumericConstants.gi(0) != 0;
+        int[] digits = new int[NumericConstants.Int32(12)];
+        if (cnpj.Length != NumericConstants.Int32(14))
+            return NumericConstants.Int32(0) != 0;
 
         cnpj = KeepDigitsOnly(cnpj);
 
         string validChars = ResourceStrings.GetString(22569);
-        bool isValid = NumericConstants.gi(1) != 0;
+        bool isValid = NumericConstants.Int32(1) != 0;
 
-        for (int index = NumericConstants.gi(0); index < NumericConstants.gi(12); index += NumericConstants.gi(1))
+        for (int index = NumericConstants.Int32(0); index < NumericConstants.Int32(12); index += NumericConstants.Int32(1))
         {
             // GARANTINDO QUE SEJA APENAS NUMEROS
-            if (validChars.Contains(cnpj.Substring(index, NumericConstants.gi(1))))
-                digits[index] = int.Parse(cnpj.Substring(index, NumericConstants.gi(1)));
+            if (validChars.Contains(cnpj.Substring(index, NumericConstants.Int32(1))))
+                digits[index] = int.Parse(cnpj.Substring(index, NumericConstants.Int32(1)));
             else
-                isValid = NumericConstants.gi(0) != 0;
+                isValid = NumericConstants.Int32(0) != 0;
         }
 
         if (!isValid)
             return isValid;
 
-        int sum1 = NumericConstants.gi(5) * digits[NumericConstants.gi(0)] + NumericConstants.gi(4) * digits[NumericConstants.gi(1)] + NumericConstants.gi(3) * digits[NumericConstants.gi(2)] + NumericConstants.gi(2) * digits[NumericConstants.gi(3)] +
-                   NumericConstants.gi(9) * digits[NumericConstants.gi(4)] + NumericConstants.gi(8) * digits[NumericConstants.gi(5)] + NumericConstants.gi(7) * digits[NumericConstants.gi(6)] + NumericConstants.gi(6) * digits[NumericConstants.gi(7)] +
-                   NumericConstants.gi(5) * digits[NumericConstants.gi(8)] + NumericConstants.gi(4) * digits[NumericConstants.gi(9)] + NumericConstants.gi(3) * digits[NumericConstants.gi(10)] + NumericConstants.gi(2) * digits[NumericConstants.gi(11)];
+        int sum1 = NumericConstants.Int32(5) * digits[NumericConstants.Int32(0)] + NumericConstants.Int32(4) * digits[NumericConstants.Int32(1)] + NumericConstants.Int32(3) * digits[NumericConstants.Int32(2)] + NumericConstants.Int32(2) * digits[NumericConstants.Int32(3)] +
+                   NumericConstants.Int32(9) * digits[NumericConstants.Int32(4)] + NumericConstants.Int32(8) * digits[NumericConstants.Int32(5)] + NumericConstants.Int32(7) * digits[NumericConstants.Int32(6)] + NumericConstants.Int32(6) * digits[NumericConstants.Int32(7)] +
+                   NumericConstants.Int32(5) * digits[NumericConstants.Int32(8)] + NumericConstants.Int32(4) * digits[NumericConstants.Int32(9)] + NumericConstants.Int32(3) * digits[NumericConstants.Int32(10)] + NumericConstants.Int32(2) * digits[NumericConstants.Int32(11)];
 
-        int multiple1 = sum1 / NumericConstants.gi(11) * NumericConstants.gi(11);
+        int multiple1 = sum1 / NumericConstants.Int32(11) * NumericConstants.Int32(11);
         int rest1 = sum1 - multiple1;
         int check1;
 
-        if (rest1 == 0 || rest1 == NumericConstants.gi(1))
-            check1 = NumericConstants.gi(0);
+        if (rest1 == 0 || rest1 == NumericConstants.Int32(1))
+            check1 = NumericConstants.Int32(0);
         else
-            check1 = NumericConstants.gi(11) - rest1;
+            check1 = NumericConstants.Int32(11) - rest1;
 
-        int sum2 = NumericConstants.gi(6) * digits[NumericConstants.gi(0)] + NumericConstants.gi(5) * digits[NumericConstants.gi(1)] + NumericConstants.gi(4) * digits[NumericConstants.gi(2)] + NumericConstants.gi(3) * digits[NumericConstants.gi(3)] +
-                   NumericConstants.gi(2) * digits[NumericConstants.gi(4)] + NumericConstants.gi(9) * digits[NumericConstants.gi(5)] + NumericConstants.gi(8) * digits[NumericConstants.gi(6)] + NumericConstants.gi(7) * digits[NumericConstants.gi(7)] +
-                   NumericConstants.gi(6) * digits[NumericConstants.gi(8)] + NumericConstants.gi(5) * digits[NumericConstants.gi(9)] + NumericConstants.gi(4) * digits[NumericConstants.gi(10)] + NumericConstants.gi(3) * digits[NumericConstants.gi(11)] +
-                   NumericConstants.gi(2) * check1;
+        int sum2 = NumericConstants.Int32(6) * digits[NumericConstants.Int32(0)] + NumericConstants.Int32(5) * digits[NumericConstants.Int32(1)] + NumericConstants.Int32(4) * digits[NumericConstants.Int32(2)] + NumericConstants.Int32(3) * digits[NumericConstants.Int32(3)] +
+                   NumericConstants.Int32(2) * digits[NumericConstants.Int32(4)] + NumericConstants.Int32(9) * digits[NumericConstants.Int32(5)] + NumericConstants.Int32(8) * digits[NumericConstants.Int32(6)] + NumericConstants.Int32(7) * digits[NumericConstants.Int32(7)] +
+                   NumericConstants.Int32(6) * digits[NumericConstants.Int32(8)] + NumericConstants.Int32(5) * digits[NumericConstants.Int32(9)] + NumericConstants.Int32(4) * digits[NumericConstants.Int32(10)] + NumericConstants.Int32(3) * digits[NumericConstants.Int32(11)] +
+                   NumericConstants.Int32(2) * check1;
 
-        int multiple2 = sum2 / NumericConstants.gi(11) * NumericConstants.gi(11);
+        int multiple2 = sum2 / NumericConstants.Int32(11) * NumericConstants.Int32(11);
         int rest2 = sum2 - multiple2;
         int check2;
 
-        if (rest2 == 0 || rest2 == NumericConstants.gi(1))
-            check2 = NumericConstants.gi(0);
+        if (rest2 == 0 || rest2 == NumericConstants.Int32(1))
+            check2 = NumericConstants.Int32(0);
         else
-            check2 = NumericConstants.gi(11) - rest2;
+            check2 = NumericConstants.Int32(11) - rest2;
 
-        if (check1 != int.Parse(cnpj.Substring(NumericConstants.gi(12), NumericConstants.gi(1))) ||
-            check2 != int.Parse(cnpj.Substring(NumericConstants.gi(13), NumericConstants.gi(1))))
-            isValid = NumericConstants.gi(0) != 0;
+        if (check1 != int.Parse(cnpj.Substring(NumericConstants.Int32(12), NumericConstants.Int32(1))) ||
+            check2 != int.Parse(cnpj.Substring(NumericConstants.Int32(13), NumericConstants.Int32(1))))
+            isValid = NumericConstants.Int32(0) != 0;
 
         return isValid;
     }
@@ -215,7 +215,7 @@ public static class AppUtilities
     public static bool IsValidFormat(string text)
     {
         // validar email
-        if (string.IsNullOrEmpty(text)) return NumericConstants.gi(0) != 0;
+        if (string.IsNullOrEmpty(text)) return NumericConstants.Int32(0) != 0;
 
         try
         {
@@ -224,7 +224,7 @@ public static class AppUtilities
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
 
@@ -238,12 +238,12 @@ public static class AppUtilities
     {
         text = ReplaceFirst(text, ResourceStrings.GetString(22649), string.Empty);
 
-        if (count > NumericConstants.gi(1))
+        if (count > NumericConstants.Int32(1))
         {
             int position = text.LastIndexOf(ResourceStrings.GetString(22649), StringComparison.CurrentCulture);
             if (position > -1)
             {
-                text = text.Remove(position, NumericConstants.gi(1));
+                text = text.Remove(position, NumericConstants.Int32(1));
                 text = text.Insert(position, ResourceStrings.GetString(22655));
                 text = text.Replace(ResourceStrings.GetString(22649), ResourceStrings.GetString(22652));
             }
@@ -274,7 +274,7 @@ public static class AppUtilities
 
     public static bool IsRunningAsAdmin()
     {
-        bool result = NumericConstants.gi(0) != 0;
+        bool result = NumericConstants.Int32(0) != 0;
         try
         {
             WindowsIdentity identity = WindowsIdentity.GetCurrent();
@@ -285,13 +285,13 @@ public static class AppUtilities
 
                 if (result)
                 {
-                    if (new List<Claim>(principal.UserClaims).Find(c => c.Value.Equals(ResourceStrings.GetString(18609))) != null) result = NumericConstants.gi(1) != 0;
+                    if (new List<Claim>(principal.UserClaims).Find(c => c.Value.Equals(ResourceStrings.GetString(18609))) != null) result = NumericConstants.Int32(1) != 0;
                 }
             }
         }
         catch
         {
-            result = NumericConstants.gi(0) != 0;
+            result = NumericConstants.Int32(0) != 0;
         }
 
         return result;
@@ -424,66 +424,66 @@ public static class AppUtilities
     {
         try
         {
-            return (int)SystemInformation.PowerStatus.BatteryChargeStatus != NumericConstants.gi(18);
+            return (int)SystemInformation.PowerStatus.BatteryChargeStatus != NumericConstants.Int32(18);
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
 
     public static bool IsValidVersionString(string text)
     {
-        string[] parts = text.Split(new char[] { (char)NumericConstants.gi(19) });
-        if (parts.Length != NumericConstants.gi(4)) return NumericConstants.gi(0) != 0;
+        string[] parts = text.Split(new char[] { (char)NumericConstants.Int32(19) });
+        if (parts.Length != NumericConstants.Int32(4)) return NumericConstants.Int32(0) != 0;
 
         foreach (string part in parts)
         {
             int number;
-            if (!int.TryParse(part, out number) || number.ToString().Length != part.Length) return NumericConstants.gi(0) != 0;
-            if (number < NumericConstants.gi(0) || number > NumericConstants.gi(20)) return NumericConstants.gi(0) != 0;
+            if (!int.TryParse(part, out number) || number.ToString().Length != part.Length) return NumericConstants.Int32(0) != 0;
+            if (number < NumericConstants.Int32(0) || number > NumericConstants.Int32(20)) return NumericConstants.Int32(0) != 0;
         }
-        return NumericConstants.gi(1) != 0;
+        return NumericConstants.Int32(1) != 0;
     }
 
     public static bool IsValidPostalCode(string text)
     {
-        if (string.IsNullOrWhiteSpace(text)) return NumericConstants.gi(0) != 0;
+        if (string.IsNullOrWhiteSpace(text)) return NumericConstants.Int32(0) != 0;
 
         text = text.Trim();
 
-        for (int index = NumericConstants.gi(0); index < text.Length; index += NumericConstants.gi(1))
+        for (int index = NumericConstants.Int32(0); index < text.Length; index += NumericConstants.Int32(1))
             if (!Char.IsDigit(text[index]))
-                return NumericConstants.gi(0) != 0;
-        return NumericConstants.gi(1) != 0;
+                return NumericConstants.Int32(0) != 0;
+        return NumericConstants.Int32(1) != 0;
     }
 
     public static bool IsValidStateRegistration(string text)
     {
-        if (string.IsNullOrWhiteSpace(text)) return NumericConstants.gi(0) != 0;
+        if (string.IsNullOrWhiteSpace(text)) return NumericConstants.Int32(0) != 0;
 
         text = text.Trim();
 
-        for (int index = NumericConstants.gi(0); index < text.Length; index += NumericConstants.gi(1))
+        for (int index = NumericConstants.Int32(0); index < text.Length; index += NumericConstants.Int32(1))
         {
             char character = text[index];
             if (Char.IsDigit(character))
                 continue;
 
-            if (character != NumericConstants.gi(21) && character != NumericConstants.gi(19) && character != NumericConstants.gi(22))
-                return NumericConstants.gi(0) != 0;
+            if (character != NumericConstants.Int32(21) && character != NumericConstants.Int32(19) && character != NumericConstants.Int32(22))
+                return NumericConstants.Int32(0) != 0;
 
-            if (text.Length == NumericConstants.gi(1))
-                return NumericConstants.gi(0) != 0;
+            if (text.Length == NumericConstants.Int32(1))
+                return NumericConstants.Int32(0) != 0;
         }
-        return NumericConstants.gi(1) != 0;
+        return NumericConstants.Int32(1) != 0;
     }
 
     public static string MultiplyAndRound(string value, string fallback)
     {
         try
         {
-            return Math.Round((double)(float.Parse(value) * NumericConstants.gk(0))).ToString();
+            return Math.Round((double)(float.Parse(value) * NumericConstants.Single(0))).ToString();
         }
         catch { return fallback; }
     }
@@ -502,7 +502,7 @@ public static class AppUtilities
             if (exists)
             {
                 using (StreamWriter sw = new StreamWriter(string.Concat(GetDataFolderPath(), ResourceStrings.GetString(23105))
-                    , NumericConstants.gi(1) != 0))
+                    , NumericConstants.Int32(1) != 0))
                 {
                     sw.WriteLine(string.Concat(string.Format(ResourceStrings.GetString(23154), DateTime.Now), ResourceStrings.GetString(23146),
                         Environment.UserName, ResourceStrings.GetString(23144), message, ResourceStrings.GetString(23148)));
@@ -511,7 +511,7 @@ public static class AppUtilities
             else
             {
                 using (StreamWriter sw = new StreamWriter(string.Concat(GetDataFolderPath(), ResourceStrings.GetString(23105))
-                    , NumericConstants.gi(0) != 0))
+                    , NumericConstants.Int32(0) != 0))
                 {
                     sw.WriteLine(string.Concat(string.Format(ResourceStrings.GetString(23154), DateTime.Now), ResourceStrings.GetString(23146),
                         Environment.UserName, ResourceStrings.GetString(23144), message, ResourceStrings.GetString(23148)));
@@ -520,7 +520,7 @@ public static class AppUtilities
 
             // LOG
             FileInfo logInfo = new FileInfo(string.Concat(GetDataFolderPath(), ResourceStrings.GetString(23105)));
-            if (logInfo.Length > NumericConstants.gi(23))
+            if (logInfo.Length > NumericConstants.Int32(23))
             {
                 File.Copy(string.Concat(GetDataFolderPath(), ResourceStrings.GetString(23105)), string.Concat(GetDataFolderPath(),
                     string.Format(ResourceStrings.GetString(23186), DateTime.Now), ResourceStrings.GetString(23178)));
@@ -539,7 +539,7 @@ public static class AppUtilities
 
             if (exists)
             {
-                using (StreamWriter sw = new StreamWriter(path, NumericConstants.gi(1) != 0))
+                using (StreamWriter sw = new StreamWriter(path, NumericConstants.Int32(1) != 0))
                 {
                     sw.WriteLine(string.Concat(string.Format(ResourceStrings.GetString(23230), DateTime.Now), ResourceStrings.GetString(23254),
                         Environment.UserName, ResourceStrings.GetString(23252), message, ResourceStrings.GetString(23256)));
@@ -547,7 +547,7 @@ public static class AppUtilities
             }
             else
             {
-                using (StreamWriter sw = new StreamWriter(path, NumericConstants.gi(0) != 0))
+                using (StreamWriter sw = new StreamWriter(path, NumericConstants.Int32(0) != 0))
                 {
                     sw.WriteLine(string.Concat(string.Format(ResourceStrings.GetString(23230), DateTime.Now), ResourceStrings.GetString(23254),
                         Environment.UserName, ResourceStrings.GetString(23252), message, ResourceStrings.GetString(23256)));
@@ -564,61 +564,61 @@ public static class AppUtilities
         // RETORNA 2 SE A SEGUNDA VERSÃO FOR MAIOR
         // RETORNA 0 SE FOREM IGUAIS OU EM CASO DE ERRO
         // ====================================================
-        string[] parts1 = new string[NumericConstants.gi(4)];
-        string[] parts2 = new string[NumericConstants.gi(4)];
+        string[] parts1 = new string[NumericConstants.Int32(4)];
+        string[] parts2 = new string[NumericConstants.Int32(4)];
 
         try
         {
             int i;
-            int part = NumericConstants.gi(0);
-            int length = NumericConstants.gi(1);
+            int part = NumericConstants.Int32(0);
+            int length = NumericConstants.Int32(1);
 
-            for (i = NumericConstants.gi(0); i < version1.Length; i = i + NumericConstants.gi(1))
+            for (i = NumericConstants.Int32(0); i < version1.Length; i = i + NumericConstants.Int32(1))
             {
-                if (version1.Substring(i, NumericConstants.gi(1)) != ResourceStrings.GetString(23262))
+                if (version1.Substring(i, NumericConstants.Int32(1)) != ResourceStrings.GetString(23262))
                 {
-                    parts1[part] = version1.Substring(i - length + NumericConstants.gi(1), length).Trim();
-                    length = length + NumericConstants.gi(1);
+                    parts1[part] = version1.Substring(i - length + NumericConstants.Int32(1), length).Trim();
+                    length = length + NumericConstants.Int32(1);
                 }
                 else
                 {
-                    part = part + NumericConstants.gi(1);
-                    length = NumericConstants.gi(1);
+                    part = part + NumericConstants.Int32(1);
+                    length = NumericConstants.Int32(1);
                 }
             }
 
-            part = NumericConstants.gi(0);
-            length = NumericConstants.gi(1);
+            part = NumericConstants.Int32(0);
+            length = NumericConstants.Int32(1);
 
-            for (i = NumericConstants.gi(0); i < version2.Length; i = i + NumericConstants.gi(1))
+            for (i = NumericConstants.Int32(0); i < version2.Length; i = i + NumericConstants.Int32(1))
             {
-                if (version2.Substring(i, NumericConstants.gi(1)) != ResourceStrings.GetString(23262))
+                if (version2.Substring(i, NumericConstants.Int32(1)) != ResourceStrings.GetString(23262))
                 {
-                    parts2[part] = version2.Substring(i - length + NumericConstants.gi(1), length).Trim();
-                    length = length + NumericConstants.gi(1);
+                    parts2[part] = version2.Substring(i - length + NumericConstants.Int32(1), length).Trim();
+                    length = length + NumericConstants.Int32(1);
                 }
                 else
                 {
-                    part = part + NumericConstants.gi(1);
-                    length = NumericConstants.gi(1);
+                    part = part + NumericConstants.Int32(1);
+                    length = NumericConstants.Int32(1);
                 }
             }
 
-            if (int.Parse(parts1[NumericConstants.gi(0)]) > int.Parse(parts2[NumericConstants.gi(0)])) return NumericConstants.gi(1);
-            if (int.Parse(parts2[NumericConstants.gi(0)]) > int.Parse(parts1[NumericConstants.gi(0)])) return NumericConstants.gi(2);
+            if (int.Parse(parts1[NumericConstants.Int32(0)]) > int.Parse(parts2[NumericConstants.Int32(0)])) return NumericConstants.Int32(1);
+            if (int.Parse(parts2[NumericConstants.Int32(0)]) > int.Parse(parts1[NumericConstants.Int32(0)])) return NumericConstants.Int32(2);
 
-            if (int.Parse(parts1[NumericConstants.gi(1)]) > int.Parse(parts2[NumericConstants.gi(1)])) return NumericConstants.gi(1);
-            if (int.Parse(parts2[NumericConstants.gi(1)]) > int.Parse(parts1[NumericConstants.gi(1)])) return NumericConstants.gi(2);
+            if (int.Parse(parts1[NumericConstants.Int32(1)]) > int.Parse(parts2[NumericConstants.Int32(1)])) return NumericConstants.Int32(1);
+            if (int.Parse(parts2[NumericConstants.Int32(1)]) > int.Parse(parts1[NumericConstants.Int32(1)])) return NumericConstants.Int32(2);
 
-            if (int.Parse(parts1[NumericConstants.gi(2)]) > int.Parse(parts2[NumericConstants.gi(2)])) return NumericConstants.gi(1);
-            if (int.Parse(parts2[NumericConstants.gi(2)]) > int.Parse(parts1[NumericConstants.gi(2)])) return NumericConstants.gi(2);
+            if (int.Parse(parts1[NumericConstants.Int32(2)]) > int.Parse(parts2[NumericConstants.Int32(2)])) return NumericConstants.Int32(1);
+            if (int.Parse(parts2[NumericConstants.Int32(2)]) > int.Parse(parts1[NumericConstants.Int32(2)])) return NumericConstants.Int32(2);
 
-            if (int.Parse(parts1[NumericConstants.gi(3)]) > int.Parse(parts2[NumericConstants.gi(3)])) return NumericConstants.gi(1);
-            if (int.Parse(parts2[NumericConstants.gi(3)]) > int.Parse(parts1[NumericConstants.gi(3)])) return NumericConstants.gi(2);
+            if (int.Parse(parts1[NumericConstants.Int32(3)]) > int.Parse(parts2[NumericConstants.Int32(3)])) return NumericConstants.Int32(1);
+            if (int.Parse(parts2[NumericConstants.Int32(3)]) > int.Parse(parts1[NumericConstants.Int32(3)])) return NumericConstants.Int32(2);
 
-            return NumericConstants.gi(0);
+            return NumericConstants.Int32(0);
         }
-        catch { return NumericConstants.gi(0); }
+        catch { return NumericConstants.Int32(0); }
     }
 
     public static bool IsValidPhone(string text)
@@ -630,7 +630,7 @@ public static class AppUtilities
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
     #endregion
@@ -646,14 +646,14 @@ public static class AppUtilities
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
 
     public static bool IsFileInUse(string path)
     {
         // VERIFICA SE DETERMINADO ARQUIVO ESTA ABERTO
-        bool inUse = NumericConstants.gi(0) != 0;
+        bool inUse = NumericConstants.Int32(0) != 0;
 
         try
         {
@@ -661,7 +661,7 @@ public static class AppUtilities
         }
         catch (IOException)
         {
-            inUse = NumericConstants.gi(1) != 0;
+            inUse = NumericConstants.Int32(1) != 0;
         }
 
         return inUse;
@@ -776,8 +776,8 @@ public static class AppUtilities
             int end1 = text.IndexOf(ResourceStrings.GetString(23716), StringComparison.CurrentCulture);
             if (end1 > -1)
             {
-                string value1 = text.Substring(start1 + NumericConstants.gi(2), text.Length - start1 - (text.Length - end1) - NumericConstants.gi(2));
-                text = text.Remove(start1 + NumericConstants.gi(2), text.Length - start1 - (text.Length - end1) - NumericConstants.gi(2));
+                string value1 = text.Substring(start1 + NumericConstants.Int32(2), text.Length - start1 - (text.Length - end1) - NumericConstants.Int32(2));
+                text = text.Remove(start1 + NumericConstants.Int32(2), text.Length - start1 - (text.Length - end1) - NumericConstants.Int32(2));
                 value1 = value1.ToUpper();
                 text = text.Replace(ResourceStrings.GetString(23721), value1);
             }
@@ -790,9 +790,9 @@ public static class AppUtilities
         {
             if (end2 > -1)
             {
-                string value2 = text.Substring(start2 + NumericConstants.gi(2), text.Length - start2 - (text.Length - end2) - NumericConstants.gi(2));
+                string value2 = text.Substring(start2 + NumericConstants.Int32(2), text.Length - start2 - (text.Length - end2) - NumericConstants.Int32(2));
                 value2 = value2.ToUpper();
-                text = text.Remove(start2 + NumericConstants.gi(2), text.Length - start2 - (text.Length - end2) - NumericConstants.gi(2));
+                text = text.Remove(start2 + NumericConstants.Int32(2), text.Length - start2 - (text.Length - end2) - NumericConstants.Int32(2));
                 text = text.Replace(ResourceStrings.GetString(23766), value2);
             }
         }
@@ -820,30 +820,30 @@ public static class AppUtilities
     {
         // COLETA A POSIÇÃO DE DETERMINADO VALOR EM UMA LISTA
         List<string> items = new List<string>();
-        int index = NumericConstants.gi(0);
+        int index = NumericConstants.Int32(0);
         try
         {
-            items.AddRange(list.Split((char)NumericConstants.gi(24)));
+            items.AddRange(list.Split((char)NumericConstants.Int32(24)));
 
             while (value != items[index])
             {
-                if (index >= items.Count - NumericConstants.gi(1))
+                if (index >= items.Count - NumericConstants.Int32(1))
                     return 0;
 
-                index = index + NumericConstants.gi(1);
+                index = index + NumericConstants.Int32(1);
             }
         }
-        catch { return NumericConstants.gi(0); }
+        catch { return NumericConstants.Int32(0); }
 
         return index;
     }
 
     public static string TrimTrailingSeparator(string text) // remove o ultimo separador de uma string de endereço
     {
-        if (text.LastIndexOf((char)NumericConstants.gi(19)) != -1)
+        if (text.LastIndexOf((char)NumericConstants.Int32(19)) != -1)
         {
-            if (text.LastIndexOf((char)NumericConstants.gi(19)) == text.Length - NumericConstants.gi(1))
-                text = text.Remove(text.Length - NumericConstants.gi(1));
+            if (text.LastIndexOf((char)NumericConstants.Int32(19)) == text.Length - NumericConstants.Int32(1))
+                text = text.Remove(text.Length - NumericConstants.Int32(1));
         }
 
         return text;
@@ -851,10 +851,10 @@ public static class AppUtilities
 
     public static string TrimTrailingDelimiter(string text) // remove o ultimo delimitador de uma string de endereço
     {
-        if (text.LastIndexOf((char)NumericConstants.gi(25)) != -1)
+        if (text.LastIndexOf((char)NumericConstants.Int32(25)) != -1)
         {
-            if (text.LastIndexOf((char)NumericConstants.gi(25)) == text.Length - NumericConstants.gi(1))
-                text = text.Remove(text.Length - NumericConstants.gi(1));
+            if (text.LastIndexOf((char)NumericConstants.Int32(25)) == text.Length - NumericConstants.Int32(1))
+                text = text.Remove(text.Length - NumericConstants.Int32(1));
         }
 
         return text;
@@ -870,18 +870,18 @@ public static class AppUtilities
 
         try
         {
-            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(ResourceStrings.GetString(23780), NumericConstants.gi(0) != 0))
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(ResourceStrings.GetString(23780), NumericConstants.Int32(0) != 0))
             if (key != null)
             {
                 if (key.GetValue(ResourceStrings.GetString(23840)) != null)
                 {
                     var value = key.GetValue(ResourceStrings.GetString(23840)).ToString();
-                    int separator = value.IndexOf((char)NumericConstants.gi(26));
+                    int separator = value.IndexOf((char)NumericConstants.Int32(26));
                     if (separator > -1 && key.GetValue(ResourceStrings.GetString(23852)) != null)
                         if (key.GetValue(ResourceStrings.GetString(23852)).ToString() == ResourceStrings.GetString(23896))
                         {
-                            RegistryValueSuffix = value.Substring(separator + NumericConstants.gi(1), value.Length - separator - NumericConstants.gi(1));
-                            RegistryValuePrefix = value.Substring(NumericConstants.gi(0), separator);
+                            RegistryValueSuffix = value.Substring(separator + NumericConstants.Int32(1), value.Length - separator - NumericConstants.Int32(1));
+                            RegistryValuePrefix = value.Substring(NumericConstants.Int32(0), separator);
                         }
                 }
             }
@@ -959,22 +959,22 @@ public static class AppUtilities
         List<string> items1 = new List<string>();
         List<string> items2 = new List<string>();
 
-        equal = NumericConstants.gi(1) != 0;
+        equal = NumericConstants.Int32(1) != 0;
         try
         {
-            items1.AddRange(list1.Split((char)NumericConstants.gi(24)));
-            items2.AddRange(list2.Split((char)NumericConstants.gi(24)));
+            items1.AddRange(list1.Split((char)NumericConstants.Int32(24)));
+            items2.AddRange(list2.Split((char)NumericConstants.Int32(24)));
 
             if (items1.Count == items2.Count)
             {
                 items1.Sort();
                 items2.Sort();
 
-                for (i = NumericConstants.gi(0); i <= items2.Count - NumericConstants.gi(1); i = i + NumericConstants.gi(1))
+                for (i = NumericConstants.Int32(0); i <= items2.Count - NumericConstants.Int32(1); i = i + NumericConstants.Int32(1))
                 {
                     if (items1[i] != items2[i])
                     {
-                        equal = NumericConstants.gi(0) != 0;
+                        equal = NumericConstants.Int32(0) != 0;
 
                         return equal;
                     }
@@ -982,12 +982,12 @@ public static class AppUtilities
             }
             else
             {
-                equal = NumericConstants.gi(0) != 0;
+                equal = NumericConstants.Int32(0) != 0;
             }
         }
         catch
         {
-            equal = NumericConstants.gi(0) != 0;
+            equal = NumericConstants.Int32(0) != 0;
         }
 
         return equal;
@@ -1007,7 +1007,7 @@ public static class AppUtilities
             File.Delete(file);
 
         foreach (string dir in Directory.EnumerateDirectories(directory, ResourceStrings.GetString(20562)))
-            Directory.Delete(dir, NumericConstants.gi(1) != 0);
+            Directory.Delete(dir, NumericConstants.Int32(1) != 0);
     }
 
     public static List<string> GetFilesInDirectory(string directory, string fileName)
@@ -1030,11 +1030,11 @@ public static class AppUtilities
 
             foreach (string file in Directory.EnumerateFiles(source, ResourceStrings.GetString(20566)))
                 File.Copy(file, target + ResourceStrings.GetString(20570) + Path.GetFileName(file), overwrite);
-            return NumericConstants.gi(1) != 0;
+            return NumericConstants.Int32(1) != 0;
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
     #endregion
@@ -1045,8 +1045,8 @@ public static class AppUtilities
         // REQUEST POST
         try
         {
-            ServicePointManager.MaxServicePointIdleTime = NumericConstants.gi(27);
-            ServicePointManager.SecurityProtocol = (SecurityProtocolType)NumericConstants.gi(28);
+            ServicePointManager.MaxServicePointIdleTime = NumericConstants.Int32(27);
+            ServicePointManager.SecurityProtocol = (SecurityProtocolType)NumericConstants.Int32(28);
             byte[] response = null;
             using (WebClient client = new WebClient())
             {
@@ -1067,16 +1067,16 @@ public static class AppUtilities
         string result = null;
         try
         {
-            ServicePointManager.MaxServicePointIdleTime = NumericConstants.gi(27);
-            ServicePointManager.SecurityProtocol = (SecurityProtocolType)NumericConstants.gi(28);
+            ServicePointManager.MaxServicePointIdleTime = NumericConstants.Int32(27);
+            ServicePointManager.SecurityProtocol = (SecurityProtocolType)NumericConstants.Int32(28);
             HttpWebRequest request = WebRequest.CreateHttp(url);
-            request.Timeout = NumericConstants.gi(29);
+            request.Timeout = NumericConstants.Int32(29);
             request.Method = ResourceStrings.GetString(20568);
             byte[] bytes = Encoding.UTF8.GetBytes(body);
             request.ContentType = ResourceStrings.GetString(20547);
             request.ContentLength = bytes.Length;
             Stream stream = request.GetRequestStream();
-            stream.Write(bytes, NumericConstants.gi(0), bytes.Length);
+            stream.Write(bytes, NumericConstants.Int32(0), bytes.Length);
             stream.Close();
             WebResponse response = request.GetResponse();
             HttpStatusCode statusCode = ((HttpWebResponse)response).StatusCode;
@@ -1097,17 +1097,17 @@ public static class AppUtilities
         // Consulta a hora em um servidor NTP.
 
         // Inicializa a mensagem do cliente NTP.
-        var ntpData = new byte[NumericConstants.gi(30)];
+        var ntpData = new byte[NumericConstants.Int32(30)];
 
-        ntpData[NumericConstants.gi(0)] = (byte)NumericConstants.gi(31);
+        ntpData[NumericConstants.Int32(0)] = (byte)NumericConstants.Int32(31);
 
         // Estabelece uma conexão com a porta padrão do NTP
-        IPEndPoint ipep = new IPEndPoint(Dns.GetHostEntry(host).AddressList[NumericConstants.gi(0)], NumericConstants.gi(32));
+        IPEndPoint ipep = new IPEndPoint(Dns.GetHostEntry(host).AddressList[NumericConstants.Int32(0)], NumericConstants.Int32(32));
 
         Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp)
         {
-            SendTimeout = NumericConstants.gi(34),
-            ReceiveTimeout = NumericConstants.gi(34)
+            SendTimeout = NumericConstants.Int32(34),
+            ReceiveTimeout = NumericConstants.Int32(34)
         };
 
         // Envia a solicitação e recebe a resposta
@@ -1124,16 +1124,16 @@ public static class AppUtilities
         }
 
         // Agrega os bytes que representam o timestamp NTP.
-        ulong intPart = (ulong)ntpData[NumericConstants.gi(35)] << NumericConstants.gi(36) | (ulong)ntpData[NumericConstants.gi(37)] << NumericConstants.gi(38) |
-                        (ulong)ntpData[NumericConstants.gi(24)] << NumericConstants.gi(8) | ntpData[NumericConstants.gi(39)];
-        ulong fractPart = (ulong)ntpData[NumericConstants.gi(21)] << NumericConstants.gi(36) | (ulong)ntpData[NumericConstants.gi(22)] << NumericConstants.gi(38) |
-                        (ulong)ntpData[NumericConstants.gi(19)] << NumericConstants.gi(8) | ntpData[NumericConstants.gi(40)];
+        ulong intPart = (ulong)ntpData[NumericConstants.Int32(35)] << NumericConstants.Int32(36) | (ulong)ntpData[NumericConstants.Int32(37)] << NumericConstants.Int32(38) |
+                        (ulong)ntpData[NumericConstants.Int32(24)] << NumericConstants.Int32(8) | ntpData[NumericConstants.Int32(39)];
+        ulong fractPart = (ulong)ntpData[NumericConstants.Int32(21)] << NumericConstants.Int32(36) | (ulong)ntpData[NumericConstants.Int32(22)] << NumericConstants.Int32(38) |
+                        (ulong)ntpData[NumericConstants.Int32(19)] << NumericConstants.Int32(8) | ntpData[NumericConstants.Int32(40)];
 
         // Converte para milissegundos
-        ulong milliseconds = intPart * (ulong)NumericConstants.gi(27) + (ulong)((long)fractPart * NumericConstants.gi(27)) / (ulong)NumericConstants.gj(0);
+        ulong milliseconds = intPart * (ulong)NumericConstants.Int32(27) + (ulong)((long)fractPart * NumericConstants.Int32(27)) / (ulong)NumericConstants.Int32(0);
 
         // A soma dos milissegundos com a data base resulta na data do servidor.
-        var baseDate = new DateTime(NumericConstants.gi(41), NumericConstants.gi(1), NumericConstants.gi(1));
+        var baseDate = new DateTime(NumericConstants.Int32(41), NumericConstants.Int32(1), NumericConstants.Int32(1));
         return baseDate.AddMilliseconds((double)(long)milliseconds);
     }
 
@@ -1171,9 +1171,9 @@ public static class AppUtilities
         try
         {
             string trimmed = text.Trim();
-            string[] result = trimmed.Split(new char[] { (char)NumericConstants.gi(42) });
+            string[] result = trimmed.Split(new char[] { (char)NumericConstants.Int32(42) });
 
-            return result[result.GetLength(NumericConstants.gi(0)) - NumericConstants.gi(1)].Trim();
+            return result[result.GetLength(NumericConstants.Int32(0)) - NumericConstants.Int32(1)].Trim();
         }
         catch
         {
@@ -1330,7 +1330,7 @@ public static class AppUtilities
             (sender as CheckBox).Parent.Tag = (sender as CheckBox).Parent.Height.ToString();
         }
 
-        (sender as CheckBox).Parent.Height = (sender as CheckBox).Checked ? (sender as CheckBox).Height + NumericConstants.gi(2) : int.Parse((sender as CheckBox).Parent.Tag.ToString());
+        (sender as CheckBox).Parent.Height = (sender as CheckBox).Checked ? (sender as CheckBox).Height + NumericConstants.Int32(2) : int.Parse((sender as CheckBox).Parent.Tag.ToString());
     }
 
     public static string GetStatusText(int status)
@@ -1339,25 +1339,25 @@ public static class AppUtilities
 
         if (status == 0)
             displayName = ResourceStrings.GetString(21818);
-        if (status == NumericConstants.gi(1))
+        if (status == NumericConstants.Int32(1))
             displayName = ResourceStrings.GetString(21821);
-        if (status == NumericConstants.gi(2))
+        if (status == NumericConstants.Int32(2))
             displayName = ResourceStrings.GetString(21794);
-        if (status == NumericConstants.gi(3))
+        if (status == NumericConstants.Int32(3))
             displayName = ResourceStrings.GetString(21797);
-        if (status == NumericConstants.gi(4))
+        if (status == NumericConstants.Int32(4))
             displayName = ResourceStrings.GetString(21807);
-        if (status == NumericConstants.gi(5))
+        if (status == NumericConstants.Int32(5))
             displayName = ResourceStrings.GetString(21840);
-        if (status == NumericConstants.gi(6))
+        if (status == NumericConstants.Int32(6))
             displayName = ResourceStrings.GetString(21850);
-        if (status == NumericConstants.gi(7))
+        if (status == NumericConstants.Int32(7))
             displayName = ResourceStrings.GetString(21853);
-        if (status == NumericConstants.gi(8))
+        if (status == NumericConstants.Int32(8))
             displayName = ResourceStrings.GetString(21824);
-        if (status == NumericConstants.gi(9))
+        if (status == NumericConstants.Int32(9))
             displayName = ResourceStrings.GetString(21835);
-        if (status == NumericConstants.gi(10))
+        if (status == NumericConstants.Int32(10))
             displayName = ResourceStrings.GetString(21838);
 
         return displayName;
@@ -1368,7 +1368,7 @@ public static class AppUtilities
         // AGRUPA OS VALORES PELAS CHAVES DISTINTAS
         string str = string.Empty;
         string group = string.Empty;
-        int count = NumericConstants.gi(0);
+        int count = NumericConstants.Int32(0);
 
         List<string> valueList = new List<string>();
         List<string> keyList = new List<string>();
@@ -1376,16 +1376,16 @@ public static class AppUtilities
 
         try
         {
-            valueList.AddRange(values.Split(new[] { (char)NumericConstants.gi(43) }, StringSplitOptions.RemoveEmptyEntries));
-            keyList.AddRange(keys.Split(new[] { (char)NumericConstants.gi(43) }, StringSplitOptions.RemoveEmptyEntries));
+            valueList.AddRange(values.Split(new[] { (char)NumericConstants.Int32(43) }, StringSplitOptions.RemoveEmptyEntries));
+            keyList.AddRange(keys.Split(new[] { (char)NumericConstants.Int32(43) }, StringSplitOptions.RemoveEmptyEntries));
 
-            for (int i = NumericConstants.gi(0); i < keyList.Count; i = i + NumericConstants.gi(1))
+            for (int i = NumericConstants.Int32(0); i < keyList.Count; i = i + NumericConstants.Int32(1))
                 if (distinctKeys.IndexOf(keyList[i]) == -1)
                 {
                     distinctKeys.Add(keyList[i]);
                 }
 
-            for (int i2 = NumericConstants.gi(0); i2 < distinctKeys.Count; i2 = i2 + NumericConstants.gi(1))
+            for (int i2 = NumericConstants.Int32(0); i2 < distinctKeys.Count; i2 = i2 + NumericConstants.Int32(1))
             {
                 if (string.IsNullOrEmpty(str))
                 {
@@ -1396,16 +1396,16 @@ public static class AppUtilities
                     str = str + ResourceStrings.GetString(21874) + distinctKeys[i2] + ResourceStrings.GetString(21879);
                 }
 
-                count = NumericConstants.gi(0);
+                count = NumericConstants.Int32(0);
                 group = string.Empty;
 
-                for (int i3 = NumericConstants.gi(0); i3 < keyList.Count; i3 = i3 + NumericConstants.gi(1))
+                for (int i3 = NumericConstants.Int32(0); i3 < keyList.Count; i3 = i3 + NumericConstants.Int32(1))
                 {
                     if (!string.IsNullOrEmpty(keyList[i3]))
                         if (keyList[i3] == distinctKeys[i2])
                         {
                             group = group + ResourceStrings.GetString(21874) + valueList[i3];
-                            count = count + NumericConstants.gi(1);
+                            count = count + NumericConstants.Int32(1);
                         }
                 }
 
@@ -1452,14 +1452,14 @@ public static class AppUtilities
         {
             if (Process.GetProcessesByName(processName).Length == 0)
             {
-                return NumericConstants.gi(0) != 0;
+                return NumericConstants.Int32(0) != 0;
             }
 
-            return NumericConstants.gi(1) != 0;
+            return NumericConstants.Int32(1) != 0;
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
 
@@ -1469,14 +1469,14 @@ public static class AppUtilities
         code = code.Trim();
         code = code.Replace(ResourceStrings.GetString(21880), string.Empty);
 
-        if (code.Length == NumericConstants.gi(9))
+        if (code.Length == NumericConstants.Int32(9))
         {
-            code = code.Remove(NumericConstants.gi(4), NumericConstants.gi(1));
+            code = code.Remove(NumericConstants.Int32(4), NumericConstants.Int32(1));
         }
 
-        if (code.Length == NumericConstants.gi(8))
+        if (code.Length == NumericConstants.Int32(8))
         {
-            code = code.Insert(NumericConstants.gi(4), ResourceStrings.GetString(21886));
+            code = code.Insert(NumericConstants.Int32(4), ResourceStrings.GetString(21886));
         }
 
         return code;
@@ -1489,7 +1489,7 @@ public static class AppUtilities
         if (checkBox.Checked)
         {
             panel.Tag = panel.Height.ToString();
-            panel.Height = checkBox.Height + NumericConstants.gi(2);
+            panel.Height = checkBox.Height + NumericConstants.Int32(2);
             return;
         }
 
@@ -1529,7 +1529,7 @@ public static class AppUtilities
 
     public static void SelectAllOnFocus(object sender, EventArgs e)
     {
-        (sender as NumericUpDown).Select(NumericConstants.gi(0), NumericConstants.gi(44));
+        (sender as NumericUpDown).Select(NumericConstants.Int32(0), NumericConstants.Int32(44));
     }
 
     public static void OnNumericKeyPress(object sender, KeyPressEventArgs e)
@@ -1544,17 +1544,17 @@ public static class AppUtilities
                 if (e.KeyChar == decimalSeparator && (sender as NumericUpDown).DecimalPlaces != 0)
                     return;
 
-                e.Handled = NumericConstants.gi(1) != 0;
+                e.Handled = NumericConstants.Int32(1) != 0;
                 SystemSounds.Asterisk.Play();
 
-                Action action = () => ShowWaitingForm(ResourceStrings.GetString(18620), NumericConstants.gi(67), ResourceStrings.GetString(18651), default(Point));
+                Action action = () => ShowWaitingForm(ResourceStrings.GetString(18620), NumericConstants.Int32(67), ResourceStrings.GetString(18651), default(Point));
 
                 Task.Run(action);
             }
         }
         catch
         {
-            e.Handled = NumericConstants.gi(0) != 0;
+            e.Handled = NumericConstants.Int32(0) != 0;
         }
     }
 
@@ -1595,7 +1595,7 @@ public static class AppUtilities
     public static void FocusParentOnWheel(object sender, EventArgs e)
     {
         // IMPEDE A ROLAGEM DO MOUSE NO CONTROLE
-        if (e is HandledMouseEventArgs handled) handled.Handled = NumericConstants.gi(1) != 0;
+        if (e is HandledMouseEventArgs handled) handled.Handled = NumericConstants.Int32(1) != 0;
         try
         {
             (sender as Control).Parent.Focus();
@@ -1606,7 +1606,7 @@ public static class AppUtilities
     public static bool IsClockInSync()
     {
         // Verifica se a hora local está a menos de uma hora da hora do ntp
-        int syncCount = NumericConstants.gi(0);
+        int syncCount = NumericConstants.Int32(0);
         string primaryServer = ResourceStrings.GetString(21864);
         string secondaryServer = ResourceStrings.GetString(21912);
 
@@ -1619,8 +1619,8 @@ public static class AppUtilities
                 DateTime primaryTime = GetNetworkTime(primaryServer);
                 TimeSpan difference = now - primaryTime;
 
-                if (Math.Abs(difference.TotalHours) < NumericConstants.gl(1))
-                    syncCount += NumericConstants.gi(1);
+                if (Math.Abs(difference.TotalHours) < NumericConstants.Double(1))
+                    syncCount += NumericConstants.Int32(1);
             }
             catch { }
 
@@ -1631,17 +1631,17 @@ public static class AppUtilities
                     DateTime secondaryTime = GetNetworkTime(secondaryServer);
                     TimeSpan difference = now - secondaryTime;
 
-                    if (Math.Abs(difference.TotalHours) < NumericConstants.gl(1))
-                        syncCount += NumericConstants.gi(1);
+                    if (Math.Abs(difference.TotalHours) < NumericConstants.Double(1))
+                        syncCount += NumericConstants.Int32(1);
                 }
             }
             catch { }
 
-            return !(syncCount < NumericConstants.gi(1));
+            return !(syncCount < NumericConstants.Int32(1));
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
 
@@ -1653,13 +1653,13 @@ public static class AppUtilities
 
     public static bool IsSerialNumberPresent(string serialNumber)
     {
-        bool found = NumericConstants.gi(0) != 0;
+        bool found = NumericConstants.Int32(0) != 0;
         try
         {
             if (string.IsNullOrEmpty(serialNumber))
-                return NumericConstants.gi(0) != 0;
+                return NumericConstants.Int32(0) != 0;
 
-            serialNumber = serialNumber.TrimEnd((char)NumericConstants.gi(45));
+            serialNumber = serialNumber.TrimEnd((char)NumericConstants.Int32(45));
 
             using (var searcher = new ManagementObjectSearcher(ResourceStrings.GetString(21899)))
             using (var moc = searcher.Get())
@@ -1689,7 +1689,7 @@ public static class AppUtilities
                                                     if (mo[ResourceStrings.GetString(22262)].ToString().ToUpperInvariant().Contains(ResourceStrings.GetString(22268)) ||
                                                         mo[ResourceStrings.GetString(22251)].ToString().ToUpperInvariant().Contains(ResourceStrings.GetString(22293)))
                                                     {
-                                                        found = NumericConstants.gi(1) != 0;
+                                                        found = NumericConstants.Int32(1) != 0;
                                                         break;
                                                     }
                                                 }
@@ -1704,7 +1704,7 @@ public static class AppUtilities
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
 
@@ -1735,22 +1735,22 @@ public static class AppUtilities
         bool exists = File.Exists(path);
 
         if (!exists)
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
 
         XmlDocument xmlDocument = new XmlDocument
         {
             XmlResolver = null,
 
-            PreserveWhitespace = NumericConstants.gi(1) != 0
+            PreserveWhitespace = NumericConstants.Int32(1) != 0
         };
 
         try
         {
             xmlDocument.Load(path);
         }
-        catch { return NumericConstants.gi(0) != 0; }
+        catch { return NumericConstants.Int32(0) != 0; }
 
-        return NumericConstants.gi(1) != 0;
+        return NumericConstants.Int32(1) != 0;
     }
 
     public static void ShowTimedMessage(Point location, string message, int duration = 2000, string caption = "Aviso")
@@ -1758,7 +1758,7 @@ public static class AppUtilities
         // MENSAGEM QUE FECHA SOZINHA DEPOIS DO TEMPO INFORMADO
         var form = new Form
         {
-            Size = new Size(NumericConstants.gi(0), NumericConstants.gi(0)),
+            Size = new Size(NumericConstants.Int32(0), NumericConstants.Int32(0)),
             StartPosition = FormStartPosition.Manual,
             Location = location
         };
@@ -1772,7 +1772,7 @@ public static class AppUtilities
         // PERGUNTA QUE FECHA SOZINHA DEPOIS DO TEMPO INFORMADO
         var form = new Form
         {
-            Size = new Size(NumericConstants.gi(0), NumericConstants.gi(0)),
+            Size = new Size(NumericConstants.Int32(0), NumericConstants.Int32(0)),
             StartPosition = FormStartPosition.Manual,
             Location = location
         };
@@ -1788,37 +1788,37 @@ public static class AppUtilities
         Label lblMensagem = new Label();
 
         //Propriedades do Formulário
-        form.TopMost = NumericConstants.gi(1) != 0;                                     //Forçar foco
+        form.TopMost = NumericConstants.Int32(1) != 0;                                     //Forçar foco
         form.Text = caption;
-        form.MaximizeBox = NumericConstants.gi(0) != 0;                                 //Ocultar Máximizar
-        form.MinimizeBox = NumericConstants.gi(0) != 0;                                 //Ocultar Minimizar
-        form.ControlBox = NumericConstants.gi(0) != 0;                                  //Ocultar os botões de controle
+        form.MaximizeBox = NumericConstants.Int32(0) != 0;                                 //Ocultar Máximizar
+        form.MinimizeBox = NumericConstants.Int32(0) != 0;                                 //Ocultar Minimizar
+        form.ControlBox = NumericConstants.Int32(0) != 0;                                  //Ocultar os botões de controle
         form.FormBorderStyle = FormBorderStyle.FixedSingle;                             //Borda simples fixa
         form.Cursor = Cursors.WaitCursor;                                               //Cursor de espera no formulário
-        form.ShowIcon = NumericConstants.gi(0) != 0;                                    //Esconder o Icone
-        form.ShowInTaskbar = NumericConstants.gi(0) != 0;                               //Esconder da barra de tarefas
+        form.ShowIcon = NumericConstants.Int32(0) != 0;                                    //Esconder o Icone
+        form.ShowInTaskbar = NumericConstants.Int32(0) != 0;                               //Esconder da barra de tarefas
 
         //Propriedades do Label
         lblMensagem.Parent = form;
-        lblMensagem.AutoSize = NumericConstants.gi(0) != 0;                             //Permite AutoRedimenciona - NÃO
+        lblMensagem.AutoSize = NumericConstants.Int32(0) != 0;                             //Permite AutoRedimenciona - NÃO
 
         //Definir altura do formulário dinamicamente
-        int numeroLinhas = message.Length / NumericConstants.gi(48);                    //Calcular número de linhas existentes
-        if (numeroLinhas < NumericConstants.gi(1))
-            numeroLinhas = NumericConstants.gi(1);
+        int numeroLinhas = message.Length / NumericConstants.Int32(48);                    //Calcular número de linhas existentes
+        if (numeroLinhas < NumericConstants.Int32(1))
+            numeroLinhas = NumericConstants.Int32(1);
 
-        form.Width = NumericConstants.gi(49);                                           //Informar largura do Form
-        form.Height = numeroLinhas * NumericConstants.gi(35);                           //Definir altura dinâmicamente
-        if (form.Height < NumericConstants.gi(50))                                      //Altura mínima da Tela.
-            form.Height = NumericConstants.gi(50);
-        if (form.Height > NumericConstants.gi(51))                                      //Altura máxima da Tela.
-            form.Height = NumericConstants.gi(51);
+        form.Width = NumericConstants.Int32(49);                                           //Informar largura do Form
+        form.Height = numeroLinhas * NumericConstants.Int32(35);                           //Definir altura dinâmicamente
+        if (form.Height < NumericConstants.Int32(50))                                      //Altura mínima da Tela.
+            form.Height = NumericConstants.Int32(50);
+        if (form.Height > NumericConstants.Int32(51))                                      //Altura máxima da Tela.
+            form.Height = NumericConstants.Int32(51);
 
-        lblMensagem.Width = form.Width - NumericConstants.gi(52);                       //Largura do Label de mensagem
-        lblMensagem.Height = form.Height - NumericConstants.gi(53);                     //Altura do Label de mensagem
-        lblMensagem.Left = NumericConstants.gi(54);                                     //Posição horizontal esquerda
-        lblMensagem.Top = NumericConstants.gi(12);                                      //Posição vertical superior
-        lblMensagem.Font = new Font(ResourceStrings.GetString(22381), NumericConstants.gk(1), FontStyle.Bold);  //Fonte do texto e tamanho
+        lblMensagem.Width = form.Width - NumericConstants.Int32(52);                       //Largura do Label de mensagem
+        lblMensagem.Height = form.Height - NumericConstants.Int32(53);                     //Altura do Label de mensagem
+        lblMensagem.Left = NumericConstants.Int32(54);                                     //Posição horizontal esquerda
+        lblMensagem.Top = NumericConstants.Int32(12);                                      //Posição vertical superior
+        lblMensagem.Font = new Font(ResourceStrings.GetString(22381), NumericConstants.Single(1), FontStyle.Bold);  //Fonte do texto e tamanho
         lblMensagem.ForeColor = Color.Navy;                                             //Cor da Mensagem Modelo Obbetia
         lblMensagem.TextAlign = ContentAlignment.TopCenter;                             //Alinhar texto no topo ao centro
 
@@ -1832,11 +1832,11 @@ public static class AppUtilities
 
             Screen screen = Screen.FromControl(form);
             Rectangle bounds = screen.Bounds;
-            int top = bounds.Height / NumericConstants.gi(2) - form.Height / NumericConstants.gi(2);
+            int top = bounds.Height / NumericConstants.Int32(2) - form.Height / NumericConstants.Int32(2);
             form.Top = bounds.Top + top;
 
             bounds = screen.Bounds;
-            int left = bounds.Width / NumericConstants.gi(2) - form.Width / NumericConstants.gi(2);
+            int left = bounds.Width / NumericConstants.Int32(2) - form.Width / NumericConstants.Int32(2);
             form.Left = bounds.Left + left;
         }
         else
@@ -1860,11 +1860,11 @@ public static class AppUtilities
         try
         {
             DateTime.Parse(text);
-            return NumericConstants.gi(1) != 0;
+            return NumericConstants.Int32(1) != 0;
         }
         catch
         {
-            return NumericConstants.gi(0) != 0;
+            return NumericConstants.Int32(0) != 0;
         }
     }
 
@@ -1877,37 +1877,37 @@ public static class AppUtilities
         }
         catch (IOException)
         {
-            return NumericConstants.gi(1) != 0;
+            return NumericConstants.Int32(1) != 0;
         }
         catch (Exception)
         {
             throw;
         }
 
-        return NumericConstants.gi(0) != 0;
+        return NumericConstants.Int32(0) != 0;
     }
 
     public static bool WaitForFileAccess(string path, int attempts = 3)
     {
         // VERIFICA EM TENTATIVAS SE O ARQUIVO ESTA LIBERADO
-        int counter = NumericConstants.gi(0);
+        int counter = NumericConstants.Int32(0);
         while (true)
         {
             if (CanOpenFile(path))
             {
-                counter = counter + NumericConstants.gi(1);
+                counter = counter + NumericConstants.Int32(1);
                 Thread.Sleep(1000);
             }
             else
             {
-                return NumericConstants.gi(1) != 0;
+                return NumericConstants.Int32(1) != 0;
             }
 
             if (counter >= attempts)
                 break;
         }
 
-        return NumericConstants.gi(0) != 0;
+        return NumericConstants.Int32(0) != 0;
     }
 
     public static string CollapseWhitespace(string text)
@@ -1923,10 +1923,10 @@ public static class AppUtilities
         int mode = 1)
     {
         DialogResult should;
-        if (mode != NumericConstants.gi(2))
+        if (mode != NumericConstants.Int32(2))
             should = MessageBox.Show(new Form
             {
-                TopMost = NumericConstants.gi(1) != 0,
+                TopMost = NumericConstants.Int32(1) != 0,
                 StartPosition = FormStartPosition.Manual,
                 Location = location
             }, message, caption, MessageBoxButtons.YesNo,
@@ -1934,7 +1934,7 @@ public static class AppUtilities
         else
             should = MessageBox.Show(new Form
             {
-                TopMost = NumericConstants.gi(1) != 0,
+                TopMost = NumericConstants.Int32(1) != 0,
                 StartPosition = FormStartPosition.Manual,
                 Location = location
             }, message, caption, MessageBoxButtons.YesNo,
@@ -1953,7 +1953,7 @@ public static class AppUtilities
     {
         MessageBox.Show(new Form
         {
-            TopMost = NumericConstants.gi(1) != 0,
+            TopMost = NumericConstants.Int32(1) != 0,
             StartPosition = FormStartPosition.Manual,
             Location = location
         }, message, caption, MessageBoxButtons.OK,
@@ -1986,11 +1986,11 @@ public static class AppUtilities
             byte[] iv = Encoding.UTF8.GetBytes(ResourceStrings.GetString(22481));
             byte[] bytes = Encoding.UTF8.GetBytes(text);
             byte[] array = null;
-            byte[] key = new PasswordDeriveBytes(password, null).GetBytes(NumericConstants.gi(42));
+            byte[] key = new PasswordDeriveBytes(password, null).GetBytes(NumericConstants.Int32(42));
             ICryptoTransform transform = new RijndaelManaged { Mode = CipherMode.CBC }.CreateEncryptor(key, iv);
             var memory = new MemoryStream();
             var crypto = new CryptoStream(memory, transform, CryptoStreamMode.Write);
-            crypto.Write(bytes, NumericConstants.gi(0), bytes.Length);
+            crypto.Write(bytes, NumericConstants.Int32(0), bytes.Length);
             crypto.FlushFinalBlock();
             array = memory.ToArray();
             memory.Close();
@@ -2010,17 +2010,17 @@ public static class AppUtilities
             byte[] iv = Encoding.UTF8.GetBytes(ResourceStrings.GetString(22464));
             byte[] bytes = Convert.FromBase64String(text);
             byte[] array = null;
-            byte[] key = new PasswordDeriveBytes(password, null).GetBytes(NumericConstants.gi(42));
+            byte[] key = new PasswordDeriveBytes(password, null).GetBytes(NumericConstants.Int32(42));
             ICryptoTransform transform = new RijndaelManaged { Mode = CipherMode.CBC }.CreateDecryptor(key, iv);
 
             var memory = new MemoryStream(bytes);
             var crypto = new CryptoStream(memory, transform, CryptoStreamMode.Read);
             array = new byte[bytes.Length];
-            int decryptedCount = crypto.Read(array, NumericConstants.gi(0), array.Length);
+            int decryptedCount = crypto.Read(array, NumericConstants.Int32(0), array.Length);
             memory.Close();
             crypto.Close();
 
-            return Encoding.UTF8.GetString(array, NumericConstants.gi(0), decryptedCount);
+            return Encoding.UTF8.GetString(array, NumericConstants.Int32(0), decryptedCount);
         }
 
         return string.Empty;
@@ -2045,11 +2045,11 @@ public static class AppUtilities
 
             if (range.Contains(ResourceStrings.GetString(22500)))
             {
-                float start = float.Parse(range.Substring(NumericConstants.gi(0), range.IndexOf(ResourceStrings.GetString(22500), StringComparison.CurrentCulture)));
+                float start = float.Parse(range.Substring(NumericConstants.Int32(0), range.IndexOf(ResourceStrings.GetString(22500), StringComparison.CurrentCulture)));
                 float end = float.Parse(range.Substring(range.IndexOf(ResourceStrings.GetString(22500), StringComparison.CurrentCulture) +
-                    NumericConstants.gi(1), range.Length - range.IndexOf(ResourceStrings.GetString(22500), StringComparison.CurrentCulture) - NumericConstants.gi(1)));
+                    NumericConstants.Int32(1), range.Length - range.IndexOf(ResourceStrings.GetString(22500), StringComparison.CurrentCulture) - NumericConstants.Int32(1)));
 
-                for (var value = start; value <= end; value = value + NumericConstants.gk(2))
+                for (var value = start; value <= end; value = value + NumericConstants.Single(2))
                 {
                     if (!string.IsNullOrEmpty(result)) result = result + ResourceStrings.GetString(22504);
                     result = result + Math.Truncate((double)value).ToString();
@@ -2083,9 +2083,9 @@ public static class AppUtilities
         if (!IsValidCpf(formatted))
             return cpf;
 
-        formatted = formatted.Insert(NumericConstants.gi(3), ResourceStrings.GetString(22510));
-        formatted = formatted.Insert(NumericConstants.gi(7), ResourceStrings.GetString(22510));
-        formatted = formatted.Insert(NumericConstants.gi(11), ResourceStrings.GetString(18456));
+        formatted = formatted.Insert(NumericConstants.Int32(3), ResourceStrings.GetString(22510));
+        formatted = formatted.Insert(NumericConstants.Int32(7), ResourceStrings.GetString(22510));
+        formatted = formatted.Insert(NumericConstants.Int32(11), ResourceStrings.GetString(18456));
 
         return formatted;
     }
@@ -2108,10 +2108,10 @@ public static class AppUtilities
         if (!IsValidCnpj(formatted))
             return cnpj;
 
-        formatted = formatted.Insert(NumericConstants.gi(2), ResourceStrings.GetString(18438));
-        formatted = formatted.Insert(NumericConstants.gi(6), ResourceStrings.GetString(18438));
-        formatted = formatted.Insert(NumericConstants.gi(10), ResourceStrings.GetString(18436));
-        formatted = formatted.Insert(NumericConstants.gi(54), ResourceStrings.GetString(18432));
+        formatted = formatted.Insert(NumericConstants.Int32(2), ResourceStrings.GetString(18438));
+        formatted = formatted.Insert(NumericConstants.Int32(6), ResourceStrings.GetString(18438));
+        formatted = formatted.Insert(NumericConstants.Int32(10), ResourceStrings.GetString(18436));
+        formatted = formatted.Insert(NumericConstants.Int32(54), ResourceStrings.GetString(18432));
 
         return formatted;
     }
@@ -2122,11 +2122,11 @@ public static class AppUtilities
         string result = text;
         try
         {
-            while (result.Length > NumericConstants.gi(0))
+            while (result.Length > NumericConstants.Int32(0))
             {
-                if (result[NumericConstants.gi(0)] == NumericConstants.gi(30))
+                if (result[NumericConstants.Int32(0)] == NumericConstants.Int32(30))
                 {
-                    result = result.Remove(NumericConstants.gi(0), NumericConstants.gi(1));
+                    result = result.Remove(NumericConstants.Int32(0), NumericConstants.Int32(1));
                     continue;
                 }
 
@@ -2160,48 +2160,48 @@ public static class AppUtilities
 
     public static Bitmap AdjustContrast(this Bitmap bitmap, int contrast)
     {
-        var canvas = bitmap.LockBits(new Rectangle(NumericConstants.gi(0), NumericConstants.gi(0), bitmap.Width, bitmap.Height),
+        var canvas = bitmap.LockBits(new Rectangle(NumericConstants.Int32(0), NumericConstants.Int32(0), bitmap.Width, bitmap.Height),
             ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
 
         var bytes = new byte[canvas.Stride * canvas.Height];
 
-        Marshal.Copy(canvas.Scan0, bytes, NumericConstants.gi(0), bytes.Length);
+        Marshal.Copy(canvas.Scan0, bytes, NumericConstants.Int32(0), bytes.Length);
         bitmap.UnlockBits(canvas);
 
-        double k = Math.Pow((NumericConstants.gl(2) + contrast) / NumericConstants.gl(2), NumericConstants.gl(3));
+        double k = Math.Pow((NumericConstants.Double(2) + contrast) / NumericConstants.Double(2), NumericConstants.Double(3));
 
-        for (int i = NumericConstants.gi(0); i + NumericConstants.gi(4) < bytes.Length; i += NumericConstants.gi(4))
+        for (int i = NumericConstants.Int32(0); i + NumericConstants.Int32(4) < bytes.Length; i += NumericConstants.Int32(4))
         {
-            double b = ((bytes[i] / NumericConstants.gl(4) - NumericConstants.gl(5)) * k + NumericConstants.gl(5)) * NumericConstants.gl(4);
-            double g = ((bytes[i + NumericConstants.gi(1)] / NumericConstants.gl(4) - NumericConstants.gl(5)) * k + NumericConstants.gl(5)) * NumericConstants.gl(4);
-            double r = ((bytes[i + NumericConstants.gi(2)] / NumericConstants.gl(4) - NumericConstants.gl(5)) * k + NumericConstants.gl(5)) * NumericConstants.gl(4);
+            double b = ((bytes[i] / NumericConstants.Double(4) - NumericConstants.Double(5)) * k + NumericConstants.Double(5)) * NumericConstants.Double(4);
+            double g = ((bytes[i + NumericConstants.Int32(1)] / NumericConstants.Double(4) - NumericConstants.Double(5)) * k + NumericConstants.Double(5)) * NumericConstants.Double(4);
+            double r = ((bytes[i + NumericConstants.Int32(2)] / NumericConstants.Double(4) - NumericConstants.Double(5)) * k + NumericConstants.Double(5)) * NumericConstants.Double(4);
 
-            if (b > NumericConstants.gl(4))
-                b = NumericConstants.gl(4);
-            else if (b < NumericConstants.gl(6))
-                b = NumericConstants.gl(6);
+            if (b > NumericConstants.Double(4))
+                b = NumericConstants.Double(4);
+            else if (b < NumericConstants.Double(6))
+                b = NumericConstants.Double(6);
 
-            if (g > NumericConstants.gl(4))
-                g = NumericConstants.gl(4);
-            else if (g < NumericConstants.gl(6))
-                g = NumericConstants.gl(6);
+            if (g > NumericConstants.Double(4))
+                g = NumericConstants.Double(4);
+            else if (g < NumericConstants.Double(6))
+                g = NumericConstants.Double(6);
 
-            if (r > NumericConstants.gl(4))
-                r = NumericConstants.gl(4);
-            else if (r < NumericConstants.gl(6))
-                r = NumericConstants.gl(6);
+            if (r > NumericConstants.Double(4))
+                r = NumericConstants.Double(4);
+            else if (r < NumericConstants.Double(6))
+                r = NumericConstants.Double(6);
 
             bytes[i] = (byte)b;
-            bytes[i + NumericConstants.gi(1)] = (byte)g;
-            bytes[i + NumericConstants.gi(2)] = (byte)r;
+            bytes[i + NumericConstants.Int32(1)] = (byte)g;
+            bytes[i + NumericConstants.Int32(2)] = (byte)r;
         }
 
         Bitmap retvalue = new Bitmap(bitmap.Width, bitmap.Height);
 
-        var data = retvalue.LockBits(new Rectangle(NumericConstants.gi(0), NumericConstants.gi(0), retvalue.Width, retvalue.Height),
+        var data = retvalue.LockBits(new Rectangle(NumericConstants.Int32(0), NumericConstants.Int32(0), retvalue.Width, retvalue.Height),
             ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
 
-        Marshal.Copy(bytes, NumericConstants.gi(0), data.Scan0, bytes.Length);
+        Marshal.Copy(bytes, NumericConstants.Int32(0), data.Scan0, bytes.Length);
         retvalue.UnlockBits(data);
 
         return retvalue;
@@ -2213,13 +2213,13 @@ public static class AppUtilities
     public static void SetStatusLabel(string text1, string text2, ToolStripLabel label)
     {
         label.Text = ResourceStrings.GetString(18480) + text1.Trim() + ResourceStrings.GetString(18480) + text2.Trim() + ResourceStrings.GetString(18480);
-        label.Visible = NumericConstants.gi(1) != 0;
+        label.Visible = NumericConstants.Int32(1) != 0;
         Application.DoEvents();
     }
 
     public static void HideStatusLabel(ToolStripStatusLabel label)
     {
-        label.Visible = NumericConstants.gi(0) != 0;
+        label.Visible = NumericConstants.Int32(0) != 0;
         Application.DoEvents();
     }
 
@@ -2228,7 +2228,7 @@ public static class AppUtilities
     #region funçoes de verificação de aplicativos em running
     public static bool IsApplicationRunning()
     {
-        return Process.GetProcessesByName(ResourceStrings.GetString(18485)).Length > NumericConstants.gi(0);
+        return Process.GetProcessesByName(ResourceStrings.GetString(18485)).Length > NumericConstants.Int32(0);
     }
     #endregion
 
@@ -2239,13 +2239,13 @@ public static class AppUtilities
         if (text == null) return null;
         if (string.IsNullOrEmpty(oldValue)) return text;
 
-        var sb = new StringBuilder(Math.Min(NumericConstants.gi(57), text.Length));
-        int previousIndex = NumericConstants.gi(0);
+        var sb = new StringBuilder(Math.Min(NumericConstants.Int32(57), text.Length));
+        int previousIndex = NumericConstants.Int32(0);
 
         while (true)
         {
             int index = text.IndexOf(oldValue, previousIndex, comparison);
-            if (index < NumericConstants.gi(0))
+            if (index < NumericConstants.Int32(0))
             {
                 sb.Append(text, previousIndex, text.Length - previousIndex);
                 break;
@@ -2261,23 +2261,23 @@ public static class AppUtilities
 
     internal static string GetReleaseName(int release)
     {
-        if (release >= NumericConstants.gi(58))
+        if (release >= NumericConstants.Int32(58))
             return ResourceStrings.GetString(18521);
-        if (release >= NumericConstants.gi(59))
+        if (release >= NumericConstants.Int32(59))
             return ResourceStrings.GetString(18506);
-        if (release >= NumericConstants.gi(60))
+        if (release >= NumericConstants.Int32(60))
             return ResourceStrings.GetString(18508);
-        if (release >= NumericConstants.gi(61))
+        if (release >= NumericConstants.Int32(61))
             return ResourceStrings.GetString(18544);
-        if (release >= NumericConstants.gi(62))
+        if (release >= NumericConstants.Int32(62))
             return ResourceStrings.GetString(18554);
-        if (release >= NumericConstants.gi(63))
+        if (release >= NumericConstants.Int32(63))
             return ResourceStrings.GetString(18556);
-        if (release >= NumericConstants.gi(64))
+        if (release >= NumericConstants.Int32(64))
             return ResourceStrings.GetString(18528);
-        if (release >= NumericConstants.gi(65))
+        if (release >= NumericConstants.Int32(65))
             return ResourceStrings.GetString(18538);
-        if (release >= NumericConstants.gi(66))
+        if (release >= NumericConstants.Int32(66))
             return ResourceStrings.GetString(18540);
         return ResourceStrings.GetString(18576);
     }

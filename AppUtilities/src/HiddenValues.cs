@@ -7,8 +7,7 @@ internal static class ResourceStrings
 
 internal static class NumericConstants
 {
-    internal static int gi(int value) => value;
-    internal static int gj(int value) => value;
-    internal static float gk(float value) => value;
-    internal static double gl(double value) => value;
+    internal static int Int32(int value) => value;
+    internal static float Single(float value) => value;
+    internal static double Double(double value) => value;
 }
