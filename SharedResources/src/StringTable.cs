@@ -13,20 +13,10 @@ internal static class Textos
     internal static string Obter(int id) => StringTable.GetString(id);
 }
 
-internal static class ai
+internal static class NumericConstants
 {
-    internal static string lue(int id) => StringTable.GetString(id);
-}
-
-internal static class al
-{
-    internal static int lui(int value) => value;
-    internal static long lul(long value) => value;
-}
-
-internal static class b
-{
-    internal static string roy => StringTable.GetString(-1445000001);
+    internal static int Int32(int value) => value;
+    internal static long Int64(long value) => value;
 }
 
 namespace Obbetia.csSharedResources
@@ -34,7 +24,7 @@ namespace Obbetia.csSharedResources
     internal static class StringsCommon
     {
         internal static string CaptionAviso => StringTable.GetString(-1445000000);
-        internal static string dbz() => CaptionAviso;
+        internal static string CaptionPergunta => StringTable.GetString(-1445000001);
     }
 }
 

@@ -707,7 +707,7 @@ namespace SharedResources
         /// </summary>
         private void fiu(string texto, bool achado, bool cadeia, ref p segmentos)
         {
-            string[] nomes = { ai.lue(154002), ai.lue(153847), ai.lue(154601), ai.lue(154333), ai.lue(154131), ai.lue(140674), ai.lue(140513), ai.lue(144595) };
+            string[] nomes = { StringTable.GetString(154002), StringTable.GetString(153847), StringTable.GetString(154601), StringTable.GetString(154333), StringTable.GetString(154131), StringTable.GetString(140674), StringTable.GetString(140513), StringTable.GetString(144595) };
             for (int i = 0; i < nomes.Length; i++)
             {
                 if (!texto.Contains(nomes[i]))
