@@ -91,20 +91,20 @@ namespace SharedResources
             if (FormPrincipal.TituloSublinhado == StringTable.GetString(1387))
             {
                 // Wraps are applied in a fixed order: underline, then bold, then italic. Each wrap
-                // passes the current title through fb.mgg and adds its own opening and closing
+                // trims the current title and adds its own opening and closing
                 // pieces, so with all three on, the italic pieces end up outermost and the
                 // underline pieces innermost.
-                titulo_a_inserir = StringTable.GetString(1405) + fb.mgg(titulo_a_inserir) + StringTable.GetString(1359);
+                titulo_a_inserir = StringTable.GetString(1405) + titulo_a_inserir.Trim() + StringTable.GetString(1359);
             }
 
             if (FormPrincipal.TituloNegrito == StringTable.GetString(1387))
             {
-                titulo_a_inserir = StringTable.GetString(14947) + fb.mgg(titulo_a_inserir) + StringTable.GetString(14919);
+                titulo_a_inserir = StringTable.GetString(14947) + titulo_a_inserir.Trim() + StringTable.GetString(14919);
             }
 
             if (FormPrincipal.TituloItalico == StringTable.GetString(1387))
             {
-                titulo_a_inserir = StringTable.GetString(13384) + fb.mgg(titulo_a_inserir) + StringTable.GetString(13629);
+                titulo_a_inserir = StringTable.GetString(13384) + titulo_a_inserir.Trim() + StringTable.GetString(13629);
             }
 
             // The pair StringTable.GetString(13577) and StringTable.GetString(13598) encloses the title after all style wraps.
@@ -2784,11 +2784,12 @@ namespace SharedResources
                 }
             }
 
-            // The list passes through d.ceu, fb.mgg and d.cep and is followed by o.ddk. The same
-            // treatment is given to the second list below.
+            // The list passes through AppUtilities.JoinWithConjunction, Trim and
+            // AppUtilities.TrimTrailingSeparator and is followed by o.ddk. The same treatment is
+            // given to the second list below.
             if (qtdSegmentosNormais > 0)
             {
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(fb.mgg(AppUtilities.JoinWithConjunction(segmentosNormais, qtdSegmentosNormais))) + o.ddk;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(AppUtilities.JoinWithConjunction(segmentosNormais, qtdSegmentosNormais).Trim()) + o.ddk;
             }
 
             // Entries 0 to 14 are appended in index order, which is where the order from d.cfp
@@ -2836,7 +2837,7 @@ namespace SharedResources
             }
             if (qtdOutrosSegmentosNormais > 0)
             {
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(fb.mgg(AppUtilities.JoinWithConjunction(outrosSegmentosNormais, qtdOutrosSegmentosNormais))) + o.ddk;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(AppUtilities.JoinWithConjunction(outrosSegmentosNormais, qtdOutrosSegmentosNormais).Trim()) + o.ddk;
             }
 
             // o.ddp is written only when both fiw and fiz hold and neither eog nor eoh is ticked.
