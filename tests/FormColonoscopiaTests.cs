@@ -42,7 +42,7 @@ public class FormColonoscopiaTests : IDisposable
         Assert.Empty(Press("tsBtnLaudar"));
         Assert.Contains("NORMAL", FormPrincipal.Rtf_string);
         Assert.DoesNotContain("RESTANTE", FormPrincipal.Rtf_string);
-        Assert.True((bool)typeof(FormColonoscopia).GetField("edw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+        Assert.True((bool)typeof(FormColonoscopia).GetField("exameNormal", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
         Assert.Equal(FormPrincipal.Rtf_string, Clipboard.GetDataObject().GetData(DataFormats.Rtf));
     }
 

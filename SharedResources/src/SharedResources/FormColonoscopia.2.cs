@@ -11,13 +11,13 @@ namespace SharedResources
         /// directly. The steps run in order: clear the main window's identifiers, reset every
         /// field, set the date, refresh the dependent views, then scroll.
         /// </summary>
-        private void ezu(object sender, EventArgs e) {
+        private void tsBtnNovo_Click(object sender, EventArgs e) {
             (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).ResetaIdentificadoresDoLaudo();
-            ezt();
-            // edw and the other calls below that pass NumericConstants.Int32(2) instead of NumericConstants.Int32(0) take a
+            LimpaComboBoxes();
+            // exameNormal and the other calls below that pass NumericConstants.Int32(2) instead of NumericConstants.Int32(0) take a
             // separate default from the rest. A bulk edit that gives every control NumericConstants.Int32(0)
             // should leave these alone.
-            edw = NumericConstants.Int32(2) != 0;
+            exameNormal = NumericConstants.Int32(2) != 0;
             // Each line here sets one checkbox's Checked, worked out by comparing NumericConstants.Int32(...) with
             // zero. A new finding control has to be added to this list, or it keeps its value from
             // the previous report.
@@ -376,8 +376,8 @@ namespace SharedResources
             // The dependent views are refreshed only after every field and the date have been
             // reset, so they read the cleared state. Moving these calls above the resets would
             // make them work from the previous report's values.
-            fcq();
-            ezv();
+            AtualizaEscolhasDeSegmento();
+            AtualizaExtrasDeEnv();
             // d.cdy receives the whole form, not a single control. It therefore runs once, after
             // all the changes above.
             AppUtilities.AttachNumericEvents(this);

@@ -2,11 +2,11 @@
  * Validates the ticked options and writes the whole report into the shared
  * FormPrincipal.Rtf_string. Findings go either into local blocks bloco1 to bloco7, whose place in
  * the report is fixed, or into FormPrincipal.Array_rtf_string slots whose positions come from
- * d.cfp and Ordem_dos_Paragrafos_Colonoscopia. While reading findings, ezx clears flags in the
+ * d.cfp and Ordem_dos_Paragrafos_Colonoscopia. While reading findings, tsBtnLaudar_Click clears flags in the
  * local segmentos, and these flags later decide which segments are listed as normal and which
  * biopsy sites are accepted. The first invalid entry shows a warning and returns, so nothing is
  * copied. After validation the text is joined, the conclusion is chosen with the help of the field
- * edw, and the result is closed, adjusted and copied.
+ * exameNormal, and the result is closed, adjusted and copied.
  */
 using System;
 using System.Linq;
@@ -24,7 +24,7 @@ namespace SharedResources
         /// the caption from StringsCommon.CaptionAviso, then return, which ends the run before the
         /// clipboard copy.
         /// </summary>
-        void ezx(object sender, System.EventArgs e)
+        void tsBtnLaudar_Click(object sender, System.EventArgs e)
         {
             // In capture mode, this form and its type are passed to TestClass before any text is
             // built, so what is captured reflects the options used for this very report.
@@ -40,10 +40,10 @@ namespace SharedResources
             // one chain position, as the checks after the biopsy section show.
             p segmentos;
             string tags = string.Empty;
-            // edw is a field, not a local. Every run sets it to true here, and each conclusion
-            // branch that reports a finding sets it to false. At the end, a true edw selects
+            // exameNormal is a field, not a local. Every run sets it to true here, and each conclusion
+            // branch that reports a finding sets it to false. At the end, a true exameNormal selects
             // ConclusaoExameNormal and a false one selects ConclusaoRestanteDoExameNormal.
-            edw = true;
+            exameNormal = true;
             // All fifteen flags start true, and the code in this method only ever sets them to
             // false afterwards, so a flag cleared by one finding is not restored by a later one.
             segmentos.fji = true;
@@ -342,13 +342,13 @@ namespace SharedResources
             }
 
             // d.cfv receives o.ddu and seven value arguments, of which only the first, ego.Text,
-            // is non-empty. ego.Text is then handed to fiu with segmentos by ref, so that call may
+            // is non-empty. ego.Text is then handed to RetiraSegmentosCitados with segmentos by ref, so that call may
             // update segment flags. The same ego.Text is checked against the chain flags again
             // near the end.
             if (egl.Checked)
             {
                 bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.ddu, ego.Text, "", "", "", "", "", "");
-                fiu(ego.Text, false, true, ref segmentos);
+                RetiraSegmentosCitados(ego.Text, false, true, ref segmentos);
             }
 
             // egv needs text in egu. When erg is also ticked, erf must be nonzero and the
@@ -374,9 +374,9 @@ namespace SharedResources
                 {
                     bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.dds, egu.Text, "", "", "", "", "", "");
                 }
-                // fiu runs for egv whichever form was written, with the same false and true
+                // RetiraSegmentosCitados runs for egv whichever form was written, with the same false and true
                 // arguments as the egl call.
-                fiu(egu.Text, false, true, ref segmentos);
+                RetiraSegmentosCitados(egu.Text, false, true, ref segmentos);
             }
 
             // The sum uses the three controls' Value, while the sentence shows their Text, and the
@@ -501,9 +501,9 @@ namespace SharedResources
                     return;
                 }
                 FormPrincipal.Array_rtf_string[paragrafo12] += StringTable.GetString(26955) + enz.Text + StringTable.GetString(28196) + esz.Text + StringTable.GetString(28228);
-                // fiu receives enz.Text with true, false. eod below passes its own text with true,
+                // RetiraSegmentosCitados receives enz.Text with true, false. eod below passes its own text with true,
                 // true.
-                fiu(enz.Text, true, false, ref segmentos);
+                RetiraSegmentosCitados(enz.Text, true, false, ref segmentos);
                 if (eob.Checked)
                 {
                     FormPrincipal.Array_rtf_string[paragrafo12] += StringTable.GetString(28330);
@@ -520,7 +520,7 @@ namespace SharedResources
                     return;
                 }
                 FormPrincipal.Array_rtf_string[paragrafo12] += StringTable.GetString(26955) + eoa.Text + StringTable.GetString(26523);
-                fiu(eoa.Text, true, true, ref segmentos);
+                RetiraSegmentosCitados(eoa.Text, true, true, ref segmentos);
                 if (eny.Checked)
                 {
                     FormPrincipal.Array_rtf_string[paragrafo12] += StringTable.GetString(28330);
@@ -836,9 +836,9 @@ namespace SharedResources
                         }
                     }
                     // eme.Text is the third required text of the slot. It is also the value the
-                    // conclusion collects into locais, and here it is handed to fiu with true,
+                    // conclusion collects into locais, and here it is handed to RetiraSegmentosCitados with true,
                     // false.
-                    fiu(eme.Text, true, false, ref segmentos);
+                    RetiraSegmentosCitados(eme.Text, true, false, ref segmentos);
                 }
 
                 // Slot 2 repeats slot 1's rules with the elz to elq controls. It uses the same
@@ -950,11 +950,11 @@ namespace SharedResources
                             extra2 += StringTable.GetString(51700);
                         }
                     }
-                    fiu(eln.Text, true, false, ref segmentos);
+                    RetiraSegmentosCitados(eln.Text, true, false, ref segmentos);
                 }
 
                 // Slot 3 repeats the same rules with the evd to euu controls, and its third text
-                // eur goes to fiu.
+                // eur goes to RetiraSegmentosCitados.
                 if (exv.Checked)
                 {
                     qtdLesoes += 1;
@@ -1062,11 +1062,11 @@ namespace SharedResources
                             extra3 += StringTable.GetString(51700);
                         }
                     }
-                    fiu(eur.Text, true, false, ref segmentos);
+                    RetiraSegmentosCitados(eur.Text, true, false, ref segmentos);
                 }
 
                 // Slot 4 repeats the same rules with the eug to etx controls, and its third text
-                // etu goes to fiu.
+                // etu goes to RetiraSegmentosCitados.
                 if (exu.Checked)
                 {
                     qtdLesoes += 1;
@@ -1174,7 +1174,7 @@ namespace SharedResources
                             extra4 += StringTable.GetString(51700);
                         }
                     }
-                    fiu(etu.Text, true, false, ref segmentos);
+                    RetiraSegmentosCitados(etu.Text, true, false, ref segmentos);
                 }
 
                 // Grouping runs only with two or more slots, and each slot is compared with a
@@ -1472,8 +1472,8 @@ namespace SharedResources
                 {
                     FormPrincipal.Array_rtf_string[paragrafo9] += StringTable.GetString(77332);
                 }
-                // fiu receives eiu.Text, the same text the conclusion names for this finding.
-                fiu(eiu.Text, true, false, ref segmentos);
+                // RetiraSegmentosCitados receives eiu.Text, the same text the conclusion names for this finding.
+                RetiraSegmentosCitados(eiu.Text, true, false, ref segmentos);
             }
 
             // ejy repeats the eix rules with its own controls and the same pieces, writing into
@@ -1576,7 +1576,7 @@ namespace SharedResources
                 {
                     FormPrincipal.Array_rtf_string[paragrafo9] += StringTable.GetString(77332);
                 }
-                fiu(ejv.Text, true, false, ref segmentos);
+                RetiraSegmentosCitados(ejv.Text, true, false, ref segmentos);
             }
 
             // Four variants share one location evv and one value evy. evy is checked once for the
@@ -1627,8 +1627,8 @@ namespace SharedResources
                     }
                     FormPrincipal.Array_rtf_string[paragrafo9] += SLCln + StringTable.GetString(87485) + evv.Text + StringTable.GetString(86500) + evy.Text + StringTable.GetString(87585);
                 }
-                // fiu runs once for evv, however many variants are ticked.
-                fiu(evv.Text, true, false, ref segmentos);
+                // RetiraSegmentosCitados runs once for evv, however many variants are ticked.
+                RetiraSegmentosCitados(evv.Text, true, false, ref segmentos);
                 // evs, evt and evu use the two-level pattern.
                 if (evs.Checked)
                 {
@@ -1670,16 +1670,16 @@ namespace SharedResources
                 // The sentence continues with ele.Text, StringTable.GetString(85666) and elf.Text, so elf is
                 // named as the place of this finding.
                 FormPrincipal.Array_rtf_string[paragrafo10] += StringTable.GetString(80260) + ele.Text + StringTable.GetString(85666) + elf.Text + StringTable.GetString(20215);
-                // ekx decides the third argument fiu receives for elf.Text: true when ticked,
+                // ekx decides the third argument RetiraSegmentosCitados receives for elf.Text: true when ticked,
                 // false otherwise. ekx also appends StringTable.GetString(92837) here and again in the
                 // conclusion.
                 if (ekx.Checked)
                 {
-                    fiu(elf.Text, true, true, ref segmentos);
+                    RetiraSegmentosCitados(elf.Text, true, true, ref segmentos);
                 }
                 else
                 {
-                    fiu(elf.Text, true, false, ref segmentos);
+                    RetiraSegmentosCitados(elf.Text, true, false, ref segmentos);
                 }
                 // ekg needs a nonzero ekf, which uses the same closing piece StringTable.GetString(78709) as the
                 // two-value eix sentence.
@@ -1925,7 +1925,7 @@ namespace SharedResources
                     return;
                 }
                 FormPrincipal.Array_rtf_string[paragrafo6] += SLCln + StringTable.GetString(114134) + eph.Text + StringTable.GetString(80260) + ewk.Text + StringTable.GetString(77840);
-                fiu(eph.Text, true, false, ref segmentos);
+                RetiraSegmentosCitados(eph.Text, true, false, ref segmentos);
             }
 
             int qtdSegmentosC = 0;
@@ -1997,7 +1997,7 @@ namespace SharedResources
                     return;
                 }
                 FormPrincipal.Array_rtf_string[paragrafo6] += SLCln + StringTable.GetString(121535) + ewo.Text + StringTable.GetString(80260) + ewn.Text + StringTable.GetString(77840);
-                fiu(ewo.Text, true, false, ref segmentos);
+                RetiraSegmentosCitados(ewo.Text, true, false, ref segmentos);
             }
 
             // ewp clears only fji.
@@ -2409,7 +2409,7 @@ namespace SharedResources
             }
 
             // This test runs before the cascade, so segmentos.fix reflects only direct clears:
-            // egm, ens, eqc, and whatever fiu changed. Each finding written inside clears fiv.
+            // egm, ens, eqc, and whatever RetiraSegmentosCitados changed. Each finding written inside clears fiv.
             if (segmentos.fix)
             {
                 if (eqb.Checked)
@@ -2487,7 +2487,7 @@ namespace SharedResources
                     }
                 }
                 // o.ddo closes this block only when none of its findings cleared fiv and no
-                // earlier fiu call did.
+                // earlier RetiraSegmentosCitados call did.
                 if (segmentos.fiv)
                 {
                     bloco7 = bloco7 + SLCln + o.ddo;
@@ -2875,35 +2875,35 @@ namespace SharedResources
                 FormPrincipal.Rtf_string += StringTable.GetString(148515);
             }
 
-            // With egm the conclusion is o.ddq alone. edw is set false but not read, because the
+            // With egm the conclusion is o.ddq alone. exameNormal is set false but not read, because the
             // closing normal sentence belongs to the skipped branch.
             if (egm.Checked)
             {
-                edw = false;
+                exameNormal = false;
                 FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + o.ddq;
             }
             else
             {
-                // eft adds its efu text to the conclusion but leaves edw unchanged, so it does not
+                // eft adds its efu text to the conclusion but leaves exameNormal unchanged, so it does not
                 // by itself make the exam non-normal.
                 if (eft.Checked)
                 {
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(148551) + efu.Text + StringTable.GetString(20215);
                 }
-                // egp, egv and egt each write a conclusion line and set edw false.
+                // egp, egv and egt each write a conclusion line and set exameNormal false.
                 if (egp.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(29643);
                 }
                 if (egv.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(148734);
                 }
                 if (egt.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(29307);
                 }
 
@@ -2914,7 +2914,7 @@ namespace SharedResources
                 // as ehn alone, falls to StringTable.GetString(160095).
                 if (ehv.Checked && qtdSegmentosA > 0)
                 {
-                    edw = false;
+                    exameNormal = false;
                     string textoConclusao;
                     if (ehk.Checked || qtdSegmentosA >= 4)
                     {
@@ -2971,7 +2971,7 @@ namespace SharedResources
                 // eha+ehb+erh, then the fallback.
                 if (ehi.Checked && qtdSegmentosB > 0)
                 {
-                    edw = false;
+                    exameNormal = false;
                     string textoConclusao;
                     if (egy.Checked || qtdSegmentosB >= 4)
                     {
@@ -3021,7 +3021,7 @@ namespace SharedResources
                 // one, whether or not the slots were grouped.
                 if (qtdLesoes > 0)
                 {
-                    edw = false;
+                    exameNormal = false;
                     if (qtdLesoes > 1)
                     {
                         FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(158058);
@@ -3095,7 +3095,7 @@ namespace SharedResources
                 // each naming evv again.
                 if (ewd.Checked || ewa.Checked || ewb.Checked || ewc.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     if (ewd.Checked)
                     {
                         FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(158973) + evv.Text + StringTable.GetString(159138);
@@ -3127,7 +3127,7 @@ namespace SharedResources
 
                 if (eix.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     // tamanho comes from a series of substring tests on eiw.Text. Each match
                     // overwrites the previous one, so when several match, the last matching test
                     // decides, and with no match tamanho stays empty.
@@ -3183,7 +3183,7 @@ namespace SharedResources
                 // and eiu.
                 if (ejy.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     string tamanho = string.Empty;
                     if (ejx.Text.Contains(StringTable.GetString(157223))) { tamanho = StringTable.GetString(53292); }
                     if (ejx.Text.Contains(StringTable.GetString(157407))) { tamanho = StringTable.GetString(54170); }
@@ -3234,7 +3234,7 @@ namespace SharedResources
                 // appears here as well as in the findings.
                 if (eli.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + elh.Text + StringTable.GetString(165665) + elf.Text + StringTable.GetString(20215);
                     if (ekx.Checked)
                     {
@@ -3267,7 +3267,7 @@ namespace SharedResources
                 // mix, such as exr with exm or ezj alone, takes StringTable.GetString(179101).
                 if (ewv.Checked || ewz.Checked || exd.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     if (ewv.Checked)
                     {
                         if (exk.Checked && exm.Checked && exo.Checked && exq.Checked && exr.Checked)
@@ -3371,7 +3371,7 @@ namespace SharedResources
 
                 if (enj.Checked || eni.Checked || enh.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     if (enj.Checked)
                     {
                         FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(176827);
@@ -3397,7 +3397,7 @@ namespace SharedResources
 
                 if (eqt.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoCrohn;
                     if (eqp.Checked)
                     {
@@ -3416,40 +3416,40 @@ namespace SharedResources
                 // order. epi reuses the list and count built in the findings.
                 if (epj.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(176496) + eph.Text + StringTable.GetString(20215);
                 }
                 if (epi.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(177669) + AppUtilities.JoinWithConjunction(segmentosC, qtdSegmentosC) + StringTable.GetString(20215);
                 }
                 if (epg.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(177818);
                 }
                 if (ewq.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(177970) + ewo.Text + StringTable.GetString(178011);
                 }
                 if (ewp.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoVarizesRetais;
                 }
                 // evj's piece is appended without SLCln, so it continues the preceding conclusion
                 // line.
                 if (evj.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string += StringTable.GetString(178136);
                 }
                 // enm adds StringTable.GetString(177390) to the evq line only when evq is ticked.
                 if (evq.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(177222);
                     if (enm.Checked)
                     {
@@ -3458,7 +3458,7 @@ namespace SharedResources
                 }
                 if (eoc.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(177416) + enz.Text + StringTable.GetString(177576);
                     if (eob.Checked)
                     {
@@ -3467,7 +3467,7 @@ namespace SharedResources
                 }
                 if (eod.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(174693) + eoa.Text + StringTable.GetString(26523);
                     if (eny.Checked)
                     {
@@ -3476,14 +3476,14 @@ namespace SharedResources
                 }
                 if (eqc.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(132667);
                 }
                 // epz.Text passes through three Replace calls before it enters the conclusion,
                 // whereas the findings paragraph used it unchanged.
                 if (eqb.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(174923);
                     if (!epz.Text.Contains(StringTable.GetString(39293)))
                     {
@@ -3506,7 +3506,7 @@ namespace SharedResources
                 // grade empty while still closing the line with StringTable.GetString(20215).
                 if (epu.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(175676);
                     string grau = string.Empty;
                     if (ept.Text == StringTable.GetString(175683))
@@ -3537,7 +3537,7 @@ namespace SharedResources
                 // eyt maps eys.Text with the same three-way match as epu.
                 if (eyt.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(172840);
                     string grau = string.Empty;
                     if (eys.Text == StringTable.GetString(175683))
@@ -3567,7 +3567,7 @@ namespace SharedResources
                 }
                 if (epn.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(173584);
                     if (epm.Checked)
                     {
@@ -3576,7 +3576,7 @@ namespace SharedResources
                 }
                 if (epo.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(173828);
                     if (epm.Checked)
                     {
@@ -3587,32 +3587,32 @@ namespace SharedResources
                 // was ticked.
                 if (ese.Checked && qtdSegmentosD > 0)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(174051) + AppUtilities.JoinWithConjunction(segmentosD, qtdSegmentosD) + StringTable.GetString(84182) + complementoD + StringTable.GetString(20215);
                 }
                 // enq, enr, ens and env each write their own line; env also repeats ent.Text.
                 if (enq.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(173145);
                 }
                 if (enr.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(173284);
                 }
                 if (ens.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(173435);
                 }
                 if (env.Checked)
                 {
-                    edw = false;
+                    exameNormal = false;
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(173524) + ent.Text + StringTable.GetString(20215);
                 }
                 // These extras continue the current line, need Visible and Checked as in the
-                // findings, and leave edw unchanged.
+                // findings, and leave exameNormal unchanged.
                 if (eqn.Visible && eqn.Checked)
                 {
                     FormPrincipal.Rtf_string += StringTable.GetString(187000);
@@ -3637,13 +3637,13 @@ namespace SharedResources
                 {
                     FormPrincipal.Rtf_string += StringTable.GetString(186731);
                 }
-                // Serial biopsies add ConclusaoBipsiasSeriadas but leave edw unchanged, so
+                // Serial biopsies add ConclusaoBipsiasSeriadas but leave exameNormal unchanged, so
                 // biopsies alone still end with ConclusaoExameNormal.
                 if (esp.Checked)
                 {
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoBipsiasSeriadas;
                 }
-                // The ers items reach the conclusion only when erq is unticked, and edw is cleared
+                // The ers items reach the conclusion only when erq is unticked, and exameNormal is cleared
                 // only if at least one item is ticked.
                 if (ers.Checked && !erq.Checked)
                 {
@@ -3656,14 +3656,14 @@ namespace SharedResources
                     if (erl.Checked) { qtdItens += 1; itens += StringTable.GetString(27410); }
                     if (qtdItens > 0)
                     {
-                        edw = false;
+                        exameNormal = false;
                         FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + StringTable.GetString(188279) + AppUtilities.JoinWithConjunction(itens, qtdItens) + StringTable.GetString(20215);
                     }
                 }
-                // edw still true means no branch above reported a finding, so the whole-exam
+                // exameNormal still true means no branch above reported a finding, so the whole-exam
                 // normal sentence is used. Otherwise ConclusaoRestanteDoExameNormal follows the
                 // reported findings.
-                if (edw)
+                if (exameNormal)
                 {
                     FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + ConclusaoExameNormal;
                 }
@@ -3754,16 +3754,16 @@ namespace SharedResources
 
             (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).CopiaRtfStringParaOClipboard(StringTable.GetString(182746));
             // The clipboard copy on the line above runs first, so a reset cannot affect what was
-            // copied. ezu(null, null) runs when ConfigReiniciarFormulario equals StringTable.GetString(184097),
+            // copied. tsBtnNovo_Click(null, null) runs when ConfigReiniciarFormulario equals StringTable.GetString(184097),
             // or when it equals StringTable.GetString(184092) and AppUtilities.ConfirmFormRestart() returns true; any other value leaves
             // the ticked options in place.
             if (FormPrincipal.ConfigReiniciarFormulario == StringTable.GetString(184097))
             {
-                ezu(null, null);
+                tsBtnNovo_Click(null, null);
             }
             if (FormPrincipal.ConfigReiniciarFormulario == StringTable.GetString(184092) && AppUtilities.ConfirmFormRestart())
             {
-                ezu(null, null);
+                tsBtnNovo_Click(null, null);
             }
         }
     }

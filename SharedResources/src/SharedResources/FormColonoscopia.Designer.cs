@@ -837,11 +837,11 @@ namespace SharedResources
             this.eem = new RadioButton { Name = "eem", Text = "eem", AutoSize = true, Checked = true };
             this.SuspendLayout();
             this.toolStrip.Items.AddRange(new ToolStripItem[] { this.tsBtnLaudar, this.tsBtnNovo });
-            this.tsBtnLaudar.Click += new System.EventHandler(this.ezx);
-            this.tsBtnNovo.Click += new System.EventHandler(this.ezu);
-            this.egl.CheckedChanged += (sender, e) => fcq();
-            this.egv.CheckedChanged += (sender, e) => fcq();
-            this.env.CheckedChanged += (sender, e) => ezv();
+            this.tsBtnLaudar.Click += new System.EventHandler(this.tsBtnLaudar_Click);
+            this.tsBtnNovo.Click += new System.EventHandler(this.tsBtnNovo_Click);
+            this.egl.CheckedChanged += (sender, e) => AtualizaEscolhasDeSegmento();
+            this.egv.CheckedChanged += (sender, e) => AtualizaEscolhasDeSegmento();
+            this.env.CheckedChanged += (sender, e) => AtualizaExtrasDeEnv();
             this.eeb.Controls.Add(Grupo(this.efp, this.eqs, this.efh, this.eff, this.efo, this.efg, this.efl, this.efk, this.efn, this.efi, this.efm, this.efj, this.efc, this.efb, this.efd, this.efa, this.eza));
             this.eeb.Controls.Add(Grupo(this.egg, this.egh, this.egf, this.ege, this.efz, this.erd, this.ega, this.efr, this.efw, this.egd, this.egb, this.egc, this.efv, this.efx, this.efy, this.efq, this.egk, this.eft, this.efu, this.efs));
             this.eeb.Controls.Add(Grupo(this.egl, this.ego, this.egv, this.egu, this.erg, this.erf, this.egs, this.esu, this.est, this.ess, this.egr, this.egq, this.egn, this.egm, this.egt, this.egp));

@@ -654,12 +654,12 @@ namespace SharedResources
         /// True while the report being built has no finding, so its conclusion is
         /// ConclusaoExameNormal.
         /// </summary>
-        private bool edw;
+        private bool exameNormal;
 
         /// <summary>
-        /// Clears the text choices, the fields that the reset list in ezu leaves out.
+        /// Clears the text choices, the fields that the reset list in tsBtnNovo_Click leaves out.
         /// </summary>
-        private void ezt()
+        private void LimpaComboBoxes()
         {
             void Limpa(Control pai)
             {
@@ -677,18 +677,18 @@ namespace SharedResources
 
         /// <summary>
         /// The segment choices ego and egu are shown only while their findings egl and egv are
-        /// ticked; ezx tests their text against the segment flags only while they are shown.
+        /// ticked; tsBtnLaudar_Click tests their text against the segment flags only while they are shown.
         /// </summary>
-        private void fcq()
+        private void AtualizaEscolhasDeSegmento()
         {
             ego.Visible = egl.Checked;
             egu.Visible = egv.Checked;
         }
 
         /// <summary>
-        /// The extras of env are shown only while env is ticked; ezx writes them only while shown.
+        /// The extras of env are shown only while env is ticked; tsBtnLaudar_Click writes them only while shown.
         /// </summary>
-        private void ezv()
+        private void AtualizaExtrasDeEnv()
         {
             eqn.Visible = env.Checked;
             eqm.Visible = env.Checked;
@@ -699,13 +699,13 @@ namespace SharedResources
         }
 
         /// <summary>
-        /// For each segment that texto names (the same eight names ezx tests ego and egu with, from
+        /// For each segment that texto names (the same eight names tsBtnLaudar_Click tests ego and egu with, from
         /// the head of the chain to fix), clears its finding flag when achado is true, and when
         /// cadeia is true clears the chain positions after it: the scope did not get past that
         /// segment. The segment's own chain position stays, so a finding or a biopsy there is
         /// still accepted.
         /// </summary>
-        private void fiu(string texto, bool achado, bool cadeia, ref p segmentos)
+        private void RetiraSegmentosCitados(string texto, bool achado, bool cadeia, ref p segmentos)
         {
             string[] nomes = { StringTable.GetString(154002), StringTable.GetString(153847), StringTable.GetString(154601), StringTable.GetString(154333), StringTable.GetString(154131), StringTable.GetString(140674), StringTable.GetString(140513), StringTable.GetString(144595) };
             for (int i = 0; i < nomes.Length; i++)
