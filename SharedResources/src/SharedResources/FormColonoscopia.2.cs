@@ -378,7 +378,7 @@ namespace SharedResources
             // make them work from the previous report's values.
             AtualizaEscolhasDeSegmento();
             AtualizaExtrasDeEnv();
-            // d.cdy receives the whole form, not a single control. It therefore runs once, after
+            // AppUtilities.AttachNumericEvents receives the whole form, not a single control. It therefore runs once, after
             // all the changes above.
             AppUtilities.AttachNumericEvents(this);
             // The vertical scroll position of eeb is set last, so the new report opens at its

@@ -2,7 +2,7 @@
  * Validates the ticked options and writes the whole report into the shared
  * FormPrincipal.Rtf_string. Findings go either into local blocks bloco1 to bloco7, whose place in
  * the report is fixed, or into FormPrincipal.Array_rtf_string slots whose positions come from
- * d.cfp and Ordem_dos_Paragrafos_Colonoscopia. While reading findings, tsBtnLaudar_Click clears flags in the
+ * AppUtilities.FindIndexInList and Ordem_dos_Paragrafos_Colonoscopia. While reading findings, tsBtnLaudar_Click clears flags in the
  * local segmentos, and these flags later decide which segments are listed as normal and which
  * biopsy sites are accepted. The first invalid entry shows a warning and returns, so nothing is
  * copied. After validation the text is joined, the conclusion is chosen with the help of the field
@@ -143,7 +143,7 @@ namespace SharedResources
                 FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + o.dft;
             }
 
-            // Each paragraph gets an index into FormPrincipal.Array_rtf_string from d.cfp, given a
+            // Each paragraph gets an index into FormPrincipal.Array_rtf_string from AppUtilities.FindIndexInList, given a
             // name and the configured order Ordem_dos_Paragrafos_Colonoscopia. Text is accumulated
             // per index and emitted later by a loop over entries 0 to 14 in index order, so
             // changing the configured order moves whole paragraphs without touching the code that
@@ -184,7 +184,7 @@ namespace SharedResources
             // Each ticked item in this group needs a nonzero value in its paired numeric control;
             // otherwise warning StringTable.GetString(21717) aborts. The control's Text, not its Value, goes into
             // the report, between a leading piece and an item-specific suffix, and qtdItens2
-            // counts the items for d.ceu. Only the efh item uses StringTable.GetString(21838) as its lead; every
+            // counts the items for AppUtilities.JoinWithConjunction. Only the efh item uses StringTable.GetString(21838) as its lead; every
             // other item uses StringTable.GetString(21936). Example: efh showing "5" and efo showing "3" give
             // qtdItens2 = 2 and itens2 =
             // StringTable.GetString(21838)+"5"+StringTable.GetString(21832)+StringTable.GetString(21936)+"3"+StringTable.GetString(21898).
@@ -288,7 +288,7 @@ namespace SharedResources
             }
 
             // The seventeen fixed items below need no input. Each ticked item adds its piece in
-            // control order and raises qtdItens3, and d.ceu receives both the joined pieces and
+            // control order and raises qtdItens3, and AppUtilities.JoinWithConjunction receives both the joined pieces and
             // the count.
             int qtdItens3 = 0;
             string itens3 = string.Empty;
@@ -322,7 +322,7 @@ namespace SharedResources
                 itens3 = itens3 + StringTable.GetString(17651) + efu.Text;
             }
 
-            // The joined list, closed by StringTable.GetString(20215), passes through d.cep before it joins
+            // The joined list, closed by StringTable.GetString(20215), passes through AppUtilities.TrimTrailingSeparator before it joins
             // bloco3. The efs text that follows is added outside this call.
             if (qtdItens3 > 0)
             {
@@ -341,7 +341,7 @@ namespace SharedResources
                 bloco3 = SLCln + SLCln + StringTable.GetString(17772) + bloco3 + SLCln;
             }
 
-            // d.cfv receives o.ddu and seven value arguments, of which only the first, ego.Text,
+            // AppUtilities.FillTemplate receives o.ddu and seven value arguments, of which only the first, ego.Text,
             // is non-empty. ego.Text is then handed to RetiraSegmentosCitados with segmentos by ref, so that call may
             // update segment flags. The same ego.Text is checked against the chain flags again
             // near the end.
@@ -360,7 +360,7 @@ namespace SharedResources
                     MessageBox.Show(StringTable.GetString(17790), Obbetia.csSharedResources.StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                // erf.Text becomes the second value passed to d.cfv, after egu.Text.
+                // erf.Text becomes the second value passed to AppUtilities.FillTemplate, after egu.Text.
                 if (erg.Checked)
                 {
                     if (erf.Value == decimal.Zero)
@@ -760,7 +760,7 @@ namespace SharedResources
                         texto1 += SLCln + StringTable.GetString(46891) + eml.Text + StringTable.GetString(48584) + emk.Text + StringTable.GetString(45616) + eme.Text + StringTable.GetString(46060) + emh.Text + StringTable.GetString(45146);
                         resumo1 = StringTable.GetString(46458) + eml.Text + StringTable.GetString(48584) + emk.Text + StringTable.GetString(45400) + eme.Text;
                     }
-                    // The emn kind lists its forms (etc, ete, etd, etf) through d.ceu and puts
+                    // The emn kind lists its forms (etc, ete, etd, etf) through AppUtilities.JoinWithConjunction and puts
                     // them into both texto and resumo. With no form ticked, the shared warning
                     // StringTable.GetString(55668) aborts.
                     if (emn.Checked)
@@ -1281,7 +1281,7 @@ namespace SharedResources
                         // followed by the shared resumo.
                         string textoAgrupado = SLCln + StringTable.GetString(27515) + qtdIguais.ToString() + StringTable.GetString(71430) + resumoComum + StringTable.GetString(71510);
                         // The sizes of the grouped slots are joined in slot order and passed with
-                        // qtdIguais to d.ceu. Example: slots 1 and 3 grouped with sizes "8" and
+                        // qtdIguais to AppUtilities.JoinWithConjunction. Example: slots 1 and 3 grouped with sizes "8" and
                         // "12" pass
                         // StringTable.GetString(21936)+"8"+StringTable.GetString(45146)+StringTable.GetString(21936)+"12"+StringTable.GetString(45146) with a
                         // count of 2.
@@ -1692,7 +1692,7 @@ namespace SharedResources
                     }
                     FormPrincipal.Array_rtf_string[paragrafo10] += StringTable.GetString(85952) + ekf.Text + StringTable.GetString(78709);
                 }
-                // Up to three aspects are joined through d.ceu and written only when at least one
+                // Up to three aspects are joined through AppUtilities.JoinWithConjunction and written only when at least one
                 // is ticked; none ticked is not an error.
                 int qtdAspectos = 0;
                 string aspectos = string.Empty;
@@ -2143,7 +2143,7 @@ namespace SharedResources
                         {
                             return;
                         }
-                        // d.cfv receives o.dcz with the joined item list as its only non-empty
+                        // AppUtilities.FillTemplate receives o.dcz with the joined item list as its only non-empty
                         // value.
                         FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + AppUtilities.FillTemplate(o.dcz, AppUtilities.JoinWithConjunction(itensA, qtdItensA), "", "", "", "", "", "");
                     }
@@ -2245,7 +2245,7 @@ namespace SharedResources
                         intensidade = StringTable.GetString(123074);
                     }
                     string caracteristicas = string.Empty;
-                    // Characteristics are simply concatenated, with no count passed to d.ceu.
+                    // Characteristics are simply concatenated, with no count passed to AppUtilities.JoinWithConjunction.
                     if (esa.Checked)
                     {
                         caracteristicas += StringTable.GetString(137832);
@@ -2792,7 +2792,7 @@ namespace SharedResources
                 FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(AppUtilities.JoinWithConjunction(segmentosNormais, qtdSegmentosNormais).Trim()) + o.ddk;
             }
 
-            // Entries 0 to 14 are appended in index order, which is where the order from d.cfp
+            // Entries 0 to 14 are appended in index order, which is where the order from AppUtilities.FindIndexInList
             // takes effect. Empty entries add nothing.
             for (int i = 0; i <= 14; i++)
             {
@@ -3690,7 +3690,7 @@ namespace SharedResources
             // With eel ticked, ees.Value is formatted with ToShortDateString, which follows the
             // current culture, and prefixed with StringTable.GetString(184644); otherwise the first value is
             // empty. The unused values here get StringTable.GetString(16829) instead of the empty strings passed
-            // to d.cfv elsewhere.
+            // to AppUtilities.FillTemplate elsewhere.
             if (een.Checked)
             {
                 if (eel.Checked)
@@ -3745,7 +3745,7 @@ namespace SharedResources
             FormPrincipal.AjustaUnidadeAUsarParaVolumes();
             FormPrincipal.Ajusta_Tabulacao();
             FormPrincipal.EfetuaOutrosAjustesNoTexto();
-            // d.cgw receives the whole Rtf_string, not only the conclusion, whenever
+            // AppUtilities.ReplaceBetweenMarkers receives the whole Rtf_string, not only the conclusion, whenever
             // TextoDaConclusaoEmMaiusculas is on.
             if (FormPrincipal.TextoDaConclusaoEmMaiusculas == StringTable.GetString(1387))
             {
