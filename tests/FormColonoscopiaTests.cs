@@ -98,7 +98,7 @@ public class FormColonoscopiaTests : IDisposable
     [Fact]
     public void FindingThatEndsTheExamReplacesTheWholeConclusion()
     {
-        typeof(FormColonoscopia).Assembly.GetType("SharedResources.o").GetProperty("ddq").SetValue(null, "SEM EXAME");
+        typeof(FormColonoscopia).Assembly.GetType("SharedResources.TextosColonoscopia").GetProperty("ddq").SetValue(null, "SEM EXAME");
         Tick("egm");
         Assert.Empty(Press("tsBtnLaudar"));
         Assert.Contains("SEM EXAME", FormPrincipal.Rtf_string);

@@ -67,7 +67,7 @@ public sealed partial class FormPrincipal : Form
     private void InitializeData(string folder)
     {
         Directory.CreateDirectory(folder);
-        LoadSettings(Path.Combine(folder, "settings.txt"), typeof(FormPrincipal), typeof(SharedResources.FormEDA), typeof(SharedResources.TextosEDA), typeof(SharedResources.FormColonoscopia), typeof(SharedResources.o));
+        LoadSettings(Path.Combine(folder, "settings.txt"), typeof(FormPrincipal), typeof(SharedResources.FormEDA), typeof(SharedResources.TextosEDA), typeof(SharedResources.FormColonoscopia), typeof(SharedResources.TextosColonoscopia));
     }
 
     // One line per setting, "Name=value", named as the static property; a missing file or key leaves the value empty.

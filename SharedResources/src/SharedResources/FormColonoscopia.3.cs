@@ -38,7 +38,7 @@ namespace SharedResources
             // that order by a cascade. The finding flags fji, fjg, fje, fjc, fja, fiy, fiw and fiv
             // are cleared when a finding names the matching segment. Each finding flag pairs with
             // one chain position, as the checks after the biopsy section show.
-            p segmentos;
+            SegmentosDoLaudo segmentos;
             string tags = string.Empty;
             // exameNormal is a field, not a local. Every run sets it to true here, and each conclusion
             // branch that reports a finding sets it to false. At the end, a true exameNormal selects
@@ -136,11 +136,11 @@ namespace SharedResources
             // between the body formatting and the first finding line.
             FormPrincipal.Rtf_string += StringTable.GetString(21018);
 
-            // A non-empty o.dft becomes the first line of the body. SLCln precedes nearly every
+            // A non-empty TextosColonoscopia.dft becomes the first line of the body. SLCln precedes nearly every
             // new line appended in this method.
-            if (!string.IsNullOrEmpty(o.dft))
+            if (!string.IsNullOrEmpty(TextosColonoscopia.dft))
             {
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + o.dft;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + TextosColonoscopia.dft;
             }
 
             // Each paragraph gets an index into FormPrincipal.Array_rtf_string from AppUtilities.FindIndexInList, given a
@@ -168,17 +168,17 @@ namespace SharedResources
             // which this method uses the array.
             FormPrincipal.LimpaAArrayRTFString();
 
-            // efp adds the fixed o.ddx line to bloco1, the first block after the body opening.
+            // efp adds the fixed TextosColonoscopia.ddx line to bloco1, the first block after the body opening.
             if (efp.Checked)
             {
-                bloco1 = bloco1 + SLCln + o.ddx;
+                bloco1 = bloco1 + SLCln + TextosColonoscopia.ddx;
             }
 
             // bloco2 collects the eqs text, the measured-item sentence and the eza text. It
             // receives its heading only at the end, and only if one of these added something.
             if (eqs.Checked)
             {
-                bloco2 = bloco2 + SLCln + o.ddw;
+                bloco2 = bloco2 + SLCln + TextosColonoscopia.ddw;
             }
 
             // Each ticked item in this group needs a nonzero value in its paired numeric control;
@@ -274,10 +274,10 @@ namespace SharedResources
                 bloco2 = bloco2 + SLCln + StringTable.GetString(19265) + AppUtilities.JoinWithConjunction(itens2, qtdItens2) + StringTable.GetString(20215);
             }
 
-            // eza adds o.ddv after the item sentence, whether or not any item was ticked.
+            // eza adds TextosColonoscopia.ddv after the item sentence, whether or not any item was ticked.
             if (eza.Checked)
             {
-                bloco2 = bloco2 + SLCln + o.ddv;
+                bloco2 = bloco2 + SLCln + TextosColonoscopia.ddv;
             }
 
             // The heading StringTable.GetString(16737) and two line breaks are put in front only when bloco2 has
@@ -341,18 +341,18 @@ namespace SharedResources
                 bloco3 = SLCln + SLCln + StringTable.GetString(17772) + bloco3 + SLCln;
             }
 
-            // AppUtilities.FillTemplate receives o.ddu and seven value arguments, of which only the first, ego.Text,
+            // AppUtilities.FillTemplate receives TextosColonoscopia.ddu and seven value arguments, of which only the first, ego.Text,
             // is non-empty. ego.Text is then handed to RetiraSegmentosCitados with segmentos by ref, so that call may
             // update segment flags. The same ego.Text is checked against the chain flags again
             // near the end.
             if (egl.Checked)
             {
-                bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.ddu, ego.Text, "", "", "", "", "", "");
+                bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.ddu, ego.Text, "", "", "", "", "", "");
                 RetiraSegmentosCitados(ego.Text, false, true, ref segmentos);
             }
 
             // egv needs text in egu. When erg is also ticked, erf must be nonzero and the
-            // two-value o.ddt form is used; otherwise the one-value o.dds form is used.
+            // two-value TextosColonoscopia.ddt form is used; otherwise the one-value TextosColonoscopia.dds form is used.
             if (egv.Checked)
             {
                 if (string.IsNullOrEmpty(egu.Text))
@@ -368,11 +368,11 @@ namespace SharedResources
                         MessageBox.Show(StringTable.GetString(17803), Obbetia.csSharedResources.StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.ddt, egu.Text, erf.Text, "", "", "", "", "");
+                    bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.ddt, egu.Text, erf.Text, "", "", "", "", "");
                 }
                 else
                 {
-                    bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.dds, egu.Text, "", "", "", "", "", "");
+                    bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dds, egu.Text, "", "", "", "", "", "");
                 }
                 // RetiraSegmentosCitados runs for egv whichever form was written, with the same false and true
                 // arguments as the egl call.
@@ -389,7 +389,7 @@ namespace SharedResources
                 bloco4 = bloco4 + SLCln + StringTable.GetString(31975) + esu.Text + StringTable.GetString(32087) + est.Text + StringTable.GetString(32169) + ess.Text + StringTable.GetString(32139) + soma.ToString(CultureInfo.CurrentCulture);
             }
 
-            // egr needs text in egq, which fills the single value of o.ddr.
+            // egr needs text in egq, which fills the single value of TextosColonoscopia.ddr.
             if (egr.Checked)
             {
                 if (string.IsNullOrEmpty(egq.Text))
@@ -397,7 +397,7 @@ namespace SharedResources
                     MessageBox.Show(StringTable.GetString(32237), Obbetia.csSharedResources.StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(o.ddr, egq.Text, "", "", "", "", "", "");
+                bloco4 = bloco4 + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.ddr, egq.Text, "", "", "", "", "", "");
             }
 
             // egn adds a fixed sentence, has no inputs and changes no flag.
@@ -407,8 +407,8 @@ namespace SharedResources
             }
 
             // egm clears primeiroSegmento and every chain flag through segmentos.fix, but no
-            // finding flag, and writes o.ddq. In the conclusion egm replaces everything else: its
-            // branch writes o.ddq again, and the whole alternative block, including the closing
+            // finding flag, and writes TextosColonoscopia.ddq. In the conclusion egm replaces everything else: its
+            // branch writes TextosColonoscopia.ddq again, and the whole alternative block, including the closing
             // normal or remaining-normal sentence, is skipped.
             if (egm.Checked)
             {
@@ -420,7 +420,7 @@ namespace SharedResources
                 segmentos.fjb = false;
                 segmentos.fiz = false;
                 segmentos.fix = false;
-                bloco4 = bloco4 + SLCln + SLCln + o.ddq;
+                bloco4 = bloco4 + SLCln + SLCln + TextosColonoscopia.ddq;
             }
 
             // egt clears fjj, fjh, fjf, fjd and fjb directly. It leaves fiz and segmentos.fix
@@ -2118,7 +2118,7 @@ namespace SharedResources
                 segmentos.fji = false;
                 if (enj.Checked)
                 {
-                    FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + o.dda;
+                    FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + TextosColonoscopia.dda;
                 }
                 int pontuacao = 0;
                 if (eni.Checked)
@@ -2143,9 +2143,9 @@ namespace SharedResources
                         {
                             return;
                         }
-                        // AppUtilities.FillTemplate receives o.dcz with the joined item list as its only non-empty
+                        // AppUtilities.FillTemplate receives TextosColonoscopia.dcz with the joined item list as its only non-empty
                         // value.
-                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + AppUtilities.FillTemplate(o.dcz, AppUtilities.JoinWithConjunction(itensA, qtdItensA), "", "", "", "", "", "");
+                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dcz, AppUtilities.JoinWithConjunction(itensA, qtdItensA), "", "", "", "", "", "");
                     }
                     else
                     {
@@ -2174,7 +2174,7 @@ namespace SharedResources
                         {
                             return;
                         }
-                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + AppUtilities.FillTemplate(o.dcy, AppUtilities.JoinWithConjunction(itensB, qtdItensB), "", "", "", "", "", "");
+                        FormPrincipal.Array_rtf_string[paragrafo7] += SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dcy, AppUtilities.JoinWithConjunction(itensB, qtdItensB), "", "", "", "", "", "");
                     }
                     else
                     {
@@ -2195,17 +2195,17 @@ namespace SharedResources
                 }
                 if (evo.Checked)
                 {
-                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + AppUtilities.FillTemplate(o.ddn, evm.Text, "", "", "", "", "", "");
+                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + AppUtilities.FillTemplate(TextosColonoscopia.ddn, evm.Text, "", "", "", "", "", "");
                 }
                 if (evp.Checked)
                 {
-                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + AppUtilities.FillTemplate(o.ddm, evm.Text, "", "", "", "", "", "");
+                    FormPrincipal.Array_rtf_string[paragrafo11] += SLCln + AppUtilities.FillTemplate(TextosColonoscopia.ddm, evm.Text, "", "", "", "", "", "");
                 }
-                // enm appends o.ddl after StringTable.GetString(3290) with no line break, so it continues the
+                // enm appends TextosColonoscopia.ddl after StringTable.GetString(3290) with no line break, so it continues the
                 // previous sentence.
                 if (enm.Checked)
                 {
-                    FormPrincipal.Array_rtf_string[paragrafo11] += StringTable.GetString(3290) + o.ddl;
+                    FormPrincipal.Array_rtf_string[paragrafo11] += StringTable.GetString(3290) + TextosColonoscopia.ddl;
                 }
             }
 
@@ -2393,7 +2393,7 @@ namespace SharedResources
                 }
             }
 
-            // eoh adds to bloco6 and also suppresses the o.ddp default sentence written further
+            // eoh adds to bloco6 and also suppresses the TextosColonoscopia.ddp default sentence written further
             // down.
             if (eoh.Checked)
             {
@@ -2486,11 +2486,11 @@ namespace SharedResources
                         bloco7 += StringTable.GetString(28330);
                     }
                 }
-                // o.ddo closes this block only when none of its findings cleared fiv and no
+                // TextosColonoscopia.ddo closes this block only when none of its findings cleared fiv and no
                 // earlier RetiraSegmentosCitados call did.
                 if (segmentos.fiv)
                 {
-                    bloco7 = bloco7 + SLCln + o.ddo;
+                    bloco7 = bloco7 + SLCln + TextosColonoscopia.ddo;
                 }
             }
 
@@ -2785,11 +2785,11 @@ namespace SharedResources
             }
 
             // The list passes through AppUtilities.JoinWithConjunction, Trim and
-            // AppUtilities.TrimTrailingSeparator and is followed by o.ddk. The same treatment is
+            // AppUtilities.TrimTrailingSeparator and is followed by TextosColonoscopia.ddk. The same treatment is
             // given to the second list below.
             if (qtdSegmentosNormais > 0)
             {
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(AppUtilities.JoinWithConjunction(segmentosNormais, qtdSegmentosNormais).Trim()) + o.ddk;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(AppUtilities.JoinWithConjunction(segmentosNormais, qtdSegmentosNormais).Trim()) + TextosColonoscopia.ddk;
             }
 
             // Entries 0 to 14 are appended in index order, which is where the order from AppUtilities.FindIndexInList
@@ -2837,13 +2837,13 @@ namespace SharedResources
             }
             if (qtdOutrosSegmentosNormais > 0)
             {
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(AppUtilities.JoinWithConjunction(outrosSegmentosNormais, qtdOutrosSegmentosNormais).Trim()) + o.ddk;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.TrimTrailingSeparator(AppUtilities.JoinWithConjunction(outrosSegmentosNormais, qtdOutrosSegmentosNormais).Trim()) + TextosColonoscopia.ddk;
             }
 
-            // o.ddp is written only when both fiw and fiz hold and neither eog nor eoh is ticked.
+            // TextosColonoscopia.ddp is written only when both fiw and fiz hold and neither eog nor eoh is ticked.
             if (segmentos.fiw & segmentos.fiz && !eog.Checked && !eoh.Checked)
             {
-                bloco6 = bloco6 + SLCln + o.ddp;
+                bloco6 = bloco6 + SLCln + TextosColonoscopia.ddp;
             }
 
             FormPrincipal.Rtf_string += bloco6;
@@ -2875,12 +2875,12 @@ namespace SharedResources
                 FormPrincipal.Rtf_string += StringTable.GetString(148515);
             }
 
-            // With egm the conclusion is o.ddq alone. exameNormal is set false but not read, because the
+            // With egm the conclusion is TextosColonoscopia.ddq alone. exameNormal is set false but not read, because the
             // closing normal sentence belongs to the skipped branch.
             if (egm.Checked)
             {
                 exameNormal = false;
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + o.ddq;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + TextosColonoscopia.ddq;
             }
             else
             {
@@ -3681,11 +3681,11 @@ namespace SharedResources
             {
                 FormPrincipal.Rtf_string += StringTable.GetString(184371);
             }
-            // eep adds the o.dfp line after the conclusion closers, outside the bold and
+            // eep adds the TextosColonoscopia.dfp line after the conclusion closers, outside the bold and
             // upper-case span.
             if (eep.Checked)
             {
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + o.dfp;
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + TextosColonoscopia.dfp;
             }
             // With eel ticked, ees.Value is formatted with ToShortDateString, which follows the
             // current culture, and prefixed with StringTable.GetString(184644); otherwise the first value is
@@ -3696,11 +3696,11 @@ namespace SharedResources
                 if (eel.Checked)
                 {
                     System.DateTime data = ees.Value;
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(o.dfq, StringTable.GetString(184644) + data.ToShortDateString(), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dfq, StringTable.GetString(184644) + data.ToShortDateString(), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
                 }
                 else
                 {
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(o.dfq, string.Empty, StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dfq, string.Empty, StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
                 }
             }
             // eeo also passes eeq.Text as the second value, and the date rule is the same as for
@@ -3710,11 +3710,11 @@ namespace SharedResources
                 if (eel.Checked)
                 {
                     System.DateTime data = ees.Value;
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(o.dfr, StringTable.GetString(184644) + data.ToShortDateString(), eeq.Text, StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dfr, StringTable.GetString(184644) + data.ToShortDateString(), eeq.Text, StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
                 }
                 else
                 {
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(o.dfr, string.Empty, eeq.Text, StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dfr, string.Empty, eeq.Text, StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
                 }
             }
             // The table closer comes after the date lines, so those lines fall inside the table

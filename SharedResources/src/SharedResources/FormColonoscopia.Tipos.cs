@@ -1,4 +1,4 @@
-// The types that FormColonoscopia.3.cs uses under their short names.
+// The types that FormColonoscopia.3.cs uses: the segment flags of one report and the report's text templates.
 namespace SharedResources
 {
     /// <summary>
@@ -6,7 +6,7 @@ namespace SharedResources
     /// fjb, fiz, fix. Finding flags, each paired with one chain position: fji (the head of the
     /// chain), fjg (fjj), fje (fjh), fjc (fjf), fja (fjd), fiy (fjb), fiw (fiz), fiv (fix).
     /// </summary>
-    internal struct p
+    internal struct SegmentosDoLaudo
     {
         public bool fiv;
         public bool fiw;
@@ -29,7 +29,7 @@ namespace SharedResources
     /// The report's text templates, loaded from settings.txt with the other settings by
     /// FormPrincipal.InitializeData.
     /// </summary>
-    internal static class o
+    internal static class TextosColonoscopia
     {
         public static string dcy { get; set; }
         public static string dcz { get; set; }

@@ -705,7 +705,7 @@ namespace SharedResources
         /// segment. The segment's own chain position stays, so a finding or a biopsy there is
         /// still accepted.
         /// </summary>
-        private void RetiraSegmentosCitados(string texto, bool achado, bool cadeia, ref p segmentos)
+        private void RetiraSegmentosCitados(string texto, bool achado, bool cadeia, ref SegmentosDoLaudo segmentos)
         {
             string[] nomes = { StringTable.GetString(154002), StringTable.GetString(153847), StringTable.GetString(154601), StringTable.GetString(154333), StringTable.GetString(154131), StringTable.GetString(140674), StringTable.GetString(140513), StringTable.GetString(144595) };
             for (int i = 0; i < nomes.Length; i++)
