@@ -1,6 +1,7 @@
 // The layout of the colonoscopy screen: the report and new-report commands on a tool strip, and
-// every control that FormColonoscopia.2.cs and .3.cs use in the scrolling panel eeb, in bordered
-// groups in the order the report reads them, each showing its own name as its text.
+// every control that FormColonoscopia.NovoLaudo.cs and FormColonoscopia.Laudo.cs use in the
+// scrolling panel eeb, in bordered groups in the order the report reads them, each showing its own
+// name as its text.
 using System.Drawing;
 using System.Windows.Forms;
 

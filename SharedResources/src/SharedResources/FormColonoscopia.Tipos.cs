@@ -1,4 +1,4 @@
-// The types that FormColonoscopia.3.cs uses: the segment flags of one report and the report's text templates.
+// The types that FormColonoscopia.Laudo.cs uses: the segment flags of one report and the report's text templates.
 namespace SharedResources
 {
     /// <summary>
