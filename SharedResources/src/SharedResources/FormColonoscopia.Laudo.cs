@@ -3695,8 +3695,7 @@ namespace SharedResources
             {
                 if (eel.Checked)
                 {
-                    System.DateTime data = ees.Value;
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dfq, StringTable.GetString(184644) + data.ToShortDateString(), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dfq, StringTable.GetString(184644) + ees.Value.ToShortDateString(), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
                 }
                 else
                 {
@@ -3709,8 +3708,7 @@ namespace SharedResources
             {
                 if (eel.Checked)
                 {
-                    System.DateTime data = ees.Value;
-                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dfr, StringTable.GetString(184644) + data.ToShortDateString(), eeq.Text, StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
+                    FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + SLCln + AppUtilities.FillTemplate(TextosColonoscopia.dfr, StringTable.GetString(184644) + ees.Value.ToShortDateString(), eeq.Text, StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829), StringTable.GetString(16829));
                 }
                 else
                 {
@@ -3752,7 +3750,7 @@ namespace SharedResources
                 FormPrincipal.Rtf_string = AppUtilities.ReplaceBetweenMarkers(FormPrincipal.Rtf_string);
             }
 
-            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).CopiaRtfStringParaOClipboard(StringTable.GetString(182746));
+            Application.OpenForms.OfType<FormPrincipal>().First().CopiaRtfStringParaOClipboard(StringTable.GetString(182746));
             // The clipboard copy on the line above runs first, so a reset cannot affect what was
             // copied. tsBtnNovo_Click(null, null) runs when ConfigReiniciarFormulario equals StringTable.GetString(184097),
             // or when it equals StringTable.GetString(184092) and AppUtilities.ConfirmFormRestart() returns true; any other value leaves

@@ -12,7 +12,7 @@ namespace SharedResources
         /// field, set the date, refresh the dependent views, then scroll.
         /// </summary>
         private void tsBtnNovo_Click(object sender, EventArgs e) {
-            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).ResetaIdentificadoresDoLaudo();
+            Application.OpenForms.OfType<FormPrincipal>().First().ResetaIdentificadoresDoLaudo();
             LimpaComboBoxes();
             // exameNormal and the other calls below that pass NumericConstants.Int32(2) instead of NumericConstants.Int32(0) take a
             // separate default from the rest. A bulk edit that gives every control NumericConstants.Int32(0)
