@@ -1,6 +1,6 @@
 // The layout of the colonoscopy screen: the report and new-report commands on a tool strip, and
 // every control that FormColonoscopia.NovoLaudo.cs and FormColonoscopia.Laudo.cs use in the
-// scrolling panel eeb, in bordered groups in the order the report reads them, each showing its own
+// scrolling panel pnlLaudo, in bordered groups in the order the report reads them, each showing its own
 // name as its text.
 using System.Drawing;
 using System.Windows.Forms;
@@ -12,7 +12,7 @@ namespace SharedResources
         private ToolStrip toolStrip;
         private ToolStripButton tsBtnLaudar;
         private ToolStripButton tsBtnNovo;
-        private FlowLayoutPanel eeb;
+        private FlowLayoutPanel pnlLaudo;
         private CheckBox efp;
         private CheckBox eqs;
         private CheckBox efh;
@@ -433,7 +433,7 @@ namespace SharedResources
             this.toolStrip = new ToolStrip { Name = "toolStrip", Dock = DockStyle.Top };
             this.tsBtnLaudar = new ToolStripButton { Name = "tsBtnLaudar", Text = "tsBtnLaudar" };
             this.tsBtnNovo = new ToolStripButton { Name = "tsBtnNovo", Text = "tsBtnNovo" };
-            this.eeb = new FlowLayoutPanel { Name = "eeb", Dock = DockStyle.Fill, AutoScroll = true };
+            this.pnlLaudo = new FlowLayoutPanel { Name = "pnlLaudo", Dock = DockStyle.Fill, AutoScroll = true };
             this.efp = new CheckBox { Name = "efp", Text = "efp", AutoSize = true, Checked = true };
             this.eqs = new CheckBox { Name = "eqs", Text = "eqs", AutoSize = true };
             this.efh = new CheckBox { Name = "efh", Text = "efh", AutoSize = true };
@@ -843,32 +843,32 @@ namespace SharedResources
             this.egl.CheckedChanged += (sender, e) => AtualizaEscolhasDeSegmento();
             this.egv.CheckedChanged += (sender, e) => AtualizaEscolhasDeSegmento();
             this.env.CheckedChanged += (sender, e) => AtualizaExtrasDeEnv();
-            this.eeb.Controls.Add(Grupo(this.efp, this.eqs, this.efh, this.eff, this.efo, this.efg, this.efl, this.efk, this.efn, this.efi, this.efm, this.efj, this.efc, this.efb, this.efd, this.efa, this.eza));
-            this.eeb.Controls.Add(Grupo(this.egg, this.egh, this.egf, this.ege, this.efz, this.erd, this.ega, this.efr, this.efw, this.egd, this.egb, this.egc, this.efv, this.efx, this.efy, this.efq, this.egk, this.eft, this.efu, this.efs));
-            this.eeb.Controls.Add(Grupo(this.egl, this.ego, this.egv, this.egu, this.erg, this.erf, this.egs, this.esu, this.est, this.ess, this.egr, this.egq, this.egn, this.egm, this.egt, this.egp));
-            this.eeb.Controls.Add(Grupo(this.ers, this.erp, this.erq, this.ero, this.ern, this.erk, this.erm, this.erl));
-            this.eeb.Controls.Add(Grupo(this.eoc, this.enz, this.esz, this.eob, this.eod, this.eoa, this.eny));
-            this.eeb.Controls.Add(Grupo(this.ehv, this.ehu, this.eht, this.ehn, this.ehl, this.ehm, this.eri, this.ehr, this.ehk, this.ehq, this.eho, this.ehp));
-            this.eeb.Controls.Add(Grupo(this.ehi, this.ehh, this.ehg, this.ehb, this.eha, this.egz, this.erh, this.ezb, this.egy, this.ehe, this.ehc, this.ehd));
-            this.eeb.Controls.Add(Grupo(this.exx, this.emq, this.emo, this.emp, this.emn, this.eml, this.emk, this.eme, this.emh, this.etc, this.ete, this.etd, this.etf, this.etb, this.evf, this.evg, this.ezc, this.emd, this.emb, this.emc, this.eqe));
-            this.eeb.Controls.Add(Grupo(this.exw, this.elz, this.elx, this.ely, this.elw, this.elu, this.elt, this.eln, this.elq, this.etg, this.eti, this.eth, this.etj, this.eve, this.eyc, this.eyd, this.ezf, this.elm, this.elk, this.ell, this.eqf));
-            this.eeb.Controls.Add(Grupo(this.exv, this.evd, this.evb, this.evc, this.eva, this.euy, this.eux, this.eur, this.euu, this.euj, this.eul, this.euk, this.eum, this.eui, this.eya, this.eyb, this.eze, this.euq, this.euo, this.eup, this.eun));
-            this.eeb.Controls.Add(Grupo(this.exu, this.eug, this.eue, this.euf, this.eud, this.eub, this.eua, this.etu, this.etx, this.etm, this.eto, this.etn, this.etp, this.etl, this.exy, this.exz, this.ezd, this.ett, this.etr, this.ets, this.etq));
-            this.eeb.Controls.Add(Grupo(this.eix, this.eiw, this.eiu, this.eis, this.eik, this.eij, this.eih, this.eic, this.eig, this.eif, this.eiy, this.eiz, this.ein, this.eim, this.eil, this.eip, this.eiq, this.eio));
-            this.eeb.Controls.Add(Grupo(this.ejy, this.ejx, this.ejv, this.ejt, this.ejl, this.ejk, this.eji, this.ejd, this.ejh, this.ejg, this.ejz, this.eka, this.ejo, this.ejn, this.ejm, this.ejq, this.ejr, this.ejp));
-            this.eeb.Controls.Add(Grupo(this.ewd, this.ewb, this.ewc, this.ewa, this.evv, this.evy, this.evs, this.evt, this.evu));
-            this.eeb.Controls.Add(Grupo(this.eli, this.elh, this.elf, this.eky, this.ele, this.ekx, this.ekg, this.ekf, this.elb, this.elc, this.ela, this.evh, this.ekw, this.ekn, this.ekm, this.ekl, this.eki, this.eku, this.eks, this.ekq, this.ekv, this.ekp, this.eko));
-            this.eeb.Controls.Add(Grupo(this.ewv, this.exr, this.exq, this.exo, this.exm, this.exk, this.ezj, this.ewz, this.exi, this.exg, this.exe, this.exc, this.exa, this.ezi, this.exd, this.ewy, this.eww, this.ewu, this.ewt, this.ews, this.ezh, this.exh, this.exj, this.eyi, this.eyj, this.eyk, this.eyl, this.eym, this.ezg, this.exl, this.exp, this.ewr, this.exs));
-            this.eeb.Controls.Add(Grupo(this.epj, this.eph, this.ewk, this.epi, this.epd, this.evk, this.eoz, this.epa, this.epb, this.epc, this.epe, this.epf, this.ewh, this.epg, this.ewq, this.ewo, this.ewn, this.ewp, this.evj, this.evi));
-            this.eeb.Controls.Add(Grupo(this.eqt, this.eot, this.eoj, this.eoq, this.eor, this.eos, this.eox, this.eoy, this.eop, this.ewe, this.eyx, this.eov, this.eoo, this.eon, this.eol, this.eom, this.eok, this.equ, this.eou, this.eqv, this.eqp, this.eqq, this.eqr));
-            this.eeb.Controls.Add(Grupo(this.enj, this.eni, this.enf, this.ene, this.end, this.enb, this.enc, this.ena, this.emz, this.enh, this.emy, this.emx, this.emw, this.emv, this.emu, this.ems, this.emt));
-            this.eeb.Controls.Add(Grupo(this.evq, this.evm, this.evo, this.evp, this.enm));
-            this.eeb.Controls.Add(Grupo(this.ese, this.eru, this.erv, this.erw, this.erx, this.esg, this.esd, this.erz, this.esa, this.ery, this.esb, this.esc));
-            this.eeb.Controls.Add(Grupo(this.enq, this.enr, this.ens, this.env, this.ent, this.eyv, this.eqn, this.eqm, this.eqo, this.eql, this.eqk, this.eqj));
-            this.eeb.Controls.Add(Grupo(this.eoh, this.eog, this.eqc, this.eqb, this.epz, this.epy, this.epw, this.epx, this.epu, this.ept, this.eps, this.epq, this.epr, this.eyt, this.eys, this.eyr, this.eyp, this.eyq, this.epn, this.epo, this.epm));
-            this.eeb.Controls.Add(Grupo(this.esp, this.esm, this.esi, this.esj, this.esk, this.esl, this.esn, this.eso));
-            this.eeb.Controls.Add(Grupo(this.eep, this.een, this.eeo, this.eel, this.ees, this.eeq, this.eem));
-            this.Controls.Add(this.eeb);
+            this.pnlLaudo.Controls.Add(Grupo(this.efp, this.eqs, this.efh, this.eff, this.efo, this.efg, this.efl, this.efk, this.efn, this.efi, this.efm, this.efj, this.efc, this.efb, this.efd, this.efa, this.eza));
+            this.pnlLaudo.Controls.Add(Grupo(this.egg, this.egh, this.egf, this.ege, this.efz, this.erd, this.ega, this.efr, this.efw, this.egd, this.egb, this.egc, this.efv, this.efx, this.efy, this.efq, this.egk, this.eft, this.efu, this.efs));
+            this.pnlLaudo.Controls.Add(Grupo(this.egl, this.ego, this.egv, this.egu, this.erg, this.erf, this.egs, this.esu, this.est, this.ess, this.egr, this.egq, this.egn, this.egm, this.egt, this.egp));
+            this.pnlLaudo.Controls.Add(Grupo(this.ers, this.erp, this.erq, this.ero, this.ern, this.erk, this.erm, this.erl));
+            this.pnlLaudo.Controls.Add(Grupo(this.eoc, this.enz, this.esz, this.eob, this.eod, this.eoa, this.eny));
+            this.pnlLaudo.Controls.Add(Grupo(this.ehv, this.ehu, this.eht, this.ehn, this.ehl, this.ehm, this.eri, this.ehr, this.ehk, this.ehq, this.eho, this.ehp));
+            this.pnlLaudo.Controls.Add(Grupo(this.ehi, this.ehh, this.ehg, this.ehb, this.eha, this.egz, this.erh, this.ezb, this.egy, this.ehe, this.ehc, this.ehd));
+            this.pnlLaudo.Controls.Add(Grupo(this.exx, this.emq, this.emo, this.emp, this.emn, this.eml, this.emk, this.eme, this.emh, this.etc, this.ete, this.etd, this.etf, this.etb, this.evf, this.evg, this.ezc, this.emd, this.emb, this.emc, this.eqe));
+            this.pnlLaudo.Controls.Add(Grupo(this.exw, this.elz, this.elx, this.ely, this.elw, this.elu, this.elt, this.eln, this.elq, this.etg, this.eti, this.eth, this.etj, this.eve, this.eyc, this.eyd, this.ezf, this.elm, this.elk, this.ell, this.eqf));
+            this.pnlLaudo.Controls.Add(Grupo(this.exv, this.evd, this.evb, this.evc, this.eva, this.euy, this.eux, this.eur, this.euu, this.euj, this.eul, this.euk, this.eum, this.eui, this.eya, this.eyb, this.eze, this.euq, this.euo, this.eup, this.eun));
+            this.pnlLaudo.Controls.Add(Grupo(this.exu, this.eug, this.eue, this.euf, this.eud, this.eub, this.eua, this.etu, this.etx, this.etm, this.eto, this.etn, this.etp, this.etl, this.exy, this.exz, this.ezd, this.ett, this.etr, this.ets, this.etq));
+            this.pnlLaudo.Controls.Add(Grupo(this.eix, this.eiw, this.eiu, this.eis, this.eik, this.eij, this.eih, this.eic, this.eig, this.eif, this.eiy, this.eiz, this.ein, this.eim, this.eil, this.eip, this.eiq, this.eio));
+            this.pnlLaudo.Controls.Add(Grupo(this.ejy, this.ejx, this.ejv, this.ejt, this.ejl, this.ejk, this.eji, this.ejd, this.ejh, this.ejg, this.ejz, this.eka, this.ejo, this.ejn, this.ejm, this.ejq, this.ejr, this.ejp));
+            this.pnlLaudo.Controls.Add(Grupo(this.ewd, this.ewb, this.ewc, this.ewa, this.evv, this.evy, this.evs, this.evt, this.evu));
+            this.pnlLaudo.Controls.Add(Grupo(this.eli, this.elh, this.elf, this.eky, this.ele, this.ekx, this.ekg, this.ekf, this.elb, this.elc, this.ela, this.evh, this.ekw, this.ekn, this.ekm, this.ekl, this.eki, this.eku, this.eks, this.ekq, this.ekv, this.ekp, this.eko));
+            this.pnlLaudo.Controls.Add(Grupo(this.ewv, this.exr, this.exq, this.exo, this.exm, this.exk, this.ezj, this.ewz, this.exi, this.exg, this.exe, this.exc, this.exa, this.ezi, this.exd, this.ewy, this.eww, this.ewu, this.ewt, this.ews, this.ezh, this.exh, this.exj, this.eyi, this.eyj, this.eyk, this.eyl, this.eym, this.ezg, this.exl, this.exp, this.ewr, this.exs));
+            this.pnlLaudo.Controls.Add(Grupo(this.epj, this.eph, this.ewk, this.epi, this.epd, this.evk, this.eoz, this.epa, this.epb, this.epc, this.epe, this.epf, this.ewh, this.epg, this.ewq, this.ewo, this.ewn, this.ewp, this.evj, this.evi));
+            this.pnlLaudo.Controls.Add(Grupo(this.eqt, this.eot, this.eoj, this.eoq, this.eor, this.eos, this.eox, this.eoy, this.eop, this.ewe, this.eyx, this.eov, this.eoo, this.eon, this.eol, this.eom, this.eok, this.equ, this.eou, this.eqv, this.eqp, this.eqq, this.eqr));
+            this.pnlLaudo.Controls.Add(Grupo(this.enj, this.eni, this.enf, this.ene, this.end, this.enb, this.enc, this.ena, this.emz, this.enh, this.emy, this.emx, this.emw, this.emv, this.emu, this.ems, this.emt));
+            this.pnlLaudo.Controls.Add(Grupo(this.evq, this.evm, this.evo, this.evp, this.enm));
+            this.pnlLaudo.Controls.Add(Grupo(this.ese, this.eru, this.erv, this.erw, this.erx, this.esg, this.esd, this.erz, this.esa, this.ery, this.esb, this.esc));
+            this.pnlLaudo.Controls.Add(Grupo(this.enq, this.enr, this.ens, this.env, this.ent, this.eyv, this.eqn, this.eqm, this.eqo, this.eql, this.eqk, this.eqj));
+            this.pnlLaudo.Controls.Add(Grupo(this.eoh, this.eog, this.eqc, this.eqb, this.epz, this.epy, this.epw, this.epx, this.epu, this.ept, this.eps, this.epq, this.epr, this.eyt, this.eys, this.eyr, this.eyp, this.eyq, this.epn, this.epo, this.epm));
+            this.pnlLaudo.Controls.Add(Grupo(this.esp, this.esm, this.esi, this.esj, this.esk, this.esl, this.esn, this.eso));
+            this.pnlLaudo.Controls.Add(Grupo(this.eep, this.een, this.eeo, this.eel, this.ees, this.eeq, this.eem));
+            this.Controls.Add(this.pnlLaudo);
             this.Controls.Add(this.toolStrip);
             this.ClientSize = new Size(880, 680);
             this.Name = "FormColonoscopia";

@@ -381,11 +381,11 @@ namespace SharedResources
             // AppUtilities.AttachNumericEvents receives the whole form, not a single control. It therefore runs once, after
             // all the changes above.
             AppUtilities.AttachNumericEvents(this);
-            // The vertical scroll position of eeb is set last, so the new report opens at its
+            // The vertical scroll position of pnlLaudo is set last, so the new report opens at its
             // first field even if the refreshes above changed the layout.
             // Value is set twice, both times to the same value; keep both sets.
-            eeb.VerticalScroll.Value = NumericConstants.Int32(0);
-            eeb.VerticalScroll.Value = NumericConstants.Int32(0);
+            pnlLaudo.VerticalScroll.Value = NumericConstants.Int32(0);
+            pnlLaudo.VerticalScroll.Value = NumericConstants.Int32(0);
         }
     }
 }

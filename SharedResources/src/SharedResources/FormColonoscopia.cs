@@ -672,7 +672,7 @@ namespace SharedResources
                     Limpa(controle);
                 }
             }
-            Limpa(eeb);
+            Limpa(pnlLaudo);
         }
 
         /// <summary>
