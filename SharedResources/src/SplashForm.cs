@@ -2,6 +2,64 @@ using System.Drawing;
 using System.Windows.Forms;
 using SMcMaster;
 
+public sealed partial class SplashForm : Form
+{
+    private const int CS_DROPSHADOW = 0x20000;
+
+    private static string statusText = string.Empty;
+    private System.ComponentModel.IContainer components;
+    private Label label1;
+    private Label label2;
+    private PictureBox pictureBox1;
+
+    public SplashForm()
+    {
+        Icon = Resources2.GetAppIcon();
+        // The text for the splash is taken from StringTable by its numeric key.
+        InitializeComponent(StringTable.GetString(-1445023133));
+        // Update() forces a repaint now, so the splash draws before the constructor returns.
+        Update();
+        SetTabOrder();
+    }
+
+    protected override CreateParams CreateParams
+    {
+        get
+        {
+            var cp = base.CreateParams;
+            // The drop-shadow class style is ORed into the base class styles.
+            cp.ClassStyle |= CS_DROPSHADOW;
+            return cp;
+        }
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (components != null)) { components.Dispose(); }
+        base.Dispose(disposing);
+    }
+}
+
+public sealed partial class NoticeForm : Form
+{
+    private System.ComponentModel.IContainer components;
+    private Button button1;
+    private RichTextBox richTextBox1;
+
+    public NoticeForm()
+    {
+        InitializeComponent();
+        // Orders tab stops across each row of controls before moving down.
+        new TabOrderManager(this).SetTabOrder(TabOrderManager.TabScheme.AcrossFirst);
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (components != null)) { components.Dispose(); }
+        base.Dispose(disposing);
+    }
+}
+
 public sealed partial class SplashForm
 {
     private void InitializeComponent(string text)
