@@ -110,7 +110,7 @@ namespace DevExpress.XtraBars
 
         protected override ToolStripItem NewStripItem(bool inMenu)
         {
-            ToolStripItem stripItem = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
+            ToolStripItem stripItem = inMenu ? new ToolStripMenuItem() : new ToolStripButton();
             stripItem.Image = Glyph;
             return stripItem;
         }
@@ -124,7 +124,7 @@ namespace DevExpress.XtraBars
 
         protected override ToolStripItem NewStripItem(bool inMenu)
         {
-            ToolStripDropDownItem stripItem = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+            ToolStripDropDownItem stripItem = inMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             AddLinks(stripItem.DropDownItems, LinksPersistInfo, true);
             return stripItem;
         }

@@ -85,7 +85,7 @@ namespace SharedResources
                 object estado = controle is CheckBox caixa ? caixa.Checked
                     : controle is RadioButton opcao ? opcao.Checked
                     : controle is NumericUpDown numero ? numero.Value
-                    : controle is ListControl lista ? (object)lista.SelectedIndex
+                    : controle is ListControl lista ? lista.SelectedIndex
                     : controle.Text;
                 Matriz_de_Controles.Add(new KeyValuePair<string, object>(controle.Name, estado));
                 Captura_Status_dos_Controles(controle);
