@@ -212,7 +212,7 @@ public static class AppUtilities
         return isValid;
     }
 
-    public static bool IsValidFormat(string text)
+    public static bool IsValidEmail(string text)
     {
         // validar email
         if (string.IsNullOrEmpty(text)) return NumericConstants.Int32(0) != 0;
@@ -1463,7 +1463,7 @@ public static class AppUtilities
         }
     }
 
-    public static string FormatMaskedCode(string code)
+    public static string FormatPostalCode(string code)
     {
         //REMOVE ESPAÇOS E MASCARA E EXCEDENTE DO CEP
         code = code.Trim();
@@ -1645,7 +1645,7 @@ public static class AppUtilities
         }
     }
 
-    public static bool IsAllowedKey(KeyPressEventArgs e)
+    public static bool IsNotControlOrDigit(KeyPressEventArgs e)
     {
         // VERIFICA SE NÃO É CONTROLE NEM DIGITO
         return !(Char.IsControl(e.KeyChar) || Char.IsDigit(e.KeyChar));
@@ -1868,7 +1868,7 @@ public static class AppUtilities
         }
     }
 
-    public static bool CanOpenFile(string path)
+    public static bool IsFileLocked(string path)
     {
         try
         {
@@ -1893,7 +1893,7 @@ public static class AppUtilities
         int counter = NumericConstants.Int32(0);
         while (true)
         {
-            if (CanOpenFile(path))
+            if (IsFileLocked(path))
             {
                 counter = counter + NumericConstants.Int32(1);
                 Thread.Sleep(1000);
