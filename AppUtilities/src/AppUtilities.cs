@@ -61,7 +61,7 @@ public static class AppUtilities
     {
         // retorna o tipo da unidade de onde o programa é executado
         string root = GetApplicationRoot();
-        string typeDrive = string.Empty;
+        string driveType = string.Empty;
 
         DriveInfo[] allDrives = DriveInfo.GetDrives();
         for (int index = NumericConstants.Int32(0); index < allDrives.Length; index += NumericConstants.Int32(1))
@@ -69,12 +69,12 @@ public static class AppUtilities
             DriveInfo drive = allDrives[index];
             if (drive.RootDirectory.ToString() == root)
             {
-                typeDrive = drive.DriveType.ToString();
+                driveType = drive.DriveType.ToString();
                 break;
             }
         }
 
-        return typeDrive;
+        return driveType;
     }
 
     public static string ToTitleCase(string text)
@@ -1102,7 +1102,7 @@ public static class AppUtilities
         ntpData[NumericConstants.Int32(0)] = (byte)NumericConstants.Int32(31);
 
         // Estabelece uma conexão com a porta padrão do NTP
-        IPEndPoint ipep = new IPEndPoint(Dns.GetHostEntry(host).AddressList[NumericConstants.Int32(0)], NumericConstants.Int32(32));
+        IPEndPoint endPoint = new IPEndPoint(Dns.GetHostEntry(host).AddressList[NumericConstants.Int32(0)], NumericConstants.Int32(32));
 
         Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp)
         {
@@ -1113,7 +1113,7 @@ public static class AppUtilities
         // Envia a solicitação e recebe a resposta
         try
         {
-            socket.Connect(ipep);
+            socket.Connect(endPoint);
             socket.Send(ntpData);
             socket.Receive(ntpData);
         }
@@ -1366,7 +1366,7 @@ public static class AppUtilities
     public static string BuildDistinctList(string values, string keys)
     {
         // AGRUPA OS VALORES PELAS CHAVES DISTINTAS
-        string str = string.Empty;
+        string result = string.Empty;
         string group = string.Empty;
         int count = NumericConstants.Int32(0);
 
@@ -1387,13 +1387,13 @@ public static class AppUtilities
 
             for (int i2 = NumericConstants.Int32(0); i2 < distinctKeys.Count; i2 = i2 + NumericConstants.Int32(1))
             {
-                if (string.IsNullOrEmpty(str))
+                if (string.IsNullOrEmpty(result))
                 {
-                    str = ResourceStrings.GetString(21874) + distinctKeys[i2] + ResourceStrings.GetString(21879);
+                    result = ResourceStrings.GetString(21874) + distinctKeys[i2] + ResourceStrings.GetString(21879);
                 }
                 else
                 {
-                    str = str + ResourceStrings.GetString(21874) + distinctKeys[i2] + ResourceStrings.GetString(21879);
+                    result = result + ResourceStrings.GetString(21874) + distinctKeys[i2] + ResourceStrings.GetString(21879);
                 }
 
                 count = NumericConstants.Int32(0);
@@ -1411,14 +1411,14 @@ public static class AppUtilities
 
                 group = JoinWithConjunction(group, count);
 
-                str = str + group;
-                str = str + ResourceStrings.GetString(21876);
+                result = result + group;
+                result = result + ResourceStrings.GetString(21876);
             }
 
-            str = JoinWithConjunction(str, distinctKeys.Count);
+            result = JoinWithConjunction(result, distinctKeys.Count);
         }
         catch { }
-        return str;
+        return result;
     }
 
     public static string ComputeFileHash(string path)
@@ -1920,11 +1920,11 @@ public static class AppUtilities
     }
 
     public static DialogResult ShowQuestion(Point location, string message, string caption,
-        int mode = 1)
+        int defaultButton = 1)
     {
-        DialogResult should;
-        if (mode != NumericConstants.Int32(2))
-            should = MessageBox.Show(new Form
+        DialogResult answer;
+        if (defaultButton != NumericConstants.Int32(2))
+            answer = MessageBox.Show(new Form
             {
                 TopMost = NumericConstants.Int32(1) != 0,
                 StartPosition = FormStartPosition.Manual,
@@ -1932,7 +1932,7 @@ public static class AppUtilities
             }, message, caption, MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
         else
-            should = MessageBox.Show(new Form
+            answer = MessageBox.Show(new Form
             {
                 TopMost = NumericConstants.Int32(1) != 0,
                 StartPosition = FormStartPosition.Manual,
@@ -1940,7 +1940,7 @@ public static class AppUtilities
             }, message, caption, MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
-        return should;
+        return answer;
     }
 
     public static bool ConfirmFormRestart()
@@ -2196,15 +2196,15 @@ public static class AppUtilities
             bytes[i + NumericConstants.Int32(2)] = (byte)r;
         }
 
-        Bitmap retvalue = new Bitmap(bitmap.Width, bitmap.Height);
+        Bitmap result = new Bitmap(bitmap.Width, bitmap.Height);
 
-        var data = retvalue.LockBits(new Rectangle(NumericConstants.Int32(0), NumericConstants.Int32(0), retvalue.Width, retvalue.Height),
+        var data = result.LockBits(new Rectangle(NumericConstants.Int32(0), NumericConstants.Int32(0), result.Width, result.Height),
             ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
 
         Marshal.Copy(bytes, NumericConstants.Int32(0), data.Scan0, bytes.Length);
-        retvalue.UnlockBits(data);
+        result.UnlockBits(data);
 
-        return retvalue;
+        return result;
     }
 
     #endregion
