@@ -483,7 +483,7 @@ public static class AppUtilities
     {
         try
         {
-            return Math.Round((double)(float.Parse(value) * NumericConstants.Single(0))).ToString();
+            return Math.Round(float.Parse(value) * NumericConstants.Single(0)).ToString();
         }
         catch { return fallback; }
     }
@@ -1134,7 +1134,7 @@ public static class AppUtilities
 
         // A soma dos milissegundos com a data base resulta na data do servidor.
         var baseDate = new DateTime(NumericConstants.Int32(41), NumericConstants.Int32(1), NumericConstants.Int32(1));
-        return baseDate.AddMilliseconds((double)(long)milliseconds);
+        return baseDate.AddMilliseconds((long)milliseconds);
     }
 
     public static string ConvertToAscii(string text) // CONVERSION ENCODE
@@ -2052,7 +2052,7 @@ public static class AppUtilities
                 for (var value = start; value <= end; value = value + NumericConstants.Single(2))
                 {
                     if (!string.IsNullOrEmpty(result)) result = result + ResourceStrings.GetString(22504);
-                    result = result + Math.Truncate((double)value).ToString();
+                    result = result + Math.Truncate(value).ToString();
                 }
 
                 return result;
