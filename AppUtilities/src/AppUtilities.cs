@@ -61,7 +61,7 @@ public static class AppUtilities
     {
         // retorna o tipo da unidade de onde o programa é executado
         string root = GetApplicationRoot();
-        string typeDrive = string.Empty;
+        string driveType = string.Empty;
 
         DriveInfo[] allDrives = DriveInfo.GetDrives();
         for (int index = NumericConstants.Int32(0); index < allDrives.Length; index += NumericConstants.Int32(1))
@@ -69,12 +69,12 @@ public static class AppUtilities
             DriveInfo drive = allDrives[index];
             if (drive.RootDirectory.ToString() == root)
             {
-                typeDrive = drive.DriveType.ToString();
+                driveType = drive.DriveType.ToString();
                 break;
             }
         }
 
-        return typeDrive;
+        return driveType;
     }
 
     public static string ToTitleCase(string text)
@@ -212,7 +212,7 @@ public static class AppUtilities
         return isValid;
     }
 
-    public static bool IsValidFormat(string text)
+    public static bool IsValidEmail(string text)
     {
         // validar email
         if (string.IsNullOrEmpty(text)) return NumericConstants.Int32(0) != 0;
@@ -483,7 +483,7 @@ public static class AppUtilities
     {
         try
         {
-            return Math.Round((double)(float.Parse(value) * NumericConstants.Single(0))).ToString();
+            return Math.Round(float.Parse(value) * NumericConstants.Single(0)).ToString();
         }
         catch { return fallback; }
     }
@@ -1102,7 +1102,7 @@ public static class AppUtilities
         ntpData[NumericConstants.Int32(0)] = (byte)NumericConstants.Int32(31);
 
         // Estabelece uma conexão com a porta padrão do NTP
-        IPEndPoint ipep = new IPEndPoint(Dns.GetHostEntry(host).AddressList[NumericConstants.Int32(0)], NumericConstants.Int32(32));
+        IPEndPoint endPoint = new IPEndPoint(Dns.GetHostEntry(host).AddressList[NumericConstants.Int32(0)], NumericConstants.Int32(32));
 
         Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp)
         {
@@ -1113,7 +1113,7 @@ public static class AppUtilities
         // Envia a solicitação e recebe a resposta
         try
         {
-            socket.Connect(ipep);
+            socket.Connect(endPoint);
             socket.Send(ntpData);
             socket.Receive(ntpData);
         }
@@ -1134,7 +1134,7 @@ public static class AppUtilities
 
         // A soma dos milissegundos com a data base resulta na data do servidor.
         var baseDate = new DateTime(NumericConstants.Int32(41), NumericConstants.Int32(1), NumericConstants.Int32(1));
-        return baseDate.AddMilliseconds((double)(long)milliseconds);
+        return baseDate.AddMilliseconds((long)milliseconds);
     }
 
     public static string ConvertToAscii(string text) // CONVERSION ENCODE
@@ -1366,7 +1366,7 @@ public static class AppUtilities
     public static string BuildDistinctList(string values, string keys)
     {
         // AGRUPA OS VALORES PELAS CHAVES DISTINTAS
-        string str = string.Empty;
+        string result = string.Empty;
         string group = string.Empty;
         int count = NumericConstants.Int32(0);
 
@@ -1387,13 +1387,13 @@ public static class AppUtilities
 
             for (int i2 = NumericConstants.Int32(0); i2 < distinctKeys.Count; i2 = i2 + NumericConstants.Int32(1))
             {
-                if (string.IsNullOrEmpty(str))
+                if (string.IsNullOrEmpty(result))
                 {
-                    str = ResourceStrings.GetString(21874) + distinctKeys[i2] + ResourceStrings.GetString(21879);
+                    result = ResourceStrings.GetString(21874) + distinctKeys[i2] + ResourceStrings.GetString(21879);
                 }
                 else
                 {
-                    str = str + ResourceStrings.GetString(21874) + distinctKeys[i2] + ResourceStrings.GetString(21879);
+                    result = result + ResourceStrings.GetString(21874) + distinctKeys[i2] + ResourceStrings.GetString(21879);
                 }
 
                 count = NumericConstants.Int32(0);
@@ -1411,14 +1411,14 @@ public static class AppUtilities
 
                 group = JoinWithConjunction(group, count);
 
-                str = str + group;
-                str = str + ResourceStrings.GetString(21876);
+                result = result + group;
+                result = result + ResourceStrings.GetString(21876);
             }
 
-            str = JoinWithConjunction(str, distinctKeys.Count);
+            result = JoinWithConjunction(result, distinctKeys.Count);
         }
         catch { }
-        return str;
+        return result;
     }
 
     public static string ComputeFileHash(string path)
@@ -1463,7 +1463,7 @@ public static class AppUtilities
         }
     }
 
-    public static string FormatMaskedCode(string code)
+    public static string FormatPostalCode(string code)
     {
         //REMOVE ESPAÇOS E MASCARA E EXCEDENTE DO CEP
         code = code.Trim();
@@ -1645,7 +1645,7 @@ public static class AppUtilities
         }
     }
 
-    public static bool IsAllowedKey(KeyPressEventArgs e)
+    public static bool IsNotControlOrDigit(KeyPressEventArgs e)
     {
         // VERIFICA SE NÃO É CONTROLE NEM DIGITO
         return !(Char.IsControl(e.KeyChar) || Char.IsDigit(e.KeyChar));
@@ -1868,7 +1868,7 @@ public static class AppUtilities
         }
     }
 
-    public static bool CanOpenFile(string path)
+    public static bool IsFileLocked(string path)
     {
         try
         {
@@ -1893,7 +1893,7 @@ public static class AppUtilities
         int counter = NumericConstants.Int32(0);
         while (true)
         {
-            if (CanOpenFile(path))
+            if (IsFileLocked(path))
             {
                 counter = counter + NumericConstants.Int32(1);
                 Thread.Sleep(1000);
@@ -1920,11 +1920,11 @@ public static class AppUtilities
     }
 
     public static DialogResult ShowQuestion(Point location, string message, string caption,
-        int mode = 1)
+        int defaultButton = 1)
     {
-        DialogResult should;
-        if (mode != NumericConstants.Int32(2))
-            should = MessageBox.Show(new Form
+        DialogResult answer;
+        if (defaultButton != NumericConstants.Int32(2))
+            answer = MessageBox.Show(new Form
             {
                 TopMost = NumericConstants.Int32(1) != 0,
                 StartPosition = FormStartPosition.Manual,
@@ -1932,7 +1932,7 @@ public static class AppUtilities
             }, message, caption, MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
         else
-            should = MessageBox.Show(new Form
+            answer = MessageBox.Show(new Form
             {
                 TopMost = NumericConstants.Int32(1) != 0,
                 StartPosition = FormStartPosition.Manual,
@@ -1940,7 +1940,7 @@ public static class AppUtilities
             }, message, caption, MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
-        return should;
+        return answer;
     }
 
     public static bool ConfirmFormRestart()
@@ -2052,7 +2052,7 @@ public static class AppUtilities
                 for (var value = start; value <= end; value = value + NumericConstants.Single(2))
                 {
                     if (!string.IsNullOrEmpty(result)) result = result + ResourceStrings.GetString(22504);
-                    result = result + Math.Truncate((double)value).ToString();
+                    result = result + Math.Truncate(value).ToString();
                 }
 
                 return result;
@@ -2196,15 +2196,15 @@ public static class AppUtilities
             bytes[i + NumericConstants.Int32(2)] = (byte)r;
         }
 
-        Bitmap retvalue = new Bitmap(bitmap.Width, bitmap.Height);
+        Bitmap result = new Bitmap(bitmap.Width, bitmap.Height);
 
-        var data = retvalue.LockBits(new Rectangle(NumericConstants.Int32(0), NumericConstants.Int32(0), retvalue.Width, retvalue.Height),
+        var data = result.LockBits(new Rectangle(NumericConstants.Int32(0), NumericConstants.Int32(0), result.Width, result.Height),
             ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
 
         Marshal.Copy(bytes, NumericConstants.Int32(0), data.Scan0, bytes.Length);
-        retvalue.UnlockBits(data);
+        result.UnlockBits(data);
 
-        return retvalue;
+        return result;
     }
 
     #endregion
