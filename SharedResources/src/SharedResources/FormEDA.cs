@@ -21,23 +21,23 @@ namespace SharedResources
         /// value written by one form is still there when the next form opens, and stays until the
         /// process ends. Each one is null until something assigns it, so a reader must handle null.
         /// </summary>
-        private static string paragrafo_ID_1;
-        private static string paragrafo_ID_2;
-        private static string paragrafo_ID_3;
-        private static string paragrafo_ID_4;
-        private static string paragrafo_ID_5;
-        private static string paragrafo_ID_6;
-        private static string paragrafo_ID_7;
-        private static string paragrafo_ID_8;
-        private static string paragrafo_ID_9;
-        private static string paragrafo_ID_10;
-        private static string paragrafo_ID_11;
-        private static string paragrafo_ID_12;
-        private static string paragrafo_ID_13;
-        private static string paragrafo_ID_14;
-        private static string paragrafo_ID_15;
-        private static string paragrafo_ID_16;
-        private static string paragrafo_ID_17;
+        private static string conclusaoAcalasia;
+        private static string conclusaoEsofagoDeBarrett;
+        private static string conclusaoHerniaParaesofagica;
+        private static string conclusaoVarizesEsofagicas;
+        private static string conclusaoVarizesEsofagicasEGastricas;
+        private static string conclusaoVarizesGastricas;
+        private static string conclusao_Corpo_Estranho;
+        private static string conclusaoHernialHiatalPorDeslizamento;
+        private static string conclusaoBiopsiaParaHPylori;
+        private static string conclusaoColocacaoDeBalaoGastrico;
+        private static string conclusaoLinfangiectasia;
+        private static string conclusaoRestanteDoExameNormal;
+        private static string conclusaoExameNormal;
+        private static string titulo;
+        private static string incluirTitulo;
+        private static string ordem_dos_Paragrafos_EDA;
+        private static string sLEda;
         private static string paragrafo_ID_18;
 
         /// <summary>
@@ -791,22 +791,22 @@ namespace SharedResources
         /// check. The paragraph order falls back to Ordem_Default_dos_Paragrafos_EDA while it is
         /// null or empty. paragrafo_ID_18 has no property: the report reads no further setting.
         /// </summary>
-        public static string ConclusaoAcalasia { get => paragrafo_ID_1; set => paragrafo_ID_1 = value; }
-        public static string ConclusaoEsofagoDeBarrett { get => paragrafo_ID_2; set => paragrafo_ID_2 = value; }
-        public static string ConclusaoHerniaParaesofagica { get => paragrafo_ID_3; set => paragrafo_ID_3 = value; }
-        public static string ConclusaoVarizesEsofagicas { get => paragrafo_ID_4; set => paragrafo_ID_4 = value; }
-        public static string ConclusaoVarizesEsofagicasEGastricas { get => paragrafo_ID_5; set => paragrafo_ID_5 = value; }
-        public static string ConclusaoVarizesGastricas { get => paragrafo_ID_6; set => paragrafo_ID_6 = value; }
-        public static string Conclusao_Corpo_Estranho { get => paragrafo_ID_7; set => paragrafo_ID_7 = value; }
-        public static string ConclusaoHernialHiatalPorDeslizamento { get => paragrafo_ID_8; set => paragrafo_ID_8 = value; }
-        public static string ConclusaoBiopsiaParaHPylori { get => paragrafo_ID_9; set => paragrafo_ID_9 = value; }
-        public static string ConclusaoColocacaoDeBalaoGastrico { get => paragrafo_ID_10; set => paragrafo_ID_10 = value; }
-        public static string ConclusaoLinfangiectasia { get => paragrafo_ID_11; set => paragrafo_ID_11 = value; }
-        public static string ConclusaoRestanteDoExameNormal { get => paragrafo_ID_12; set => paragrafo_ID_12 = value; }
-        public static string ConclusaoExameNormal { get => paragrafo_ID_13; set => paragrafo_ID_13 = value; }
-        public static string Titulo { get => paragrafo_ID_14; set => paragrafo_ID_14 = value; }
-        public static string IncluirTitulo { get => paragrafo_ID_15; set => paragrafo_ID_15 = value; }
-        public static string Ordem_dos_Paragrafos_EDA { get => string.IsNullOrEmpty(paragrafo_ID_16) ? Ordem_Default_dos_Paragrafos_EDA : paragrafo_ID_16; set => paragrafo_ID_16 = value; }
-        public static string SLEda { get => paragrafo_ID_17; set => paragrafo_ID_17 = value; }
+        public static string ConclusaoAcalasia { get => conclusaoAcalasia; set => conclusaoAcalasia = value; }
+        public static string ConclusaoEsofagoDeBarrett { get => conclusaoEsofagoDeBarrett; set => conclusaoEsofagoDeBarrett = value; }
+        public static string ConclusaoHerniaParaesofagica { get => conclusaoHerniaParaesofagica; set => conclusaoHerniaParaesofagica = value; }
+        public static string ConclusaoVarizesEsofagicas { get => conclusaoVarizesEsofagicas; set => conclusaoVarizesEsofagicas = value; }
+        public static string ConclusaoVarizesEsofagicasEGastricas { get => conclusaoVarizesEsofagicasEGastricas; set => conclusaoVarizesEsofagicasEGastricas = value; }
+        public static string ConclusaoVarizesGastricas { get => conclusaoVarizesGastricas; set => conclusaoVarizesGastricas = value; }
+        public static string Conclusao_Corpo_Estranho { get => conclusao_Corpo_Estranho; set => conclusao_Corpo_Estranho = value; }
+        public static string ConclusaoHernialHiatalPorDeslizamento { get => conclusaoHernialHiatalPorDeslizamento; set => conclusaoHernialHiatalPorDeslizamento = value; }
+        public static string ConclusaoBiopsiaParaHPylori { get => conclusaoBiopsiaParaHPylori; set => conclusaoBiopsiaParaHPylori = value; }
+        public static string ConclusaoColocacaoDeBalaoGastrico { get => conclusaoColocacaoDeBalaoGastrico; set => conclusaoColocacaoDeBalaoGastrico = value; }
+        public static string ConclusaoLinfangiectasia { get => conclusaoLinfangiectasia; set => conclusaoLinfangiectasia = value; }
+        public static string ConclusaoRestanteDoExameNormal { get => conclusaoRestanteDoExameNormal; set => conclusaoRestanteDoExameNormal = value; }
+        public static string ConclusaoExameNormal { get => conclusaoExameNormal; set => conclusaoExameNormal = value; }
+        public static string Titulo { get => titulo; set => titulo = value; }
+        public static string IncluirTitulo { get => incluirTitulo; set => incluirTitulo = value; }
+        public static string Ordem_dos_Paragrafos_EDA { get => string.IsNullOrEmpty(ordem_dos_Paragrafos_EDA) ? Ordem_Default_dos_Paragrafos_EDA : ordem_dos_Paragrafos_EDA; set => ordem_dos_Paragrafos_EDA = value; }
+        public static string SLEda { get => sLEda; set => sLEda = value; }
     }
 }
