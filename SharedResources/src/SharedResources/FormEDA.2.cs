@@ -131,7 +131,7 @@ namespace SharedResources
             string listaMedicamentos = string.Empty;
             // Each ticked medication needs a non-zero amount, and a single zero stops the whole
             // report. Only medication 1 uses Textos.Obter(56459) in front; the others use
-            // Textos.Obter(54741). FormataLista receives the joined pieces together with the
+            // Textos.Obter(54741). JoinWithConjunction receives the joined pieces together with the
             // count.
             if (chkMedicamento1.Checked)
             {
@@ -267,7 +267,7 @@ namespace SharedResources
             if (chkCorpoEstranho3.Checked) { qtdCorpoEstranho += 1; listaCorpoEstranho += Textos.Obter(52400); }
             // Items 4 to 7 add their text but raise the count only while it is still zero, so
             // together they count as at most one item. For example, ticking 1, 4 and 5 puts three
-            // pieces in the list but passes a count of 2 to FormataLista.
+            // pieces in the list but passes a count of 2 to JoinWithConjunction.
             if (chkCorpoEstranho4.Checked)
             {
                 if (qtdCorpoEstranho == 0) qtdCorpoEstranho += 1;
@@ -350,7 +350,7 @@ namespace SharedResources
                     MessageBox.Show(Textos.Obter(64145), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                // SubstituiCampos takes the template followed by seven field values by position;
+                // FillTemplate takes the template followed by seven field values by position;
                 // unused positions get "".
                 FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloBarrett, txtBarrett.Text, numBarrett.Text, "", "", "", "", "");
                 if (chkBarrettBiopsia.Checked)
