@@ -2945,7 +2945,7 @@ namespace SharedResources
             {
                 FormPrincipal.Rtf_string = AppUtilities.ReplaceBetweenMarkers(FormPrincipal.Rtf_string);
             }
-            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).CopiaRtfStringParaOClipboard(Textos.Obter(209221));
+            Application.OpenForms.OfType<FormPrincipal>().First().CopiaRtfStringParaOClipboard(Textos.Obter(209221));
             // One setting value resets the form unconditionally and another asks first. The reset
             // runs after the clipboard copy, so the copied report is already complete.
             if (FormPrincipal.ConfigReiniciarFormulario == Textos.Obter(209323))
@@ -2967,7 +2967,7 @@ namespace SharedResources
         /// </summary>
         private void tsBtnNovo_Click(object sender, EventArgs e)
         {
-            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).ResetaIdentificadoresDoLaudo();
+            Application.OpenForms.OfType<FormPrincipal>().First().ResetaIdentificadoresDoLaudo();
             // The value controls hold inner controls of their own (the number's text box), so the
             // walk goes into containers only.
             void Limpa(Control.ControlCollection controles)
