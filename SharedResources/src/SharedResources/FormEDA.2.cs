@@ -23,7 +23,6 @@ namespace SharedResources
                 TestClass.Captura_Status_dos_Controles_Filhos_de_Um_Form(this, this.Name);
             }
             #region Declarações
-            string tags = string.Empty;
             // These stay "--" unless the matching stomach lesion ticks the location combination
             // tested below. The conclusion puts them in front of the lesion sentence either way
             // and compares them with Textos.Obter(124536) to choose the wording. When neither
@@ -2931,7 +2930,7 @@ namespace SharedResources
             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.GeraAssinatura();
             if (FormPrincipal.Inserir_Tags_no_Laudo == Textos.Obter(42855))
             {
-                FormPrincipal.InsereTagsNoTexto(tags);
+                FormPrincipal.InsereTagsNoTexto(string.Empty);
             }
             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(209139);
             // These adjustments run on the complete document, after the signature and tags are in
