@@ -40,24 +40,24 @@ namespace SharedResources
             #endregion
             #region Começa Gerando a Linha do Título
             FormPrincipal.InsereParametrosIniciaisDoTexto();
-            string sTituloReplacingMinusculas = string.Concat(Textos.Obter(42713), Titulo);
+            string tituloAInserir = string.Concat(Textos.Obter(42713), Titulo);
             // Option settings are stored as text and take effect only on exact equality with
             // Textos.Obter(42855); every setting in this method uses the same test. Upper-casing
             // is applied before any wrapper below is added, so ToUpper changes only the title text
             // itself.
-            if (FormPrincipal.TituloMaiusculas == Textos.Obter(42855)) { sTituloReplacingMinusculas = sTituloReplacingMinusculas.ToUpper(); }
+            if (FormPrincipal.TituloMaiusculas == Textos.Obter(42855)) { tituloAInserir = tituloAInserir.ToUpper(); }
             // Each enabled style trims and then wraps the previous result, so underline ends up
             // innermost and italic outermost. Reordering these lines changes the nesting.
-            if (FormPrincipal.TituloSublinhado == Textos.Obter(42855)) { sTituloReplacingMinusculas = string.Concat(Textos.Obter(42873), sTituloReplacingMinusculas.Trim(), Textos.Obter(42825)); }
-            if (FormPrincipal.TituloNegrito == Textos.Obter(42855)) { sTituloReplacingMinusculas = string.Concat(Textos.Obter(42900), sTituloReplacingMinusculas.Trim(), Textos.Obter(42984)); }
-            if (FormPrincipal.TituloItalico == Textos.Obter(42855)) { sTituloReplacingMinusculas = string.Concat(Textos.Obter(55543), sTituloReplacingMinusculas.Trim(), Textos.Obter(55705)); }
-            sTituloReplacingMinusculas = string.Concat(Textos.Obter(55754), sTituloReplacingMinusculas, Textos.Obter(56837));
+            if (FormPrincipal.TituloSublinhado == Textos.Obter(42855)) { tituloAInserir = string.Concat(Textos.Obter(42873), tituloAInserir.Trim(), Textos.Obter(42825)); }
+            if (FormPrincipal.TituloNegrito == Textos.Obter(42855)) { tituloAInserir = string.Concat(Textos.Obter(42900), tituloAInserir.Trim(), Textos.Obter(42984)); }
+            if (FormPrincipal.TituloItalico == Textos.Obter(42855)) { tituloAInserir = string.Concat(Textos.Obter(55543), tituloAInserir.Trim(), Textos.Obter(55705)); }
+            tituloAInserir = string.Concat(Textos.Obter(55754), tituloAInserir, Textos.Obter(56837));
             // The title string is built regardless of this setting; only its insertion depends on
             // IncluirTitulo. The body parameters below are written either way.
             if (IncluirTitulo == Textos.Obter(42855))
             {
                 FormPrincipal.Rtf_string = string.Concat(FormPrincipal.Rtf_string, FormPrincipal.ParametrosIniciaisDoTextoDoTitulo());
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.Alinhamento_padrao_do_Titulo + Textos.Obter(56951) + sTituloReplacingMinusculas + Textos.Obter(56956);
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.Alinhamento_padrao_do_Titulo + Textos.Obter(56951) + tituloAInserir + Textos.Obter(56956);
             }
             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.ParametrosIniciaisDoTextoDoLaudo();
             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.Alinhamento_padrao_do_Laudo;
