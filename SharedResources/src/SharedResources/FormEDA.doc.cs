@@ -5,10 +5,8 @@ public partial class FormEDA:Form
     {
         internal static int ResolveCode(int code)
         {
-            int value = code;
-
             // Cases are offsets from 77, so case 6 matches code 83.
-            switch (value - 77)
+            switch (code - 77)
             {
                 default:
                     break;
