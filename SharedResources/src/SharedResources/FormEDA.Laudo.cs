@@ -23,7 +23,6 @@ namespace SharedResources
                 TestClass.Captura_Status_dos_Controles_Filhos_de_Um_Form(this, this.Name);
             }
             #region Declarações
-            string tags = string.Empty;
             // These stay "--" unless the matching stomach lesion ticks the location combination
             // tested below. The conclusion puts them in front of the lesion sentence either way
             // and compares them with Textos.Obter(124536) to choose the wording. When neither
@@ -41,24 +40,24 @@ namespace SharedResources
             #endregion
             #region Começa Gerando a Linha do Título
             FormPrincipal.InsereParametrosIniciaisDoTexto();
-            string sTituloReplacingMinusculas = string.Concat(Textos.Obter(42713), Titulo);
+            string tituloAInserir = string.Concat(Textos.Obter(42713), Titulo);
             // Option settings are stored as text and take effect only on exact equality with
             // Textos.Obter(42855); every setting in this method uses the same test. Upper-casing
             // is applied before any wrapper below is added, so ToUpper changes only the title text
             // itself.
-            if (FormPrincipal.TituloMaiusculas == Textos.Obter(42855)) { sTituloReplacingMinusculas = sTituloReplacingMinusculas.ToUpper(); }
+            if (FormPrincipal.TituloMaiusculas == Textos.Obter(42855)) { tituloAInserir = tituloAInserir.ToUpper(); }
             // Each enabled style trims and then wraps the previous result, so underline ends up
             // innermost and italic outermost. Reordering these lines changes the nesting.
-            if (FormPrincipal.TituloSublinhado == Textos.Obter(42855)) { sTituloReplacingMinusculas = string.Concat(Textos.Obter(42873), sTituloReplacingMinusculas.Trim(), Textos.Obter(42825)); }
-            if (FormPrincipal.TituloNegrito == Textos.Obter(42855)) { sTituloReplacingMinusculas = string.Concat(Textos.Obter(42900), sTituloReplacingMinusculas.Trim(), Textos.Obter(42984)); }
-            if (FormPrincipal.TituloItalico == Textos.Obter(42855)) { sTituloReplacingMinusculas = string.Concat(Textos.Obter(55543), sTituloReplacingMinusculas.Trim(), Textos.Obter(55705)); }
-            sTituloReplacingMinusculas = string.Concat(Textos.Obter(55754), sTituloReplacingMinusculas, Textos.Obter(56837));
+            if (FormPrincipal.TituloSublinhado == Textos.Obter(42855)) { tituloAInserir = string.Concat(Textos.Obter(42873), tituloAInserir.Trim(), Textos.Obter(42825)); }
+            if (FormPrincipal.TituloNegrito == Textos.Obter(42855)) { tituloAInserir = string.Concat(Textos.Obter(42900), tituloAInserir.Trim(), Textos.Obter(42984)); }
+            if (FormPrincipal.TituloItalico == Textos.Obter(42855)) { tituloAInserir = string.Concat(Textos.Obter(55543), tituloAInserir.Trim(), Textos.Obter(55705)); }
+            tituloAInserir = string.Concat(Textos.Obter(55754), tituloAInserir, Textos.Obter(56837));
             // The title string is built regardless of this setting; only its insertion depends on
             // IncluirTitulo. The body parameters below are written either way.
             if (IncluirTitulo == Textos.Obter(42855))
             {
                 FormPrincipal.Rtf_string = string.Concat(FormPrincipal.Rtf_string, FormPrincipal.ParametrosIniciaisDoTextoDoTitulo());
-                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.Alinhamento_padrao_do_Titulo + Textos.Obter(56951) + sTituloReplacingMinusculas + Textos.Obter(56956);
+                FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.Alinhamento_padrao_do_Titulo + Textos.Obter(56951) + tituloAInserir + Textos.Obter(56956);
             }
             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.ParametrosIniciaisDoTextoDoLaudo();
             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.Alinhamento_padrao_do_Laudo;
@@ -131,7 +130,7 @@ namespace SharedResources
             string listaMedicamentos = string.Empty;
             // Each ticked medication needs a non-zero amount, and a single zero stops the whole
             // report. Only medication 1 uses Textos.Obter(56459) in front; the others use
-            // Textos.Obter(54741). FormataLista receives the joined pieces together with the
+            // Textos.Obter(54741). JoinWithConjunction receives the joined pieces together with the
             // count.
             if (chkMedicamento1.Checked)
             {
@@ -267,7 +266,7 @@ namespace SharedResources
             if (chkCorpoEstranho3.Checked) { qtdCorpoEstranho += 1; listaCorpoEstranho += Textos.Obter(52400); }
             // Items 4 to 7 add their text but raise the count only while it is still zero, so
             // together they count as at most one item. For example, ticking 1, 4 and 5 puts three
-            // pieces in the list but passes a count of 2 to FormataLista.
+            // pieces in the list but passes a count of 2 to JoinWithConjunction.
             if (chkCorpoEstranho4.Checked)
             {
                 if (qtdCorpoEstranho == 0) qtdCorpoEstranho += 1;
@@ -350,7 +349,7 @@ namespace SharedResources
                     MessageBox.Show(Textos.Obter(64145), StringsCommon.CaptionAviso, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                // SubstituiCampos takes the template followed by seven field values by position;
+                // FillTemplate takes the template followed by seven field values by position;
                 // unused positions get "".
                 FormPrincipal.Array_rtf_string[idxEsofago] += Textos.Obter(42713) + AppUtilities.FillTemplate(TextosEDA.ModeloBarrett, txtBarrett.Text, numBarrett.Text, "", "", "", "", "");
                 if (chkBarrettBiopsia.Checked)
@@ -2931,7 +2930,7 @@ namespace SharedResources
             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + FormPrincipal.GeraAssinatura();
             if (FormPrincipal.Inserir_Tags_no_Laudo == Textos.Obter(42855))
             {
-                FormPrincipal.InsereTagsNoTexto(tags);
+                FormPrincipal.InsereTagsNoTexto(string.Empty);
             }
             FormPrincipal.Rtf_string = FormPrincipal.Rtf_string + Textos.Obter(209139);
             // These adjustments run on the complete document, after the signature and tags are in
@@ -2945,7 +2944,7 @@ namespace SharedResources
             {
                 FormPrincipal.Rtf_string = AppUtilities.ReplaceBetweenMarkers(FormPrincipal.Rtf_string);
             }
-            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).CopiaRtfStringParaOClipboard(Textos.Obter(209221));
+            Application.OpenForms.OfType<FormPrincipal>().First().CopiaRtfStringParaOClipboard(Textos.Obter(209221));
             // One setting value resets the form unconditionally and another asks first. The reset
             // runs after the clipboard copy, so the copied report is already complete.
             if (FormPrincipal.ConfigReiniciarFormulario == Textos.Obter(209323))
@@ -2967,7 +2966,7 @@ namespace SharedResources
         /// </summary>
         private void tsBtnNovo_Click(object sender, EventArgs e)
         {
-            (Application.OpenForms.OfType<FormPrincipal>().First() as FormPrincipal).ResetaIdentificadoresDoLaudo();
+            Application.OpenForms.OfType<FormPrincipal>().First().ResetaIdentificadoresDoLaudo();
             // The value controls hold inner controls of their own (the number's text box), so the
             // walk goes into containers only.
             void Limpa(Control.ControlCollection controles)
